@@ -1,0 +1,18 @@
+using System.Runtime.CompilerServices;
+
+namespace Coupons
+{
+    public class RuleBase : VODM912353.HandlerBase
+    {
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Start()
+        {
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Stop()
+        {
+
+        }
+    }
+}

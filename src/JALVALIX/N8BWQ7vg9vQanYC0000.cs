@@ -1,0 +1,145 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace JALVALIX
+{
+    public class VODM293811 : Form
+    {
+        private IContainer components;
+        private Label label1;
+        private TextBox textBox1;
+        private Label label2;
+        private TextBox textBox2;
+        private TextBox textBox3;
+        private Label label3;
+        private TextBox textBox4;
+        private Label label4;
+        private Label label5;
+        private Label label6;
+        private Label label7;
+        private Label label8;
+        /// <summary>
+        /// Public flag on the dialog.
+        /// </summary>
+        public bool VODM616475;
+
+        protected override void Dispose(bool disposing)
+        {
+        }
+
+        private void InitializeComponent()
+        {
+        }
+
+        public VODM293811()
+        {
+        }
+
+        /// <summary>
+        /// The four string properties are read by callers after the dialog closes.
+        /// </summary>
+        public string VODM159958
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        public string VODM913323
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        public string VODM377581
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        public string VODM935349
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        private void OnConfirm(object sender, EventArgs e)
+        {
+        }
+    }
+
+    public partial class VODM664967 : UserControl
+    {
+        private IContainer components;
+        private Panel contentPanel;
+        /// <summary>
+        /// Public field holding the control's VODM557404 value.
+        /// </summary>
+        public VODM557404 VODM370047;
+        private bool initialized;
+        /// <summary>
+        /// Backing handler for the VODM435992 event.
+        /// </summary>
+        private VODM401333 changedHandler;
+
+        protected override void Dispose(bool disposing)
+        {
+        }
+
+        private void InitializeComponent()
+        {
+        }
+
+        public bool VODM217438
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        public VODM664967()
+        {
+        }
+
+        private void ControlLoad(object sender, EventArgs e)
+        {
+        }
+
+        private void ControlResize(object sender, EventArgs e)
+        {
+        }
+
+        private void ItemChanged(object sender, VODM835131.VODM550261 e)
+        {
+        }
+
+        /// <summary>
+        /// The add and remove accessors shown have empty bodies.
+        /// </summary>
+        public event VODM401333 VODM435992
+        {
+            add
+            {
+            }
+            remove
+            {
+            }
+        }
+
+        /// <summary>
+        /// Raise method for the item-change notification.
+        /// </summary>
+        protected virtual void VODM266630(VODM835131.VODM550261 e)
+        {
+        }
+    }
+}

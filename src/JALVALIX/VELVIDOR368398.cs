@@ -1,0 +1,48 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using VELVIDOR113806;
+using VELVIDOR005707;
+using VELVIDOR883728;
+
+namespace JALVALIX
+{
+    public class VELVIDOR368398 : Form
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.WebBrowser webBrowser;
+
+        #region --构造函数--
+        //产生一个网页
+        public VELVIDOR368398(string strTitle, string strAddress)
+        {
+            // Controls must exist before the title and navigation are set; the address is loaded
+            // as soon as the form is built.
+            InitializeComponent();
+            this.Text = strTitle;
+            this.webBrowser.Navigate(strAddress);
+        }
+        #endregion
+
+        #region --组件设计--
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.webBrowser = new System.Windows.Forms.WebBrowser();
+            this.SuspendLayout();
+            this.webBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.webBrowser.Name = "webBrowser";
+            this.Controls.Add(this.webBrowser);
+            this.Name = "VELVIDOR368398";
+            this.ResumeLayout(false);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,358 @@
+using System;
+using System.Windows.Forms;
+using TALVIVAN;
+using VELVIDOR113806;
+using VELVIDOR215760.VELVIDOR335752;
+using VELVIDOR306281;
+using VELVIDOR318662;
+using VELVIDOR388384;
+using VELVIDOR561819;
+using VELVIDOR640739;
+
+namespace JALVALIX
+{
+    public partial class VELVIDOR723550 : UserControl
+    {
+        #region --参数变量--
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer timer2;
+        private System.Windows.Forms.ToolStrip tabStatus;
+        private System.Windows.Forms.ToolStripButton lblAddress;
+        private TALVIVAN.VELVIDOR993969 lstModel;
+        private VELVIDOR318662.VELVIDOR241433 ucContent;
+        private System.Windows.Forms.PictureBox picLeft;
+        private VELVIDOR215760.VELVIDOR335752.VELVIDOR301311 treeSites;
+        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn1;
+        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn2;
+        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn3;
+        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn4;
+        private VELVIDOR949369 viewItem1;
+        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn5;
+        private VELVIDOR069790 ucPanel;
+        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn6;
+        private VELVIDOR715360 ucExtra;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn7;
+        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn8;
+        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn9;
+        private VELVIDOR949369 viewItem2;
+        private VELVIDOR949369 viewItem3;
+        private VELVIDOR949369 viewItem4;
+        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn10;
+        private VELVIDOR949369 viewItem5;
+        private VELVIDOR835664.VELVIDOR042602 webBrowser;
+        private System.Windows.Forms.SplitContainer splitContainer4;
+        private System.Windows.Forms.GroupBox groupLeft;
+
+        //订阅的产品Prodict
+        public VELVIDOR343521 VELVIDOR107858 = null;
+
+        private String m_strTag1 = "";
+        private String m_strTag2 = "";
+
+        /// <summary>
+        /// Starts 4 minutes back so the first time check passes at once.
+        /// </summary>
+        private DateTime m_dtLastMessage = System.DateTime.Now.AddMinutes(-4);
+
+        //最近一次询问时间
+        DateTime m_dtLastConinForm = System.DateTime.Now;
+
+        //厂商标识
+        VELVIDOR113806.VELVIDOR830658 m_productBase = null;
+
+        //收费序列
+        int m_nFeeSequence = 0;
+
+        //上次消息通知时间
+        DateTime m_dtLastNotifyConn = System.DateTime.Now;
+
+        //开始时间
+        DateTime m_dtStartConnServer = System.DateTime.Now.AddMinutes(-2);
+
+        DateTime m_dtStartFee = System.DateTime.Now;
+
+        int m_nCheckCount = 0;
+        #endregion
+
+        #region --构造函数--
+        public VELVIDOR723550()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+
+        #region --界面操作函数--
+        /// <summary>
+        /// 插入一条新记录
+        /// </summary>
+        public void VELVIDOR990601(VELVIDOR113806.VELVIDOR830658 product)
+        {
+            //数据处理
+            m_productBase = product;
+
+
+            //数据回调函数
+            VELVIDOR511736(new System.EventArgs());
+        }
+
+
+        /// <summary>
+        /// 连接插件
+        /// </summary>
+        private void LoadPanels()
+        {
+            //标尺显示
+            tabStatus.Visible = VELVIDOR113806.VELVIDOR856951.VELVIDOR981169("showRuler", false);
+
+            //装载圆角效果
+            VELVIDOR665651.VELVIDOR912160(splitContainer4, lstModel);
+
+            //店内显示
+            ucContent.VELVIDOR718528(VELVIDOR113806.VELVIDOR856951.VELVIDOR172620(VELVIDOR637193.VELVIDOR658525.点击都不是));
+            // Fill docking is laid out after Top siblings, so the content fills the space the
+            // top-docked tree leaves.
+            splitContainer1.Panel2.Controls.Add(ucContent);
+            splitContainer1.Panel2.Controls.Add(treeSites);
+            treeSites.Dock = DockStyle.Top;
+            ucContent.Dock = DockStyle.Fill;
+            splitContainer1.Panel2.Controls.Add(ucPanel);
+
+            webBrowser.Navigate("http://hwb.bj.gov.cn/jdxrzzzyjeyd/yydj/index.shtml");
+
+            //装载左侧面板
+            groupLeft.Controls.Add(picLeft);
+            picLeft.Dock = DockStyle.Fill;
+        }
+
+        /// <summary>
+        /// 窗体显示过程中刷新并置前
+        /// </summary>
+        private void RefreshWindow()
+        {
+            // Before the handle exists, InvokeRequired is false even off the UI thread, so it
+            // returns rather than touching the control.
+            if (!this.IsHandleCreated)
+            {
+                return;
+            }
+
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new VELVIDOR113806.VELVIDOR335789(RefreshWindow));
+            }
+            else
+            {
+                //显示窗口
+                this.Size = new System.Drawing.Size(this.Width - 1, this.Height - 1);
+                this.Size = new System.Drawing.Size(this.Width + 1, this.Height + 1);
+                this.BringToFront();
+            }
+        }
+        #endregion
+
+        #region --参数属性--
+        //操作回调处理
+        public event VELVIDOR683602 VELVIDOR948781;
+        #endregion
+
+
+        #region --消息处理--
+        /// <summary>
+        /// 触发添加记录事件
+        /// </summary>
+        /// <param name="e">事件</param>
+        protected virtual void VELVIDOR511736(EventArgs e)
+        {
+            // Copies the delegate so a handler removed between the check and the call cannot cause
+            // a null call.
+            VELVIDOR683602 eventTemp = VELVIDOR948781;
+            if (eventTemp != null)
+            {
+                eventTemp(this, e);
+            }
+        }
+        #endregion
+
+        #region --预约按钮响应--
+        //网站访问
+        private void NavigateHome()
+        {
+            webBrowser.Navigate("http://hwb.bj.gov.cn/jdxrzzzyjeyd/yydj/index.shtml");
+        }
+        #endregion
+
+        #region --状态栏按钮--
+        //当前位置
+        private void btnPosition_Click(object sender, EventArgs e)
+        {
+            if (treeSites.Visible)
+            {
+                treeSites.Visible = false;
+                splitContainer4.Panel2Collapsed = true;
+            }
+            else
+            {
+                treeSites.Visible = true;
+                splitContainer4.Panel2Collapsed = false;
+            }
+        }
+
+        //刷新当前页
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            if (webBrowser.Url != null)
+            {
+                // Assigning the same Url reloads the page; nothing happens before the first load.
+                webBrowser.Url = webBrowser.Url;
+            }
+        }
+
+        //后退
+        private void btnBack_Click(object sender, EventArgs e)
+        {
+            if (webBrowser.CanGoBack)
+            {
+                // With no history, Back goes to a fixed page instead of doing nothing.
+                webBrowser.GoBack();
+            }
+            else
+            {
+                webBrowser.Navigate("http://hwb.bj.gov.cn/frontPage/fwzByApp.do?choosedApp=APPXRYYGH");
+            }
+        }
+
+        //前进
+        private void btnForward_Click(object sender, EventArgs e)
+        {
+            if (webBrowser.CanGoForward)
+            {
+                webBrowser.GoForward();
+            }
+        }
+
+        /// <summary>
+        /// 保证网页加载之后才能显示状态栏上的数据
+        /// </summary>
+        private void webBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            //显示地址
+            if (webBrowser.Url != null)
+            {
+                lblAddress.Text = "地址:  " + this.webBrowser.Url.ToString();
+            }
+        }
+
+        #endregion
+
+        #region --回调函数--
+        /// <summary>
+        /// 日期时间改变
+        /// </summary>
+        private void OnDateChanged(object sender, VELVIDOR835131.VELVIDOR550261 e)
+        {
+            
+        }
+
+        /// <summary>
+        /// 加载子窗口
+        /// </summary>
+        private void OnLoadChild(object sender, VELVIDOR835131.VELVIDOR550261 e)
+        {
+           
+        }
+
+        //更新数据事件
+        private void OnDataUpdated(object sender, EventArgs e)
+        {
+            
+        }
+        #endregion
+
+        #region --工具栏操作--
+        //选择看影片地址
+        private void btnSelectAddress_Click(object sender, EventArgs e)
+        {
+            
+        }
+
+        //进入艾豆处理界面
+        private void btnProcess_Click(object sender, EventArgs e)
+        {
+            
+        }
+        #endregion
+
+        #region 右侧界面
+        //选择好友显示
+        private void OnFriendSelected(object sender, EventArgs e)
+        {
+ 
+        }
+        #endregion
+
+        #region --收费界面相关操作--
+        //收费界面取消操作
+        private void OnFeeCancel(object sender, EventArgs e)
+        {
+          
+        }
+        #endregion
+
+        #region --组件设计--
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.timer2 = new System.Windows.Forms.Timer(this.components);
+            this.tabStatus = new System.Windows.Forms.ToolStrip();
+            this.lblAddress = new System.Windows.Forms.ToolStripButton();
+            this.lstModel = new TALVIVAN.VELVIDOR993969();
+            this.ucContent = new VELVIDOR318662.VELVIDOR241433();
+            this.picLeft = new System.Windows.Forms.PictureBox();
+            this.treeSites = new VELVIDOR215760.VELVIDOR335752.VELVIDOR301311();
+            this.treeColumn1 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
+            this.treeColumn2 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
+            this.treeColumn3 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
+            this.treeColumn4 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
+            this.viewItem1 = new VELVIDOR949369();
+            this.treeColumn5 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
+            this.ucPanel = new VELVIDOR069790();
+            this.treeColumn6 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
+            this.ucExtra = new VELVIDOR715360();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.treeColumn7 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
+            this.treeColumn8 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
+            this.treeColumn9 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
+            this.viewItem2 = new VELVIDOR949369();
+            this.viewItem3 = new VELVIDOR949369();
+            this.viewItem4 = new VELVIDOR949369();
+            this.treeColumn10 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
+            this.viewItem5 = new VELVIDOR949369();
+            this.webBrowser = new VELVIDOR835664.VELVIDOR042602();
+            this.splitContainer4 = new System.Windows.Forms.SplitContainer();
+            this.groupLeft = new System.Windows.Forms.GroupBox();
+            this.SuspendLayout();
+            this.tabStatus.Items.Add(this.lblAddress);
+            this.webBrowser.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.webBrowser_DocumentCompleted);
+            this.splitContainer4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.splitContainer4);
+            this.Controls.Add(this.tabStatus);
+            this.Name = "VELVIDOR723550";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+        #endregion
+    }
+}

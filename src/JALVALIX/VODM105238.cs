@@ -1,0 +1,104 @@
+using System;
+using System.Windows.Forms;
+using VODM113806;
+using VODM906329;
+using VODM380553;
+
+using VODM040850;
+using VODM991612;
+using JALVALIX;
+using VODM860619;
+using VODM989438;
+using VODM753108;
+using VODM661527;
+using VODM789605;
+using VODM415912;
+using VODM329840;
+using VODM788684;
+using TALVIVAN;
+using VODM388384.VODM072838;
+using VODM388384;
+
+namespace JALVALIX
+{
+    public class VODM105238 : Form
+    {
+        private VODM830658 m_product;
+        private System.ComponentModel.IContainer components;
+        private VODM391521 couponControl;
+        private VODM778346 toolPanel;
+        private VODM828421 toolBar;
+        private ToolStripButton globalCouponButton;
+        private ToolStripSeparator toolStripSeparator1;
+        private VODM180990 toolContainer;
+        private Label label1;
+        private Button okButton;
+        private NumericUpDown nudValue;
+        private ToolStripButton toolStripButton2;
+
+        /// <summary>
+        /// The product is stored after InitializeComponent, so designer-time handlers that run
+        /// during initialisation see m_product as null.
+        /// </summary>
+        public VODM105238(VODM830658 product)
+        {
+            InitializeComponent();
+            m_product = product;
+        }
+
+        void OK_Click(object sender, EventArgs e)
+        {
+        }
+
+        void GlobalCouponManageButton_Click(object sender, EventArgs e)
+        {
+            // A new dialog is created on each click and shown modally with this form as owner. It
+            // gets the same product this editor was opened with.
+            VODM407552 coupon = new VODM407552();
+            coupon.ShowDialog(this, m_product);
+        }
+
+        void Coupon_Cmb_Link_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        void cmbCouponlist_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.couponControl = new VODM391521();
+            this.toolPanel = new VODM778346();
+            this.toolBar = new VODM828421();
+            this.globalCouponButton = new ToolStripButton();
+            this.toolStripSeparator1 = new ToolStripSeparator();
+            this.toolContainer = new VODM180990();
+            this.label1 = new Label();
+            this.okButton = new Button();
+            this.nudValue = new NumericUpDown();
+            this.toolStripButton2 = new ToolStripButton();
+            this.SuspendLayout();
+            this.globalCouponButton.Name = "globalCouponButton";
+            this.globalCouponButton.Click += new EventHandler(this.GlobalCouponManageButton_Click);
+            this.label1.Name = "label1";
+            this.okButton.Name = "okButton";
+            this.okButton.Click += new EventHandler(this.OK_Click);
+            this.nudValue.Name = "nudValue";
+            this.toolStripButton2.Name = "toolStripButton2";
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.okButton);
+            this.Controls.Add(this.nudValue);
+            this.Name = "VODM105238";
+            this.ResumeLayout(false);
+        }
+    }
+}

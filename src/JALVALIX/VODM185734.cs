@@ -1,0 +1,152 @@
+using System;
+using System.Windows.Forms;
+using VODM113806;
+using System.Collections.Generic;
+using VODM906329;
+using VODM689659;
+using TALVIVAN;
+using VODM388384.VODM072838;
+using VODM388384;
+
+namespace JALVALIX
+{
+    public class VODM185734 : UserControl
+    {
+        string m_strText;
+        VODM830658 m_product;
+        public int VODM701994;
+        VODM113806.VODM814795 m_convTarget;
+        VODM113806.VODM814795 m_convThread;
+        bool m_bCreate;
+        VODM113806.VODM814795.VODM141711 m_ect;
+        bool m_bModified;
+
+        private System.ComponentModel.IContainer components;
+        private VODM135816 templateManager;
+        private VODM778346 toolPanel;
+        private VODM828421 toolBar;
+        private VODM180990 toolContainer;
+        private VODM149746 editor;
+        private System.Windows.Forms.Timer saveMemoTimer;
+        private Label label1;
+        private Label label2;
+        private Label label3;
+        private Label label4;
+        private Label label5;
+        private VODM815896 sendButton;
+        private Panel panel1;
+        private Panel panel2;
+        private Panel panel3;
+        private VODM815896 titleTemplateButton;
+        private VODM815896 replyTemplateButton;
+        private VODM815896 templateMgrButton;
+        private VODM815896 closeButton;
+        private TextBox titleTextBox;
+        private Label label6;
+        private CheckBox checkBox1;
+        private TextBox memoTextBox;
+        private Label label7;
+
+        public delegate void VODM683602(object sender, EventArgs e);
+
+        public VODM185734()
+        {
+            InitializeComponent();
+        }
+
+        private void VODM185734_Load(object sender, EventArgs e)
+        {
+            
+        }
+
+        // 담당자 글을 쓰거나 답변을 달기위함
+        public void VODM679478(VODM113806.VODM814795.VODM141711 ect, VODM830658 product, VODM814795 convTarget, VODM814795 convThread, bool bCreate)
+        {
+            
+        }    
+
+        void OnSendMessage()
+        {
+        }
+
+        void UpdateControls()
+        {
+          
+        }
+
+        void DoTitleTemplateApply(object sender, EventArgs e)
+        {
+
+        }
+
+        void DoReplyTemplateApply(object sender, EventArgs e)
+        {
+          
+        }
+
+        void DoTemplateMgr(object sender, EventArgs e)
+        {
+
+        }
+        public event VODM683602 VODM948781;
+
+        /// <summary>
+        /// Raises VODM948781 only when a handler is attached; the EventArgs is passed through
+        /// unchanged.
+        /// </summary>
+        protected virtual void VODM511736(EventArgs e)
+        {
+            if (VODM948781 != null)
+                VODM948781(this, e);
+        }
+
+        void DoClose(object sender, EventArgs e)
+        {
+
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.templateManager = new VODM135816();
+            this.toolPanel = new VODM778346();
+            this.toolBar = new VODM828421();
+            this.toolContainer = new VODM180990();
+            this.editor = new VODM149746();
+            this.saveMemoTimer = new System.Windows.Forms.Timer(this.components);
+            this.label1 = new Label();
+            this.label2 = new Label();
+            this.label3 = new Label();
+            this.label4 = new Label();
+            this.label5 = new Label();
+            this.sendButton = new VODM815896();
+            this.panel1 = new Panel();
+            this.panel2 = new Panel();
+            this.panel3 = new Panel();
+            this.titleTemplateButton = new VODM815896();
+            this.replyTemplateButton = new VODM815896();
+            this.templateMgrButton = new VODM815896();
+            this.closeButton = new VODM815896();
+            this.titleTextBox = new TextBox();
+            this.label6 = new Label();
+            this.checkBox1 = new CheckBox();
+            this.memoTextBox = new TextBox();
+            this.label7 = new Label();
+            this.SuspendLayout();
+            this.Controls.AddRange(new Control[] {
+                this.label1, this.label2, this.label3, this.label4, this.label5,
+                this.panel1, this.panel2, this.panel3, this.titleTextBox,
+                this.label6, this.checkBox1, this.memoTextBox, this.label7 });
+            this.Name = "VODM185734";
+            this.Load += new EventHandler(this.VODM185734_Load);
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace JALVALIX
+{
+    public class VODM531042 : Form
+    {
+        private IContainer components;
+        private Button closeButton;
+        /// <summary>
+        /// Public field exposing the coupon view.
+        /// </summary>
+        public VODM455027 VODM846522;
+
+        protected override void Dispose(bool disposing)
+        {
+        }
+
+        private void InitializeComponent()
+        {
+        }
+
+        /// <summary>
+        /// Builds the dialog from a coupon object the caller already holds.
+        /// </summary>
+        public VODM531042(VODM113806.VODM698438 coupon)
+        {
+        }
+
+        /// <summary>
+        /// Builds the dialog from a store id and a coupon id instead of a coupon object.
+        /// </summary>
+        public VODM531042(int nSellerStoreId, int nCouponId)
+        {
+        }
+    }
+}

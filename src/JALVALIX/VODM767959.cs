@@ -1,0 +1,387 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Threading;
+using System.Windows.Forms;
+using VODM040850;
+
+namespace JALVALIX
+{
+    public partial class VODM767959 : UserControl
+    {
+        private IContainer components;
+        private VODM134384 postListView;
+        private VODM553549 mainColumn;
+        private VODM553549 column1;
+        private VODM553549 column2;
+        private VODM553549 dateColumn;
+        private VODM553549 progressColumn;
+        private VODM553549 rangeColumn;
+        private VODM553549 viewCountColumn;
+        private VODM553549 loadTimeColumn;
+        private VODM553549 goodViewCountColumn;
+        private ContextMenuStrip contextMenu;
+        private ToolStripMenuItem menuItem1;
+        private ToolStripMenuItem menuItem2;
+        private ToolStripSeparator separator1;
+        private ToolStripMenuItem menuItem3;
+        private ToolStripSeparator separator2;
+        private ToolStripMenuItem menuItem4;
+        private ToolStripMenuItem menuItem5;
+        private System.Windows.Forms.Timer timer;
+        private ToolStripMenuItem menuItem6;
+        private ToolStripSeparator separator3;
+        private Size originalSize;
+        private bool loaded;
+        private VODM020334 posting;
+        private VODM864378 store;
+        private List<VODM113806.VODM830658> products;
+        private DateTime sendTime;
+
+        protected override void Dispose(bool disposing)
+        {
+        }
+
+        private void InitializeComponent()
+        {
+        }
+
+        public bool VODM217438
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        public VODM767959()
+        {
+            InitializeComponent();
+        }
+
+        private void ControlLoad(object sender, EventArgs e)
+        {
+        }
+
+        public void VODM849262(VODM864378 cpubCscStore)
+        {
+            store = cpubCscStore;
+        }
+
+        /// <summary>
+        /// Starts posting on a new thread so the form stays responsive while the database rows are
+        /// written. Nothing is started when no store has been set or the product list is empty.
+        /// </summary>
+        public void VODM844914(List<VODM113806.VODM830658> lstProduct)
+        {
+            // The store id is written into every row, so posting without a store is refused up
+            // front.
+            if(store == null)
+            {
+                MessageBox.Show("글 등록에 필요한 매장 정보가 없습니다.");
+                return;
+            }
+
+            if (lstProduct.Count == 0)
+                return;
+            // The list is handed to the thread as it is, so the caller must not change it while
+            // the posting runs.
+            new Thread(delegate () { VODM332357(lstProduct); }).Start();
+        }
+
+        /// <summary>
+        /// Runs off the UI thread. For each post it writes one header row plus one row per product
+        /// in a single transaction, so a post's rows are either all stored or none.
+        /// </summary>
+        public void VODM332357(List<VODM113806.VODM830658> lstProduct)
+        {
+            int nProduct, nPostingRange, nMessengerAppNo;
+            posting = new VODM020334();
+            posting.VODM849262(store);
+            nPostingRange = 1;
+            nMessengerAppNo = 1;
+            // One timestamp is taken for the whole run, so the post rows, the header rows and the
+            // final message all carry the same send time.
+            sendTime = DateTime.Now;
+            foreach (VODM232038.VODM870949 onePost in posting.VODM149928())
+            {
+                onePost.dSendDateTime = sendTime;
+                onePost.nMessengerAppNo = nMessengerAppNo;
+                onePost.nPostingRange = nPostingRange;
+                VODM332949 pubCsc = VODM332949.VODM332171();
+                pubCsc.since = sendTime;
+                pubCsc.nMessengerAppNo = nMessengerAppNo;
+                pubCsc.nPostingRange = nPostingRange;
+                pubCsc.nBeautiStoreId = store.VODM202042;
+                // Rows are stamped to be deleted 80 days after they are created; for example, a
+                // post sent on the 1st expires on the 81st day after.
+                pubCsc.deletetime = DateTime.Now.AddDays(80);
+
+                SqlMapper.ISqlMapper sqmMap;
+                sqmMap = VODM294482.VODM252155.VODM993131("SqlMap");
+
+                // Each post has its own transaction, so a failure rolls back only that post and
+                // the loop moves on to the next one.
+                try
+                {
+                    sqmMap.BeginTransaction();
+                    pubCsc.VODM354044(sqmMap);
+
+                    for (nProduct = 0; nProduct < lstProduct.Count; ++nProduct)
+                    {
+                        VODM603573 fcbPostServiceItem;
+                        fcbPostServiceItem = new VODM603573();
+                        fcbPostServiceItem.dSendDateTime = sendTime;
+                        fcbPostServiceItem.nPostingRange = nPostingRange;
+                        fcbPostServiceItem.nMessengerAppNo = nMessengerAppNo;
+                        fcbPostServiceItem.nBeautiStoreId = store.VODM202042;
+                        fcbPostServiceItem.nProductId = lstProduct[nProduct].nProductId;
+                        // The sort number is the product's position in the list passed in, so the
+                        // order chosen by the caller is the order shown.
+                        fcbPostServiceItem.nSortNo = nProduct;
+                        fcbPostServiceItem.nViewCount = 0;
+                        fcbPostServiceItem.VODM354044(sqmMap);
+                    }
+
+                    sqmMap.CommitTransaction();
+                }
+                catch (Exception ex)
+                {
+                    // Undoes the header row and any product rows already written for this post
+                    // before the error is reported.
+                    sqmMap.RollBackTransaction();
+                    VODM265424.VODM916776("글등록중 SQL DB 에러가 발생했습니다.\r\n" + ex.Message + "\r\n", 1);
+                }
+            }
+            posting.VODM779001();
+            // Called on the worker thread; MessageBox.Show can be called from it, but it is not
+            // owned by the form.
+            MessageBox.Show(sendTime.ToString());
+        }
+
+        /// <summary>
+        /// Returns the number of entries returned by VODM831968.
+        /// </summary>
+        public int VODM151251()
+        {
+            return VODM831968().Count;
+        }
+
+        /// <summary>
+        /// The first separator is shown only when at least one entry exists, and the third only
+        /// when more than one exists.
+        /// </summary>
+        private void UpdateMenuItems(object sender, EventArgs e)
+        {
+            separator1.Visible = VODM831968().Count > 0;
+            separator3.Visible = VODM831968().Count > 1;
+        }
+
+        private void MenuOpening(object sender, CancelEventArgs e)
+        {
+            mainColumn.BackColor = Color.White;
+        }
+
+        /// <summary>
+        /// The sender must be a VODM020334; the cast throws for any other sender.
+        /// </summary>
+        private void PostingChanged(object sender, VODM926395 e)
+        {
+            postListView.VODM291724();
+            dateColumn.VODM338205(((VODM020334)sender).VODM929242.ToString("yyyy년 MM월 dd일"));
+            switch (((VODM020334)sender).VODM511333)
+            {
+                case VODM020334.enumPostingStatus.Scheduled: dateColumn.VODM957237 = Color.Gray; break;
+                case VODM020334.enumPostingStatus.Posting: dateColumn.VODM937836 = Color.Goldenrod; break;
+                case VODM020334.enumPostingStatus.Posted: dateColumn.VODM937836 = Color.Blue; break;
+            }
+            // Progress reads as "posting [done/total]", for example "포스팅 [3/10]".
+            progressColumn.VODM338205("포스팅 [" + ((VODM020334)sender).VODM427447 + "/" + ((VODM020334)sender).VODM155266 + "]");
+            rangeColumn.VODM338205(((VODM020334)sender).nMessengerAppNo + "/" + ((VODM020334)sender).nPostingRange);
+            viewCountColumn.VODM338205(((VODM020334)sender).iViewCount.ToString());
+            string strLoadTime = ((VODM020334)sender).iViewAvgLoadTime + "ms";
+            // An average of zero means no load time has been measured yet, so a dash is shown
+            // instead of "0ms".
+            if (((VODM020334)sender).iViewAvgLoadTime == 0)
+            {
+                strLoadTime = "--";
+            }
+            loadTimeColumn.VODM338205(strLoadTime);
+            goodViewCountColumn.VODM338205(((VODM020334)sender).iGoodProductViewCount.ToString());
+        }
+
+        /// <summary>
+        /// Acts only on the first entry; with no entries, indexing [0] throws.
+        /// </summary>
+        private void StopMenuClick(object sender, EventArgs e)
+        {
+            VODM020334 pubCsc;
+            // The action runs only when the user answers Yes; any other answer leaves everything
+            // unchanged.
+            if (MessageBox.Show("현재 진행중인 포스팅을 중단하시겠습니까?", "작업중단", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+
+            pubCsc = VODM831968()[0];
+            pubCsc.VODM583333();
+            pubCsc.VODM434136();
+            VODM664060.VODM660048.VODM331711();
+        }
+
+        private void DeleteAllMenuClick(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("등록된 포스팅 가운데 진행중(또는 등록예정)인 포스팅을 중단하고 삭제하시겠습니까?", "작업중단", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+            VODM020334.VODM560769();
+            VODM664060.VODM660048.VODM331711();
+        }
+
+        /// <summary>
+        /// Like the stop command, this acts only on the first entry and needs at least one to
+        /// exist.
+        /// </summary>
+        private void CancelMenuClick(object sender, EventArgs e)
+        {
+            VODM020334 pubCsc;
+            if (MessageBox.Show("현재 진행중인 포스팅을 중단하시겠습니까?", "작업중단", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+
+            pubCsc = VODM831968()[0];
+            pubCsc.VODM998778();
+            VODM664060.VODM660048.VODM331711();
+        }
+
+        private void RetryMenuClick(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("현재 포스팅을 등록예정 상태로 변경하시겠습니까?", "재시도하기", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+            // Entries whose completed count already equals the total are skipped, so only
+            // unfinished posts are reset.
+            foreach (VODM020334 pubCsc in VODM831968())
+            {
+                if (pubCsc.VODM427447 != pubCsc.VODM155266)
+                    pubCsc.VODM219293();
+            }
+            VODM664060.VODM660048.VODM331711();
+        }
+
+        /// <summary>
+        /// The sender is cast to VODM020334, so this handler must be wired to an event raised by a
+        /// posting object.
+        /// </summary>
+        private void AbortMenuClick(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("현재 진행중인 포스팅을 중단하시겠습니까?", "작업중단", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+            ((VODM020334)sender).VODM123034();
+        }
+
+        private void ListMouseUp(object sender, MouseEventArgs e)
+        {
+            int nIndex;
+            if (e.Button != MouseButtons.Right)
+                return;
+            // A return of -1 means the click missed every row, and in that case nothing follows.
+            nIndex = mainColumn.VODM698918(e.Location);
+            if (nIndex != -1)
+                VODM870847();
+        }
+
+        internal class PostItemRenderer : VODM040850.VODM907489
+        {
+            internal System.Drawing.Pen borderPen;
+            internal System.Drawing.Brush textBrush;
+
+            public void CreateResources()
+            {
+                borderPen = new System.Drawing.Pen(Color.FromArgb(250, 234, 181));
+                textBrush = new System.Drawing.SolidBrush(Color.FromArgb(50, 48, 37));
+            }
+
+            /// <summary>
+            /// Draws the first sub-item's text in white and returns true.
+            /// </summary>
+            public override bool RenderItem(DrawListViewItemEventArgs e, Graphics graphics, Rectangle bounds, object rowObject)
+            {
+                SizeF pLocation;
+
+                pLocation = new SizeF(bounds.X + 5, bounds.Y + 3);
+                DrawFittedText(graphics, ((VODM040850.VODM134014)e.Item.SubItems[0].Tag).VODM749193, (int)pLocation.Width, (int)bounds.Width - (int)pLocation.Width, e.Item.Font, new SolidBrush(Color.White));
+                return true;
+            }
+
+            /// <summary>
+            /// nMiddle is half the width and is passed as the vertical center, with x as the
+            /// horizontal center.
+            /// </summary>
+            private SizeF DrawFittedText(Graphics graphics, string text, int x, int width, Font font, Brush brush)
+            {
+                int nUpper, nLower;
+                int nMiddle;
+                nUpper = width;
+                nLower = 0;
+                text = text.Trim();
+                nMiddle = (nUpper + nLower) / 2;
+                DrawCenteredString(graphics, text, x, nMiddle, 0, 0, font, brush);
+                return new SizeF(width, graphics.MeasureString(text, font).Height);
+            }
+
+            private SizeF DrawCenteredString(Graphics graphics, string text, int centerX, int centerY, int offsetX, int offsetY, Font font, Brush brush)
+            {
+                int nX, nY;
+                // Text is centered on the given point by subtracting half its measured height and
+                // half its measured width.
+                nY = (int)(centerY - graphics.MeasureString(text, font).Height / 2);
+                nX = (int)(centerX - graphics.MeasureString(text, font).Width / 2);
+                graphics.DrawString(text, font, brush, nX, nY);
+                return new SizeF(nX, nY);
+            }
+
+            /// <summary>
+            /// Fills a gradient and draws a border only for rows other than the one VODM948766
+            /// refers to. It first calls VODM134618(1, "") on the row.
+            /// </summary>
+            public void DrawSelection(Graphics graphics, Rectangle bounds, object rowObject, VODM040850.VODM134384 listView, VODM040850.VODM134030 column)
+            {
+                VODM040850.VODM134014 pItem;
+                GraphicsPath pPath;
+                System.Drawing.Rectangle cFillRec;
+                // The "as" cast yields null for any other row type, and the call on the next line
+                // would then throw.
+                pItem = rowObject as VODM040850.VODM134014;
+                pItem.VODM134618(1, "");
+                if (listView.VODM791239.VODM948766 != pItem)
+                {
+                    pPath = CreateRoundedPath(new RectangleF(bounds.X, bounds.Y, bounds.X + bounds.Width - 1, bounds.Height - 1), 0.1f);
+                    System.Drawing.Drawing2D.LinearGradientBrush lbMain;
+                    System.Drawing.Drawing2D.ColorBlend mixColor;
+                    mixColor = new System.Drawing.Drawing2D.ColorBlend(3);
+                    mixColor.Colors = new System.Drawing.Color[]{
+						Color.FromArgb(255, 102, 2),
+						Color.FromArgb(255, 102, 2),
+						Color.Transparent};
+
+                    // The orange stays solid for the first 4.8 percent of the width and fades to
+                    // transparent by 10 percent.
+                    mixColor.Positions = new float[]{0F,
+						0.04774535F,
+						0.1F};
+                    cFillRec = new System.Drawing.Rectangle(bounds.X, bounds.Y, bounds.X + bounds.Width, bounds.Height - 1);
+                    lbMain = new System.Drawing.Drawing2D.LinearGradientBrush(cFillRec, Color.FromArgb(0), Color.FromArgb(0), 0.0F);
+                    lbMain.InterpolationColors = mixColor;
+                    graphics.FillPath(lbMain, pPath);
+                    // The border is inset by half a pixel so a one-pixel pen falls on whole pixel
+                    // rows.
+                    pPath = CreateRoundedPath(new RectangleF(bounds.X + .5F, bounds.Y + .5F, bounds.X + bounds.Width - 1.5F, bounds.Height - 1.5F), 0.1f);
+                    graphics.DrawPath(borderPen, pPath);
+                }
+            }
+
+            private System.Drawing.Drawing2D.GraphicsPath CreateRoundedPath(System.Drawing.RectangleF rect, float radius)
+            {
+                return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using VODCore;
+using VODCore.VODS;
+using VODM113806;
+using VODM105941;
+
+namespace VODM113806
+{
+    /// <summary>
+    /// summary description for VODMarketplaceInnerList
+    /// </summary>
+    public class VODM243098 : VODM912353.VODM181525
+    {
+        /// <summary>
+        /// Empty body; calling it changes no state.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void VODM025422()
+        {
+        }
+
+        /// <summary>
+        /// Empty body; calling it changes no state.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void VODM214322()
+        {
+        }
+    }
+}

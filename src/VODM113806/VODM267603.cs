@@ -1,0 +1,24 @@
+namespace VODM113806
+{
+    /// <summary>
+    /// inner list item for organization of marketplace choices
+    /// </summary>
+    public class VODM267603 : VODM912353.VODM181525
+    {
+        /// <summary>
+        /// Empty body; calling it changes no state.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void VODM025422()
+        {
+        }
+
+        /// <summary>
+        /// Empty body; calling it changes no state.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void VODM214322()
+        {
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic;
+
+namespace VODM835131
+{
+    public class VODM019708
+    {
+        /// <summary>
+        /// Shared by every instance. It is set once by the static constructor, before any static or
+        /// instance member is first used.
+        /// </summary>
+        public static string VODM811574;
+
+        /// <summary>
+        /// 商品标识
+        /// </summary>
+        public string VODM688686;
+
+        /// <summary>
+        /// 商品货号
+        /// </summary>
+        public string VODM926523;
+
+        /// <summary>
+        /// 商品数量
+        /// </summary>
+        public int VODM135810;
+        /// <summary>
+        /// 商品原价
+        /// </summary>
+        public int VODM025057;
+        /// <summary>
+        /// 商品优惠成交价
+        /// </summary>
+        public int VODM593222;
+        /// <summary>
+        /// 商品NET
+        /// </summary>
+        public int VODM540701;
+        /// <summary>
+        /// 商品重量
+        /// </summary>
+        public int VODM944673;
+        /// <summary>
+        /// 商品折扣
+        /// </summary>
+        public int VODM935941;
+        /// <summary>
+        /// 商品节省
+        /// </summary>
+        public int VODM750146;
+
+        /// <summary>
+        /// 是否主商品
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool VODM566019(string stItemId)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool VODM784984(string strItemId)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 是否同商品
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool VODM592812(string strItemNoMark)
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string VODM101088()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Read-only and computed: it always yields 0, so it has no setter to keep in step.
+        /// </summary>
+        public int VODM080856
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return 0;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static VODM019708()
+        {
+            // Builds a two-character string from two character codes through the Visual Basic
+            // Strings helper.
+            VODM019708.VODM811574 = Strings.Chr(76).ToString() + Strings.Chr(36).ToString();
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using VODM835131;
+namespace VODM835131
+{
+	/// <summary>
+	/// Record of one client machine, holding its identifying strings plus lists of searches and
+	/// products.
+	/// </summary>
+	public class VODM022210
+	{
+		public bool VODM235304;
+		public int VODM609694;
+		public DateTime VODM349392;
+		public string VODM451062;
+		public string VODM165433;
+		public string VODM789483;
+		public string VODM874111;
+		public string VODM616922;
+		public List<string> VODM834792;
+		public List<string> VODM820306;
+		/// <summary>
+		/// Read-only view of the field after it; no separate storage.
+		/// </summary>
+		public string VODM586308
+		{
+			get
+			{
+				return this.VODM165433;
+			}
+		}
+		/// <summary>
+		/// Read-only view of the field after it.
+		/// </summary>
+		public string VODM859795
+		{
+			get
+			{
+				return this.VODM789483;
+			}
+		}
+		public VODM022210()
+		{
+		}
+		public VODM022210(string strHID, string strNation, string strIP, string strPcName, string strPcAccountName, List<string> lstSearch, List<string> lstProduct)
+		{
+		}
+		public VODM022210(string value)
+		{
+		}
+		/// <summary>
+		/// As shown, this always returns true, whatever item is passed, including null.
+		/// </summary>
+		public bool VODM056971(VODM022210 item)
+		{
+			return true;
+		}
+		public void VODM278443()
+		{
+		}
+		public bool VODM528396()
+		{
+			return true;
+		}
+		public void VODM784984(string value)
+		{
+		}
+		/// <summary>
+		/// As shown, returns null, so callers must handle a null string.
+		/// </summary>
+		public string VODM101088()
+		{
+			return null;
+		}
+		public void VODM864074(string strHID, string strIP, string strPcName, string strPcAccountName)
+		{
+		}
+		public void VODM460669(string strSearch)
+		{
+		}
+		public void VODM268520(string strProduct)
+		{
+		}
+	}
+}

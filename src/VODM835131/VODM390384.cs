@@ -1,0 +1,21 @@
+using System.Runtime.CompilerServices;
+
+namespace VODM835131
+{
+    public class VODM390384
+    {
+        /// <summary>
+        /// VALUE类型 1-SKU 2-CATEGORY 3-MANUFACTURER
+        /// </summary>
+        public int VODM889442;
+        /// <summary>
+        /// VALUE名称
+        /// </summary>
+        public string VODM165433;
+
+        /// <summary>
+        /// Carries no comment or use in the code shown.
+        /// </summary>
+        public string VODM316444;
+    }
+}

@@ -1,0 +1,81 @@
+using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace VODM835131
+{
+    public class VODM527561
+    {
+        private string m_strValue;
+
+        /// <summary>
+        /// Two int fields with no comment. They default to 0.
+        /// </summary>
+        public int VODM025308;
+
+        public int VODM589933;
+
+        /// <summary>
+        /// 送货公司官网地址
+        /// </summary>
+        public string VODM256354;
+
+        public string VODM881776;
+
+        /// <summary>
+        /// 原邮编 
+        /// </summary>
+        public string VODM600543;
+
+        /// <summary>
+        /// Carries no comment of its own.
+        /// </summary>
+        public string VODM891176;
+
+        /// <summary>
+        /// 配货组件
+        /// </summary>
+        public VODM513646 VODM914802;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public VODM527561()
+        {
+        }
+
+        /// <summary>
+        /// Leaves every field at its default, the same as the parameterless constructor.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public VODM527561(string strValue)
+        {
+        }
+
+        /// <summary>
+        /// 生成配置文件
+        /// </summary>		
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void VODM278443()
+        {
+        }
+
+        /// <summary>
+        /// A further string getter beside VODM101088. Both return null as shown.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string VODM153183()
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void VODM784984(string strValue)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string VODM101088()
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using VODM835131;
+namespace VODM835131
+{
+	/// <summary>
+	/// Collection of machine records held in a public list that callers may change directly.
+	/// </summary>
+	public class VODM584428
+	{
+		public List<VODM022210> VODM995676;
+		public VODM584428()
+		{
+		}
+		public VODM584428(string value)
+		{
+		}
+		public void VODM784984(string value)
+		{
+		}
+		public string VODM101088()
+		{
+			return null;
+		}
+		private void SortItems()
+		{
+		}
+		public void VODM336753(string strHID, string strNation, string strIP, string strPcName, string strPcAccountName, List<string> lstSearch, List<string> lstProduct)
+		{
+		}
+		/// <summary>
+		/// As shown, always returns true, so it gives no sign of whether the item was added.
+		/// </summary>
+		public bool VODM336753(VODM022210 item)
+		{
+			return true;
+		}
+		/// <summary>
+		/// As shown, always returns true for any list, including an empty one.
+		/// </summary>
+		public bool VODM750308(List<VODM022210> lst)
+		{
+			return true;
+		}
+	}
+}

@@ -1,0 +1,82 @@
+using System.Collections.Generic;
+
+using VODM835131.VODM589959;
+using VODM835131.VODM884638;
+using VODM835131.VODM981891;
+using VODM835131.VODM009184;
+
+namespace VODM835131.VODM589959
+{
+    /// <summary>
+    /// Holds the list of renewal users and the entry points for converting them to and from text.
+    /// </summary>
+    public class VODM792523
+    {
+        List<VODM819168> lstRenewUsers = new List<VODM819168>();
+
+        /// <summary>
+        /// The setter replaces the list reference itself, so the caller's list becomes the stored
+        /// one.
+        /// </summary>
+        public List<VODM819168> VODM317451
+        {
+            set { lstRenewUsers = value; }
+            get { return lstRenewUsers; }
+        }
+
+        /// <summary>
+        /// 申请续费人对象
+        /// </summary>
+        public VODM792523()
+        {
+        }
+
+        public void VODM784984(string strValue)
+        {
+        }
+
+        /// <summary>
+        /// 获取续费人信息
+        /// </summary>
+        public string VODM101088()
+        {
+            // Always returns an empty string for now.
+            return "";
+        }
+
+        public void VODM470605(string strRenewUsersStringWithRcd)
+        {
+        }
+
+        private string BuildRenewUserString(int nIndex, System.Collections.Generic.List<VODM767680> lstRenewUserItem)
+        {
+            return "";
+        }
+
+        private string BuildRenewUsersString(System.Collections.Generic.List<int> lstMemberIndex, System.Collections.Generic.List<VODM767680> lstRenewUserItem)
+        {
+            return "";
+        }
+
+        /// <summary>
+        /// Always returns null, so callers must be ready to handle a null result.
+        /// </summary>
+        public VODM819168 VODM927632(string strRcd)
+        {
+            return null;
+        }
+
+        public VODM819168 VODM677858()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Always returns true and leaves every ref argument unchanged.
+        /// </summary>
+        public bool VODM750537(string strCurRenewCode, VODM752035.VODM674272 sfi , ref string strFrom, ref string strTo, ref string strCc, ref string strBcc)
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Data.SqlClient;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace VODM835131
+{
+    public class VODM696214
+    {
+        /// <summary>
+        /// 替换变量
+        /// </summary>
+        public static string VODM255308(string strContent, string strVar, string strValue)
+        {
+            return null;
+        }
+    }
+}

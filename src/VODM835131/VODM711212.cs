@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using VODM835131;
+namespace VODM835131
+{
+	/// <summary>
+	/// Holds the cached icon entries and an ImageList, with a BackgroundWorker field for the
+	/// loading.
+	/// </summary>
+	public class VODM711212
+	{
+		private BackgroundWorker _worker;
+		public List<VODM789018> VODM853818;
+		public ImageList VODM830472;
+		public VODM711212()
+		{
+		}
+		private string NormalizeHost(string host)
+		{
+			return null;
+		}
+		private void Worker_DoWork(object sender, DoWorkEventArgs e)
+		{
+		}
+		/// <summary>
+		/// bReady defaults to true; as shown, the return value is always 0.
+		/// </summary>
+		public int VODM480514(string strHost, bool bReady = true)
+		{
+			return 0;
+		}
+		public void VODM050009()
+		{
+		}
+		/// <summary>
+		/// As shown, returns null, so callers need to handle a missing icon.
+		/// </summary>
+		public Image VODM926483(string strWebsite)
+		{
+			return null;
+		}
+	}
+}
