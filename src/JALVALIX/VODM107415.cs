@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace JALVALIX
 {
     //插件管理
-    public partial class VELVIDOR107415 : UserControl
+    public partial class VODM107415 : UserControl
     {
         #region --变量定义--
         //展开时的高度
@@ -22,32 +22,32 @@ namespace JALVALIX
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Timer timer3;
-        private TALVIVAN.VELVIDOR778346 statusStrip1;
-        private VELVIDOR388384.VELVIDOR581826 cinemaRepeater1;
-        private VELVIDOR040850.VELVIDOR134384 mainBar;
-        private VELVIDOR040850.VELVIDOR553549 menuItem1;
-        private VELVIDOR040850.VELVIDOR553549 menuItem2;
-        private VELVIDOR040850.VELVIDOR553549 menuItem3;
-        private VELVIDOR040850.VELVIDOR553549 menuItem4;
-        private VELVIDOR040850.VELVIDOR553549 menuItem5;
-        private VELVIDOR040850.VELVIDOR553549 menuItem6;
-        private VELVIDOR040850.VELVIDOR553549 menuItem7;
-        private VELVIDOR040850.VELVIDOR553549 menuItem8;
-        private VELVIDOR040850.VELVIDOR553549 autoHideItem;
-        private VELVIDOR040850.VELVIDOR553549 menuItem9;
-        private VELVIDOR040850.VELVIDOR553549 menuItem10;
+        private TALVIVAN.VODM778346 statusStrip1;
+        private VODM388384.VODM581826 cinemaRepeater1;
+        private VODM040850.VODM134384 mainBar;
+        private VODM040850.VODM553549 menuItem1;
+        private VODM040850.VODM553549 menuItem2;
+        private VODM040850.VODM553549 menuItem3;
+        private VODM040850.VODM553549 menuItem4;
+        private VODM040850.VODM553549 menuItem5;
+        private VODM040850.VODM553549 menuItem6;
+        private VODM040850.VODM553549 menuItem7;
+        private VODM040850.VODM553549 menuItem8;
+        private VODM040850.VODM553549 autoHideItem;
+        private VODM040850.VODM553549 menuItem9;
+        private VODM040850.VODM553549 menuItem10;
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private VELVIDOR388384.VELVIDOR180990 tabControl;
-        private TALVIVAN.VELVIDOR778346 toolStrip1;
-        private VELVIDOR388384.VELVIDOR072838.VELVIDOR828421 parentPanel1;
+        private VODM388384.VODM180990 tabControl;
+        private TALVIVAN.VODM778346 toolStrip1;
+        private VODM388384.VODM072838.VODM828421 parentPanel1;
         private System.Windows.Forms.ToolStripLabel toolStripLabel2;
-        private VELVIDOR388384.VELVIDOR072838.VELVIDOR828421 pnlHead;
+        private VODM388384.VODM072838.VODM828421 pnlHead;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem topMostMenuItem;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private VELVIDOR040850.VELVIDOR553549 topMostItem;
+        private VODM040850.VODM553549 topMostItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
         #endregion
@@ -57,7 +57,7 @@ namespace JALVALIX
         /// Only builds the controls; the plugin menu stays empty until the timer first shows the
         /// bar and finds no tab pages.
         /// </summary>
-        public VELVIDOR107415()
+        public VODM107415()
         {
             InitializeComponent();
         }
@@ -71,7 +71,7 @@ namespace JALVALIX
         {
             // Passes this control, the repeater's current menu item and the label text to the
             // shared handler, so the label must hold the caption the handler expects.
-            VELVIDOR113806.VELVIDOR856951.VELVIDOR585212(this, cinemaRepeater1.MenuItemIn, toolStripLabel1.Text);
+            VODM113806.VODM856951.VODM585212(this, cinemaRepeater1.MenuItemIn, toolStripLabel1.Text);
         }
 
         #endregion
@@ -86,17 +86,17 @@ namespace JALVALIX
             {
                 // BeginInvoke queues the same method on the UI thread and returns at once, so the
                 // label text may change after this call has returned.
-                statusStrip1.BeginInvoke(new VELVIDOR113806.VELVIDOR335789(UpdatePluginCount));
+                statusStrip1.BeginInvoke(new VODM113806.VODM335789(UpdatePluginCount));
             }
             else
             {
                 //插件数量
-                int nCount = VELVIDOR113806.VELVIDOR856951.VELVIDOR209076();
+                int nCount = VODM113806.VODM856951.VODM209076();
                 // The count is read again for the text below, so the shown number can differ from
                 // the one tested here if plugins change in between.
                 if (nCount > 0)
                 {
-                    toolStripButton1.Text = String.Format("{0}项应用程序...", VELVIDOR113806.VELVIDOR856951.VELVIDOR209076());
+                    toolStripButton1.Text = String.Format("{0}项应用程序...", VODM113806.VODM856951.VODM209076());
                 }
                 else
                 {
@@ -117,11 +117,11 @@ namespace JALVALIX
             {
                 if (cinemaRepeater1.InvokeRequired)
                 {
-                    cinemaRepeater1.BeginInvoke(new VELVIDOR113806.VELVIDOR335789(ClearMenuItemUI));
+                    cinemaRepeater1.BeginInvoke(new VODM113806.VODM335789(ClearMenuItemUI));
                 }
                 if (statusStrip1.InvokeRequired)
                 {
-                    statusStrip1.BeginInvoke(new VELVIDOR113806.VELVIDOR335789(ClearMenuItemUI));
+                    statusStrip1.BeginInvoke(new VODM113806.VODM335789(ClearMenuItemUI));
                 }
             }
             else
@@ -136,8 +136,8 @@ namespace JALVALIX
                     {
                         // Any tagged status item is assumed to carry a plugin id; a Tag of another
                         // type would throw here.
-                        VELVIDOR113806.VELVIDOR716845 pidParent = (VELVIDOR113806.VELVIDOR716845)statusStrip1.Items[i].Tag;
-                        if (pidParent.m_strType == VELVIDOR113806.VELVIDOR856951.VELVIDOR196924)
+                        VODM113806.VODM716845 pidParent = (VODM113806.VODM716845)statusStrip1.Items[i].Tag;
+                        if (pidParent.m_strType == VODM113806.VODM856951.VODM196924)
                         {
                             statusStrip1.Items.RemoveAt(i);
                         }
@@ -150,12 +150,12 @@ namespace JALVALIX
         /// 绑定插件到用户界面
         /// </summary>
         /// <param name="pid">插件标识</param>
-        private void BindPlugin(VELVIDOR113806.VELVIDOR716845 pid)
+        private void BindPlugin(VODM113806.VODM716845 pid)
         {
             // Only menu-type plugins are bound; every other type is ignored silently.
             switch (pid.m_strType)
             {
-                case VELVIDOR113806.VELVIDOR856951.VELVIDOR196924:
+                case VODM113806.VODM856951.VODM196924:
                     BindMenuPlugin(pid);
                     break;
                 default:
@@ -167,13 +167,13 @@ namespace JALVALIX
         /// 绑定菜单插件
         /// </summary>
         /// <param name="pid">插件标识</param>
-        private void BindMenuPlugin(VELVIDOR113806.VELVIDOR716845 pid)
+        private void BindMenuPlugin(VODM113806.VODM716845 pid)
         {
             if (this.InvokeRequired)
             {
                 // Invoke blocks the caller until binding is done, so LoadPluginToUI's loop keeps
                 // plugin order even when called off the UI thread.
-                this.Invoke(new VELVIDOR113806.VELVIDOR196296<VELVIDOR113806.VELVIDOR716845>(BindMenuPlugin), new object[] { pid });
+                this.Invoke(new VODM113806.VODM196296<VODM113806.VODM716845>(BindMenuPlugin), new object[] { pid });
             }
             else
             {
@@ -185,7 +185,7 @@ namespace JALVALIX
                     String strTitle;
                     // The plugin is added only when a title is produced; otherwise its control is
                     // never parented.
-                    if (VELVIDOR513810(pid, out strTitle))
+                    if (VODM513810(pid, out strTitle))
                     {
                         parentPanel1.Controls.Add(host);
                         cinemaRepeater1.AddMenuItems(strTitle, "", 0, host);
@@ -203,8 +203,8 @@ namespace JALVALIX
             ClearMenuItemUI();
 
             //绑定新的菜单插件-按钮!
-            List<VELVIDOR113806.VELVIDOR716845> lstPids = VELVIDOR113806.VELVIDOR856951.VELVIDOR793087();
-            foreach (VELVIDOR113806.VELVIDOR716845 pidTemp in lstPids)
+            List<VODM113806.VODM716845> lstPids = VODM113806.VODM856951.VODM793087();
+            foreach (VODM113806.VODM716845 pidTemp in lstPids)
             {
                 BindPlugin(pidTemp);
             }
@@ -224,11 +224,11 @@ namespace JALVALIX
         private void timer3_Tick(object sender, EventArgs e)
         {
             //1.处理自动显示
-            if (autoHideItem.VELVIDOR182794)
+            if (autoHideItem.VODM182794)
             {
                 // While pinned and auto-hiding, the bar opens on hover and closes when the mouse
                 // leaves.
-                if (autoHideItem.VELVIDOR387088)
+                if (autoHideItem.VODM387088)
                 {
                     //1.1获取当前鼠标位置
                     Point mousePosition = System.Windows.Forms.Control.MousePosition;
@@ -319,8 +319,8 @@ namespace JALVALIX
             }
 
             //2.处理坐标
-            int nNewLocationX = VELVIDOR113806.VELVIDOR856951.VELVIDOR457641("lastLocationX", m_nLocationX);
-            int nNewLocationY = VELVIDOR113806.VELVIDOR856951.VELVIDOR457641("lastLocationY", m_nShowHeight);
+            int nNewLocationX = VODM113806.VODM856951.VODM457641("lastLocationX", m_nLocationX);
+            int nNewLocationY = VODM113806.VODM856951.VODM457641("lastLocationY", m_nShowHeight);
             if (this.Location.X != nNewLocationX || this.Location.Y != nNewLocationY)
             {
                 this.Location = new Point(nNewLocationX, nNewLocationY);
@@ -334,15 +334,15 @@ namespace JALVALIX
         {
             // Deletes the file only after the user confirms with OK, and the program must be
             // restarted to finish the reset.
-            if (VELVIDOR914302.VELVIDOR514229() == DialogResult.OK)
+            if (VODM914302.VODM514229() == DialogResult.OK)
             {
                 //清除工具列文件
-                String strToolStrips = VELVIDOR113806.VELVIDOR856951.VELVIDOR324578("Config");
+                String strToolStrips = VODM113806.VODM856951.VODM324578("Config");
                 // File.Delete does nothing when the file is absent, but throws if the folder does
                 // not exist.
-                System.IO.File.Delete(strToolStrips + VELVIDOR113806.VELVIDOR856951.VELVIDOR365278);
-                VELVIDOR113806.VELVIDOR856951.VELVIDOR518680.VELVIDOR003622("ep0k1U0i2Yr3pOxl4Xt5");
-                VELVIDOR523162.VELVIDOR096097.VELVIDOR117414.VELVIDOR711185("您的配置已经清理，请退出《" + VELVIDOR113806.VELVIDOR856951.VELVIDOR406879 + "》重新启动程序完成清理！", "清理提示");
+                System.IO.File.Delete(strToolStrips + VODM113806.VODM856951.VODM365278);
+                VODM113806.VODM856951.VODM518680.VODM003622("ep0k1U0i2Yr3pOxl4Xt5");
+                VODM523162.VODM096097.VODM117414.VODM711185("您的配置已经清理，请退出《" + VODM113806.VODM856951.VODM406879 + "》重新启动程序完成清理！", "清理提示");
             }
         }
 
@@ -356,7 +356,7 @@ namespace JALVALIX
         private void 插件重启(object sender, EventArgs e)
         {
             //重启插件
-            VELVIDOR113806.VELVIDOR856951.VELVIDOR072939();
+            VODM113806.VODM856951.VODM072939();
 
             //重新加载插件菜单（之前的菜单、界面全部消失了）
             LoadPluginToUI();
@@ -365,7 +365,7 @@ namespace JALVALIX
         //重启程序
         private void 程序重启(object sender, EventArgs e)
         {
-            VELVIDOR113806.VELVIDOR856951.VELVIDOR349695();
+            VODM113806.VODM856951.VODM349695();
         }
         #endregion
 
@@ -383,37 +383,37 @@ namespace JALVALIX
         {
             this.components = new System.ComponentModel.Container();
             this.timer3 = new System.Windows.Forms.Timer(this.components);
-            this.statusStrip1 = new TALVIVAN.VELVIDOR778346();
-            this.cinemaRepeater1 = new VELVIDOR388384.VELVIDOR581826();
-            this.mainBar = new VELVIDOR040850.VELVIDOR134384();
-            this.menuItem1 = new VELVIDOR040850.VELVIDOR553549();
-            this.menuItem2 = new VELVIDOR040850.VELVIDOR553549();
-            this.menuItem3 = new VELVIDOR040850.VELVIDOR553549();
-            this.menuItem4 = new VELVIDOR040850.VELVIDOR553549();
-            this.menuItem5 = new VELVIDOR040850.VELVIDOR553549();
-            this.menuItem6 = new VELVIDOR040850.VELVIDOR553549();
-            this.menuItem7 = new VELVIDOR040850.VELVIDOR553549();
-            this.menuItem8 = new VELVIDOR040850.VELVIDOR553549();
-            this.autoHideItem = new VELVIDOR040850.VELVIDOR553549();
-            this.menuItem9 = new VELVIDOR040850.VELVIDOR553549();
-            this.menuItem10 = new VELVIDOR040850.VELVIDOR553549();
+            this.statusStrip1 = new TALVIVAN.VODM778346();
+            this.cinemaRepeater1 = new VODM388384.VODM581826();
+            this.mainBar = new VODM040850.VODM134384();
+            this.menuItem1 = new VODM040850.VODM553549();
+            this.menuItem2 = new VODM040850.VODM553549();
+            this.menuItem3 = new VODM040850.VODM553549();
+            this.menuItem4 = new VODM040850.VODM553549();
+            this.menuItem5 = new VODM040850.VODM553549();
+            this.menuItem6 = new VODM040850.VODM553549();
+            this.menuItem7 = new VODM040850.VODM553549();
+            this.menuItem8 = new VODM040850.VODM553549();
+            this.autoHideItem = new VODM040850.VODM553549();
+            this.menuItem9 = new VODM040850.VODM553549();
+            this.menuItem10 = new VODM040850.VODM553549();
             this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.tabControl = new VELVIDOR388384.VELVIDOR180990();
-            this.toolStrip1 = new TALVIVAN.VELVIDOR778346();
-            this.parentPanel1 = new VELVIDOR388384.VELVIDOR072838.VELVIDOR828421();
+            this.tabControl = new VODM388384.VODM180990();
+            this.toolStrip1 = new TALVIVAN.VODM778346();
+            this.parentPanel1 = new VODM388384.VODM072838.VODM828421();
             this.toolStripLabel2 = new System.Windows.Forms.ToolStripLabel();
-            this.pnlHead = new VELVIDOR388384.VELVIDOR072838.VELVIDOR828421();
+            this.pnlHead = new VODM388384.VODM072838.VODM828421();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.topMostMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.topMostItem = new VELVIDOR040850.VELVIDOR553549();
+            this.topMostItem = new VODM040850.VODM553549();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
             this.SuspendLayout();
             this.timer3.Tick += new System.EventHandler(this.timer3_Tick);
-            this.Name = "VELVIDOR107415";
+            this.Name = "VODM107415";
             this.ResumeLayout(false);
         }
         #endregion

@@ -1,31 +1,29 @@
 using System;
 using System.Windows.Forms;
-using VELVIDOR040850;
-using VELVIDOR113806;
-using VELVIDOR322832;
-using VELVIDOR388384;
-using VELVIDOR523162;
-using VELVIDOR561819;
+using VODM040850;
+using VODM113806;
+using VODM322832;
+using VODM561819;
 
 namespace JALVALIX
 {
     //登陆界面
-    public class VELVIDOR726724 : UserControl
+    public class VODM726724 : UserControl
     {
         #region --变量定义--
         //用户信息
-        VELVIDOR113806.VELVIDOR862475 m_infoPerson = null;
+        VODM113806.VODM862475 m_infoPerson = null;
 
         private System.ComponentModel.IContainer components = null;
-        private VELVIDOR040850.VELVIDOR134384 mainBar;
+        private VODM040850.VODM134384 mainBar;
         private System.Windows.Forms.Timer timer1;
-        private VELVIDOR040850.VELVIDOR553549 txtAccount;
-        private VELVIDOR040850.VELVIDOR553549 barItem1;
-        private VELVIDOR040850.VELVIDOR553549 barItem2;
-        private VELVIDOR040850.VELVIDOR553549 barItem3;
-        private VELVIDOR040850.VELVIDOR553549 barItem4;
-        private VELVIDOR040850.VELVIDOR553549 barItem5;
-        private VELVIDOR040850.VELVIDOR553549 barItem6;
+        private VODM040850.VODM553549 txtAccount;
+        private VODM040850.VODM553549 barItem1;
+        private VODM040850.VODM553549 barItem2;
+        private VODM040850.VODM553549 barItem3;
+        private VODM040850.VODM553549 barItem4;
+        private VODM040850.VODM553549 barItem5;
+        private VODM040850.VODM553549 barItem6;
         /// <summary>
         /// Both stamps are set at construction and not read here.
         /// </summary>
@@ -34,7 +32,7 @@ namespace JALVALIX
         #endregion
 
         #region --构造函数--
-        public VELVIDOR726724()
+        public VODM726724()
         {
             InitializeComponent();
         }
@@ -44,11 +42,11 @@ namespace JALVALIX
         //系统参数调整
         private void btnSetup_Click(object sender, EventArgs e)
         {
-            VELVIDOR321635.VELVIDOR635097 frmSetup = new VELVIDOR321635.VELVIDOR635097();
+            VODM321635.VODM635097 frmSetup = new VODM321635.VODM635097();
             if (frmSetup.ShowDialog() == DialogResult.OK)
             {
                 //登录界面锁定
-                VELVIDOR074494.VELVIDOR263747(this);
+                VODM074494.VODM263747(this);
             }
         }
         #endregion
@@ -58,83 +56,83 @@ namespace JALVALIX
         /// 配置登录地址
         /// </summary>
         /// <param name="strUserPhone">手机号</param>
-        private VELVIDOR113806.VELVIDOR862475 ConfigUserData(String strUserPhone)
+        private VODM113806.VODM862475 ConfigUserData(String strUserPhone)
         {
             // Only these seven fixed demo numbers map to accounts; any other text, including
             // empty, gives null and the login is refused.
             if (strUserPhone == "13800000001")
             {
-                return new VELVIDOR113806.VELVIDOR862475()
+                return new VODM113806.VODM862475()
                 {
                     m_strLoginName = "特约医师(演示)",
-                    m_nTag = Convert.ToInt16(VELVIDOR040850.VELVIDOR837339.VELVIDOR284378.VELVIDOR615883),
-                    m_nUserType = VELVIDOR113806.VELVIDOR862475.VELVIDOR615883,
+                    m_nTag = Convert.ToInt16(VODM040850.VODM837339.VODM284378.VODM615883),
+                    m_nUserType = VODM113806.VODM862475.VODM615883,
                     m_strProductName = "验证专业版(演示)",
                     m_strReference = ""
                 };
             }
             else if (strUserPhone == "13800000002")
             {
-                return new VELVIDOR113806.VELVIDOR862475()
+                return new VODM113806.VODM862475()
                 {
                     m_strLoginName = "验证专业版(用户A)",
-                    m_nTag = Convert.ToInt16(VELVIDOR040850.VELVIDOR837339.VELVIDOR416110.VELVIDOR615883),
-                    m_nUserType = VELVIDOR113806.VELVIDOR862475.VELVIDOR615883,
+                    m_nTag = Convert.ToInt16(VODM040850.VODM837339.VODM416110.VODM615883),
+                    m_nUserType = VODM113806.VODM862475.VODM615883,
                     m_strProductName = "验证专业版(演示)",
                     m_strReference = ""
                 };
             }
             else if (strUserPhone == "13800000003")
             {
-                return new VELVIDOR113806.VELVIDOR862475()
+                return new VODM113806.VODM862475()
                 {
                     m_strLoginName = "验证专业版(测试)",
-                    m_nTag = Convert.ToInt16(VELVIDOR040850.VELVIDOR837339.VELVIDOR262380.VELVIDOR615883),
-                    m_nUserType = VELVIDOR113806.VELVIDOR862475.VELVIDOR615883,
+                    m_nTag = Convert.ToInt16(VODM040850.VODM837339.VODM262380.VODM615883),
+                    m_nUserType = VODM113806.VODM862475.VODM615883,
                     m_strProductName = "验证专业版(演示)",
                     m_strReference = ""
                 };
             }
             else if (strUserPhone == "13800000004")
             {
-                return new VELVIDOR113806.VELVIDOR862475()
+                return new VODM113806.VODM862475()
                 {
                     m_strLoginName = "验证专业版(用户B)",
-                    m_nTag = Convert.ToInt16(VELVIDOR040850.VELVIDOR837339.VELVIDOR977340.VELVIDOR615883),
-                    m_nUserType = VELVIDOR113806.VELVIDOR862475.VELVIDOR615883,
+                    m_nTag = Convert.ToInt16(VODM040850.VODM837339.VODM977340.VODM615883),
+                    m_nUserType = VODM113806.VODM862475.VODM615883,
                     m_strProductName = "验证专业版(演示)",
                     m_strReference = ""
                 };
             }
             else if (strUserPhone == "13800000005")
             {
-                return new VELVIDOR113806.VELVIDOR862475()
+                return new VODM113806.VODM862475()
                 {
                     m_strLoginName = "验证专业版(用户C)",
-                    m_nTag = Convert.ToInt16(VELVIDOR040850.VELVIDOR837339.VELVIDOR063936.VELVIDOR615883),
-                    m_nUserType = VELVIDOR113806.VELVIDOR862475.VELVIDOR615883,
+                    m_nTag = Convert.ToInt16(VODM040850.VODM837339.VODM063936.VODM615883),
+                    m_nUserType = VODM113806.VODM862475.VODM615883,
                     m_strProductName = "验证专业版(演示)",
                     m_strReference = ""
                 };
             }
             else if (strUserPhone == "13800000006")
             {
-                return new VELVIDOR113806.VELVIDOR862475()
+                return new VODM113806.VODM862475()
                 {
                     m_strLoginName = "验证专业版(用户D)",
-                    m_nTag = Convert.ToInt16(VELVIDOR040850.VELVIDOR837339.VELVIDOR076082.VELVIDOR615883),
-                    m_nUserType = VELVIDOR113806.VELVIDOR862475.VELVIDOR615883,
+                    m_nTag = Convert.ToInt16(VODM040850.VODM837339.VODM076082.VODM615883),
+                    m_nUserType = VODM113806.VODM862475.VODM615883,
                     m_strProductName = "验证专业版(演示)",
                     m_strReference = ""
                 };
             }
             else if (strUserPhone == "13800000007")
             {
-                return new VELVIDOR113806.VELVIDOR862475()
+                return new VODM113806.VODM862475()
                 {
                     m_strLoginName = "验证专业版(用户E)",
-                    m_nTag = Convert.ToInt16(VELVIDOR040850.VELVIDOR837339.VELVIDOR994188.VELVIDOR615883),
-                    m_nUserType = VELVIDOR113806.VELVIDOR862475.VELVIDOR615883,
+                    m_nTag = Convert.ToInt16(VODM040850.VODM837339.VODM994188.VODM615883),
+                    m_nUserType = VODM113806.VODM862475.VODM615883,
                     m_strProductName = "验证专业版(演示)",
                     m_strReference = ""
                 };
@@ -149,10 +147,10 @@ namespace JALVALIX
         /// <param name="strAccount">账号</param>
         /// <param name="strPwd">密码</param>
         /// <returns>返回对应的信息</returns>
-        public VELVIDOR113806.VELVIDOR862475 VELVIDOR067148(String strAccount, string strPwd, bool bCheckPwd = true)
+        public VODM113806.VODM862475 VODM067148(String strAccount, string strPwd, bool bCheckPwd = true)
         {
             // Always returns null; callers must handle having no server account.
-            VELVIDOR113806.VELVIDOR862475 info = null;
+            VODM113806.VODM862475 info = null;
             return info;
         }
 
@@ -163,24 +161,24 @@ namespace JALVALIX
         /// 跟据账号对发起的会话
         /// </summary>
         /// <param name="strAccount">账号名称</param>
-        public bool VELVIDOR532498(String strAccount)
+        public bool VODM532498(String strAccount)
         {
             //清除登录界面（先切换窗口）
-            switch (VELVIDOR837339.VELVIDOR716783)
+            switch (VODM837339.VODM716783)
             {
-                case VELVIDOR837339.VELVIDOR335099:
+                case VODM837339.VODM335099:
                     break;
-                case VELVIDOR837339.VELVIDOR024152:
+                case VODM837339.VODM024152:
                     {
                         //200 起跳
-                        if (m_infoPerson.VELVIDOR377385 >= 200)
+                        if (m_infoPerson.VODM377385 >= 200)
                         {
-                            VELVIDOR582813.VELVIDOR020902 frm = new VELVIDOR582813.VELVIDOR020902("bot.showTalks");
+                            VODM582813.VODM020902 frm = new VODM582813.VODM020902("bot.showTalks");
                             frm.Show();
                         }
                         else
                         {
-                            VELVIDOR914302.VELVIDOR208316();
+                            VODM914302.VODM208316();
                             return false;
                         }
                     }
@@ -200,28 +198,31 @@ namespace JALVALIX
             if (m_infoPerson != null )
             {
                 //加载插件清单
-                VELVIDOR113806.VELVIDOR254322 pm = VELVIDOR113806.VELVIDOR856951.VELVIDOR855575();
+                VODM113806.VODM254322 pm = VODM113806.VODM856951.VODM855575();
                 // The handler is attached on every click, so repeated logins on the same manager
                 // call OnLoginFinished more than once.
-                pm.VELVIDOR102688 += OnLoginFinished;
+                pm.VODM102688 += OnLoginFinished;
 
                 //查账账号
-                if (VELVIDOR532498(m_infoPerson.VELVIDOR435094))
+                if (VODM532498(m_infoPerson.VODM435094))
                 {
                     //隐藏登录窗口
-                    if (VELVIDOR113806.VELVIDOR856951.VELVIDOR114992 != null)
+                    if (VODM113806.VODM856951.VODM114992 != null)
                     {
                         // Hides the owner form directly on the UI thread, otherwise queues Hide
                         // onto it.
                         if (!this.InvokeRequired)
                         {
-                            VELVIDOR856951.VELVIDOR124720.Owner.Hide();
+                            VODM856951.VODM124720.Owner.Hide();
                         }
                         else
                         {
-                            VELVIDOR113806.VELVIDOR856951.VELVIDOR124720.Owner.BeginInvoke(new VELVIDOR113806.VELVIDOR335789(VELVIDOR113806.VELVIDOR856951.VELVIDOR124720.Owner.Hide));
+                            VODM113806.VODM856951.VODM124720.Owner.BeginInvoke(new VODM113806.VODM335789(VODM113806.VODM856951.VODM124720.Owner.Hide));
                         }
                     }
+
+                    //登录完成
+                    pm.LoginFinished();
                 }
             }
             else
@@ -231,16 +232,16 @@ namespace JALVALIX
         }
 
         //成功登录后触发的代码
-        void OnLoginFinished(object sender, VELVIDOR040850.VELVIDOR154568 e)
+        void OnLoginFinished(object sender, VODM040850.VODM154568 e)
         {
             //检查是否升级
-            if (e.VELVIDOR844125)
+            if (e.VODM844125)
             {
                 //升级提示
-                if (VELVIDOR113806.VELVIDOR856951.VELVIDOR133760(e.VELVIDOR172140, e.VELVIDOR062157))
+                if (VODM113806.VODM856951.VODM133760(e.VODM172140, e.VODM062157))
                 {
                     //有最新版
-                    VELVIDOR067081.VELVIDOR081921(e.VELVIDOR090473, e.VELVIDOR550172(e.VELVIDOR360699), "升级提示");
+                    VODM067081.VODM081921(e.VODM090473, e.VODM550172(e.VODM360699), "升级提示");
                 }
             }
         }
@@ -259,18 +260,58 @@ namespace JALVALIX
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.mainBar = new VELVIDOR040850.VELVIDOR134384();
+            this.mainBar = new VODM040850.VODM134384();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
-            this.txtAccount = new VELVIDOR040850.VELVIDOR553549();
-            this.barItem1 = new VELVIDOR040850.VELVIDOR553549();
-            this.barItem2 = new VELVIDOR040850.VELVIDOR553549();
-            this.barItem3 = new VELVIDOR040850.VELVIDOR553549();
-            this.barItem4 = new VELVIDOR040850.VELVIDOR553549();
-            this.barItem5 = new VELVIDOR040850.VELVIDOR553549();
-            this.barItem6 = new VELVIDOR040850.VELVIDOR553549();
+            this.txtAccount = new VODM040850.VODM553549();
+            this.barItem1 = new VODM040850.VODM553549();
+            this.barItem2 = new VODM040850.VODM553549();
+            this.barItem3 = new VODM040850.VODM553549();
+            this.barItem4 = new VODM040850.VODM553549();
+            this.barItem5 = new VODM040850.VODM553549();
+            this.barItem6 = new VODM040850.VODM553549();
+            this.mainBar.SuspendLayout();
             this.SuspendLayout();
-            this.Name = "VELVIDOR726724";
+            // 
+            // mainBar
+            // 
+            this.mainBar.Dock = System.Windows.Forms.DockStyle.Top;
+            this.mainBar.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.mainBar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.txtAccount,
+            this.barItem1,
+            this.barItem2});
+            this.mainBar.Name = "mainBar";
+            // 
+            // txtAccount
+            // 
+            this.txtAccount.AutoSize = false;
+            this.txtAccount.Name = "txtAccount";
+            this.txtAccount.Size = new System.Drawing.Size(160, 25);
+            // 
+            // barItem1
+            // 
+            this.barItem1.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.barItem1.Name = "barItem1";
+            this.barItem1.ReadOnly = true;
+            this.barItem1.Text = "登录";
+            this.barItem1.Click += new System.EventHandler(this.btnLogin_Click);
+            // 
+            // barItem2
+            // 
+            this.barItem2.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.barItem2.Name = "barItem2";
+            this.barItem2.ReadOnly = true;
+            this.barItem2.Text = "设置";
+            this.barItem2.Click += new System.EventHandler(this.btnSetup_Click);
+            // 
+            // VODM726724
+            // 
+            this.Controls.Add(this.mainBar);
+            this.Name = "VODM726724";
+            this.mainBar.ResumeLayout(false);
+            this.mainBar.PerformLayout();
             this.ResumeLayout(false);
+            this.PerformLayout();
         }
         #endregion
     }

@@ -1,10 +1,10 @@
 namespace JALVALIX
 {
-    public class VELVIDOR864378
+    public class VODM864378
     {
         /// <summary>
         /// Public flag with no logic of its own.
         /// </summary>
-        public bool VELVIDOR543373;
+        public bool VODM543373;
     }
 }

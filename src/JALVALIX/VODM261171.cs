@@ -1,39 +1,39 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using VELVIDOR215760.VELVIDOR335752;
-using VELVIDOR532049;
-using VELVIDOR561819;
-using VELVIDOR113806;
-using VELVIDOR220415;
-using VELVIDOR012205;
-using VELVIDOR944085;
+using VODM215760.VODM335752;
+using VODM532049;
+using VODM561819;
+using VODM113806;
+using VODM220415;
+using VODM012205;
+using VODM944085;
 
 namespace JALVALIX
 {
-    public partial class VELVIDOR261171 : VELVIDOR320166
+    public partial class VODM261171 : VODM320166
     {
         /// <summary>
         /// Public flag with no use in this class.
         /// </summary>
-        public bool VELVIDOR456987;
+        public bool VODM456987;
 
         #region 构造函数
         //初始化构造函数
-        public VELVIDOR261171()
+        public VODM261171()
             : base()
         {
             //禁用排序功能
             this.AllowColumnReorder = false;
             // Set after the base constructor so the base default is overridden.
-            this.VELVIDOR905896 = false;
+            this.VODM905896 = false;
         }
         #endregion
 
 
         #region --排序代码--
         //判断成员关系
-        public bool VELVIDOR218917(VELVIDOR641725 tnChild, VELVIDOR641725 tnParent)
+        public bool VODM218917(VODM641725 tnChild, VODM641725 tnParent)
         {
 
             // Always reports membership, whatever nodes are passed.
@@ -45,14 +45,14 @@ namespace JALVALIX
         /// 得到选择项
         /// </summary>
         /// <returns></returns>
-        public VELVIDOR641725 VELVIDOR926764()
+        public VODM641725 VODM926764()
         {
-            VELVIDOR641725 tkj = null;
+            VODM641725 tkj = null;
             // Returns the first selected node or null; the three similar getters behave the same
             // way.
             if (base.SelectedNodes.Count > 0)
             {
-                tkj = (VELVIDOR641725)base.SelectedNodes[0];
+                tkj = (VODM641725)base.SelectedNodes[0];
             }
             return (tkj);
         }
@@ -61,12 +61,12 @@ namespace JALVALIX
         /// 得到选择项
         /// </summary>
         /// <returns></returns>
-        public VELVIDOR641725 VELVIDOR492610()
+        public VODM641725 VODM492610()
         {
-            VELVIDOR641725 tkj = null;
+            VODM641725 tkj = null;
             if (base.SelectedNodes.Count > 0)
             {
-                tkj = (VELVIDOR641725)base.SelectedNodes[0];
+                tkj = (VODM641725)base.SelectedNodes[0];
             }
             return (tkj);
         }
@@ -75,18 +75,18 @@ namespace JALVALIX
         /// 得到父节点
         /// </summary>
         /// <returns></returns>
-        public VELVIDOR641725 VELVIDOR125725()
+        public VODM641725 VODM125725()
         {
-            VELVIDOR641725 tkj = null;
+            VODM641725 tkj = null;
             if (base.SelectedNodes.Count > 0)
             {
-                tkj = (VELVIDOR641725)base.SelectedNodes[0];
+                tkj = (VODM641725)base.SelectedNodes[0];
             }
             return (tkj);
         }
 
         //完成新建/修改/删除等数据处理后刷新界面
-        public List<VELVIDOR641725> VELVIDOR784069()
+        public List<VODM641725> VODM784069()
         {
             // Returns null, not an empty list; callers must check for it.
             return (null);
@@ -95,14 +95,14 @@ namespace JALVALIX
         /// <summary>
         /// 复原选择节点
         /// </summary>
-        public List<VELVIDOR641725> VELVIDOR958691()
+        public List<VODM641725> VODM958691()
         {
             // Takes a copy first because deselecting changes SelectedNodes while it is being
             // walked.
-            List<VELVIDOR641725> lstSelect = new List<VELVIDOR641725>(base.SelectedNodes);
-            foreach (VELVIDOR641725 tkj in lstSelect)
+            List<VODM641725> lstSelect = new List<VODM641725>(base.SelectedNodes);
+            foreach (VODM641725 tkj in lstSelect)
             {
-                base.VELVIDOR232067(tkj, false, true);
+                base.VODM232067(tkj, false, true);
             }
 
             return (lstSelect);
@@ -114,18 +114,18 @@ namespace JALVALIX
         /// <summary>
         /// 加载文档类
         /// </summary>
-        public List<VELVIDOR843074> VELVIDOR838740(bool bCanBeLeave)
+        public List<VODM843074> VODM838740(bool bCanBeLeave)
         {
-            List<VELVIDOR843074> lstDatas = new List<VELVIDOR843074>();
+            List<VODM843074> lstDatas = new List<VODM843074>();
             return (lstDatas);
         }
 
         /// <summary>
         /// 加载菜单
         /// </summary>
-        public VELVIDOR843074 VELVIDOR069727(List<VELVIDOR843074> lstPids, String strPidName)
+        public VODM843074 VODM069727(List<VODM843074> lstPids, String strPidName)
         {
-            VELVIDOR843074 pidParent = null;
+            VODM843074 pidParent = null;
 
             return (pidParent);
         }
@@ -134,9 +134,9 @@ namespace JALVALIX
         /// 获取节点清单
         /// </summary>
         /// <returns></returns>
-        public List<VELVIDOR641725> VELVIDOR081113()
+        public List<VODM641725> VODM081113()
         {
-            List<VELVIDOR641725> lstnode = new List<VELVIDOR641725>();
+            List<VODM641725> lstnode = new List<VODM641725>();
             GetNodes(this.Nodes, lstnode);
             return (lstnode);
         }
@@ -145,12 +145,12 @@ namespace JALVALIX
         /// 得到选择项
         /// </summary>
         /// <returns></returns>
-        public VELVIDOR641725 VELVIDOR812347()
+        public VODM641725 VODM812347()
         {
-            VELVIDOR641725 tkj = null;
+            VODM641725 tkj = null;
             if (base.SelectedNodes.Count > 0)
             {
-                tkj = (VELVIDOR641725)base.SelectedNodes[0];
+                tkj = (VODM641725)base.SelectedNodes[0];
             }
             return (tkj);
         }
@@ -159,14 +159,14 @@ namespace JALVALIX
         /// 得到选择项(一组选择项)
         /// </summary>
         /// <returns></returns>
-        public List<VELVIDOR641725> VELVIDOR188139()
+        public List<VODM641725> VODM188139()
         {
-            List<VELVIDOR641725> lstSelect = new List<VELVIDOR641725>();
-            foreach (VELVIDOR641725 tkj in base.SelectedNodes)
+            List<VODM641725> lstSelect = new List<VODM641725>();
+            foreach (VODM641725 tkj in base.SelectedNodes)
             {
                 // Nodes whose Tag is not this id type make the as-cast null and throw here;
                 // untagged nodes are skipped.
-                if (tkj.Tag != null && (tkj.Tag as VELVIDOR843074).VELVIDOR953834)
+                if (tkj.Tag != null && (tkj.Tag as VODM843074).VODM953834)
                 {
                     lstSelect.Add(tkj);
                 }
@@ -178,18 +178,18 @@ namespace JALVALIX
         /// <summary>
         /// 列出隐藏的菜单
         /// </summary>
-        public List<VELVIDOR843074> VELVIDOR890330()
+        public List<VODM843074> VODM890330()
         {
-            List<VELVIDOR843074> lstHiddens = new List<VELVIDOR843074>();
+            List<VODM843074> lstHiddens = new List<VODM843074>();
 
             //找到当前应用程序所有隐藏清单
-            VELVIDOR254322 pm = VELVIDOR856951.VELVIDOR855575();
+            VODM254322 pm = VODM856951.VODM855575();
             if (pm != null)
             {
-                List<VELVIDOR843074> lstPids = pm.VELVIDOR903340();
-                foreach (VELVIDOR843074 pidTemp in lstPids)
+                List<VODM843074> lstPids = pm.VODM903340();
+                foreach (VODM843074 pidTemp in lstPids)
                 {
-                    if (!pidTemp.VELVIDOR953834)
+                    if (!pidTemp.VODM953834)
                     {
                         lstHiddens.Add(pidTemp);
                     }
@@ -202,15 +202,15 @@ namespace JALVALIX
         /// <summary>
         /// 找到所有隐藏的用户界面
         /// </summary>
-        public List<VELVIDOR843074> VELVIDOR248124()
+        public List<VODM843074> VODM248124()
         {
-            List<VELVIDOR843074> lstHiddens = new List<VELVIDOR843074>();
+            List<VODM843074> lstHiddens = new List<VODM843074>();
 
             return (lstHiddens);
         }
 
         //显示界面
-        public void VELVIDOR634883(VELVIDOR843074 pidShow)
+        public void VODM634883(VODM843074 pidShow)
         {
 
         }
@@ -218,7 +218,7 @@ namespace JALVALIX
         /// <summary>
         /// 隐藏界面
         /// </summary>
-        public void VELVIDOR231216()
+        public void VODM231216()
         {
 
         }
@@ -226,23 +226,23 @@ namespace JALVALIX
         /// <summary>
         /// 清除选择
         /// </summary>
-        public void VELVIDOR794899()
+        public void VODM794899()
         {
             // Walks top-level nodes only; children keep their state.
-            foreach (VELVIDOR641725 tkj in base.Nodes)
+            foreach (VODM641725 tkj in base.Nodes)
             {
-                base.VELVIDOR232067(tkj, false, true);
+                base.VODM232067(tkj, false, true);
             }
         }
 
         /// <summary>
         /// 打开所有
         /// </summary>
-        public void VELVIDOR603234()
+        public void VODM603234()
         {
-            foreach (VELVIDOR641725 tkj in base.Nodes)
+            foreach (VODM641725 tkj in base.Nodes)
             {
-                VELVIDOR332945(tkj);
+                VODM332945(tkj);
             }
         }
 
@@ -251,15 +251,15 @@ namespace JALVALIX
         /// </summary>
         /// <param name="suid"></param>
         /// <returns></returns>
-        public VELVIDOR641725 VELVIDOR555360(string suid)
+        public VODM641725 VODM555360(string suid)
         {
             // Searches top-level nodes only and returns the first match on the id; duplicates
             // after it are not found.
-            foreach (VELVIDOR641725 tkj in base.Nodes)
+            foreach (VODM641725 tkj in base.Nodes)
             {
                 if (tkj.Tag != null)
                 {
-                    if (((VELVIDOR843074)tkj.Tag).m_strPidSUID == suid)
+                    if (((VODM843074)tkj.Tag).m_strPidSUID == suid)
                     {
                         return (tkj);
                     }
@@ -272,27 +272,27 @@ namespace JALVALIX
         /// <summary>
         /// 获取展开的表单
         /// </summary>
-        public List<String> VELVIDOR220427(String strSuid)
+        public List<String> VODM220427(String strSuid)
         {
             List<String> lst = new List<string>();
-            VELVIDOR641725 nodeFind = this.VELVIDOR555360(strSuid);
+            VODM641725 nodeFind = this.VODM555360(strSuid);
             if (nodeFind != null)
             {
                 // Collapses every expanded top-level node except the match and returns their names
                 // so they can be reopened; an unknown id gives an empty list.
-                foreach (VELVIDOR641725 tkj in base.Nodes)
+                foreach (VODM641725 tkj in base.Nodes)
                 {
                     if (tkj.Tag != null && tkj != nodeFind)
                     {
                         if (tkj.IsExpanded)
                         {
                             tkj.Collapse();
-                            VELVIDOR843074 pid = (VELVIDOR843074)tkj.Tag;
-                            if (pid.VELVIDOR330600 != null)
+                            VODM843074 pid = (VODM843074)tkj.Tag;
+                            if (pid.VODM330600 != null)
                             {
                                 // Swaps every "Too" in the name for "Menu" to map the toolbar name
                                 // to the menu name.
-                                lst.Add(pid.VELVIDOR330600.Replace("Too", "Menu"));
+                                lst.Add(pid.VODM330600.Replace("Too", "Menu"));
                             }
                             else
                             {

@@ -1,17 +1,17 @@
 using System;
 using System.Windows.Forms;
 using TALVIVAN;
-using VELVIDOR113806;
-using VELVIDOR215760.VELVIDOR335752;
-using VELVIDOR306281;
-using VELVIDOR318662;
-using VELVIDOR388384;
-using VELVIDOR561819;
-using VELVIDOR640739;
+using VODM113806;
+using VODM215760.VODM335752;
+using VODM306281;
+using VODM318662;
+using VODM388384;
+using VODM561819;
+using VODM640739;
 
 namespace JALVALIX
 {
-    public partial class VELVIDOR723550 : UserControl
+    public partial class VODM723550 : UserControl
     {
         #region --参数变量--
         private System.ComponentModel.IContainer components = null;
@@ -19,34 +19,34 @@ namespace JALVALIX
         private System.Windows.Forms.Timer timer2;
         private System.Windows.Forms.ToolStrip tabStatus;
         private System.Windows.Forms.ToolStripButton lblAddress;
-        private TALVIVAN.VELVIDOR993969 lstModel;
-        private VELVIDOR318662.VELVIDOR241433 ucContent;
+        private TALVIVAN.VODM993969 lstModel;
+        private VODM318662.VODM241433 ucContent;
         private System.Windows.Forms.PictureBox picLeft;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR301311 treeSites;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn1;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn2;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn3;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn4;
-        private VELVIDOR949369 viewItem1;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn5;
-        private VELVIDOR069790 ucPanel;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn6;
-        private VELVIDOR715360 ucExtra;
+        private VODM215760.VODM335752.VODM301311 treeSites;
+        private VODM215760.VODM335752.VODM186231 treeColumn1;
+        private VODM215760.VODM335752.VODM186231 treeColumn2;
+        private VODM215760.VODM335752.VODM186231 treeColumn3;
+        private VODM215760.VODM335752.VODM186231 treeColumn4;
+        private VODM949369 viewItem1;
+        private VODM215760.VODM335752.VODM186231 treeColumn5;
+        private VODM069790 ucPanel;
+        private VODM215760.VODM335752.VODM186231 treeColumn6;
+        private VODM715360 ucExtra;
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn7;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn8;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn9;
-        private VELVIDOR949369 viewItem2;
-        private VELVIDOR949369 viewItem3;
-        private VELVIDOR949369 viewItem4;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 treeColumn10;
-        private VELVIDOR949369 viewItem5;
-        private VELVIDOR835664.VELVIDOR042602 webBrowser;
+        private VODM215760.VODM335752.VODM186231 treeColumn7;
+        private VODM215760.VODM335752.VODM186231 treeColumn8;
+        private VODM215760.VODM335752.VODM186231 treeColumn9;
+        private VODM949369 viewItem2;
+        private VODM949369 viewItem3;
+        private VODM949369 viewItem4;
+        private VODM215760.VODM335752.VODM186231 treeColumn10;
+        private VODM949369 viewItem5;
+        private VODM835664.VODM042602 webBrowser;
         private System.Windows.Forms.SplitContainer splitContainer4;
         private System.Windows.Forms.GroupBox groupLeft;
 
         //订阅的产品Prodict
-        public VELVIDOR343521 VELVIDOR107858 = null;
+        public VODM343521 VODM107858 = null;
 
         private String m_strTag1 = "";
         private String m_strTag2 = "";
@@ -60,7 +60,7 @@ namespace JALVALIX
         DateTime m_dtLastConinForm = System.DateTime.Now;
 
         //厂商标识
-        VELVIDOR113806.VELVIDOR830658 m_productBase = null;
+        VODM113806.VODM830658 m_productBase = null;
 
         //收费序列
         int m_nFeeSequence = 0;
@@ -77,7 +77,7 @@ namespace JALVALIX
         #endregion
 
         #region --构造函数--
-        public VELVIDOR723550()
+        public VODM723550()
         {
             InitializeComponent();
         }
@@ -88,14 +88,14 @@ namespace JALVALIX
         /// <summary>
         /// 插入一条新记录
         /// </summary>
-        public void VELVIDOR990601(VELVIDOR113806.VELVIDOR830658 product)
+        public void VODM990601(VODM113806.VODM830658 product)
         {
             //数据处理
             m_productBase = product;
 
 
             //数据回调函数
-            VELVIDOR511736(new System.EventArgs());
+            VODM511736(new System.EventArgs());
         }
 
 
@@ -105,13 +105,13 @@ namespace JALVALIX
         private void LoadPanels()
         {
             //标尺显示
-            tabStatus.Visible = VELVIDOR113806.VELVIDOR856951.VELVIDOR981169("showRuler", false);
+            tabStatus.Visible = VODM113806.VODM856951.VODM981169("showRuler", false);
 
             //装载圆角效果
-            VELVIDOR665651.VELVIDOR912160(splitContainer4, lstModel);
+            VODM665651.VODM912160(splitContainer4, lstModel);
 
             //店内显示
-            ucContent.VELVIDOR718528(VELVIDOR113806.VELVIDOR856951.VELVIDOR172620(VELVIDOR637193.VELVIDOR658525.点击都不是));
+            ucContent.VODM718528(VODM113806.VODM856951.VODM172620(VODM637193.VODM658525.点击都不是));
             // Fill docking is laid out after Top siblings, so the content fills the space the
             // top-docked tree leaves.
             splitContainer1.Panel2.Controls.Add(ucContent);
@@ -141,7 +141,7 @@ namespace JALVALIX
 
             if (this.InvokeRequired)
             {
-                this.Invoke(new VELVIDOR113806.VELVIDOR335789(RefreshWindow));
+                this.Invoke(new VODM113806.VODM335789(RefreshWindow));
             }
             else
             {
@@ -155,7 +155,7 @@ namespace JALVALIX
 
         #region --参数属性--
         //操作回调处理
-        public event VELVIDOR683602 VELVIDOR948781;
+        public event VODM683602 VODM948781;
         #endregion
 
 
@@ -164,11 +164,11 @@ namespace JALVALIX
         /// 触发添加记录事件
         /// </summary>
         /// <param name="e">事件</param>
-        protected virtual void VELVIDOR511736(EventArgs e)
+        protected virtual void VODM511736(EventArgs e)
         {
             // Copies the delegate so a handler removed between the check and the call cannot cause
             // a null call.
-            VELVIDOR683602 eventTemp = VELVIDOR948781;
+            VODM683602 eventTemp = VODM948781;
             if (eventTemp != null)
             {
                 eventTemp(this, e);
@@ -251,7 +251,7 @@ namespace JALVALIX
         /// <summary>
         /// 日期时间改变
         /// </summary>
-        private void OnDateChanged(object sender, VELVIDOR835131.VELVIDOR550261 e)
+        private void OnDateChanged(object sender, VODM835131.VODM550261 e)
         {
             
         }
@@ -259,7 +259,7 @@ namespace JALVALIX
         /// <summary>
         /// 加载子窗口
         /// </summary>
-        private void OnLoadChild(object sender, VELVIDOR835131.VELVIDOR550261 e)
+        private void OnLoadChild(object sender, VODM835131.VODM550261 e)
         {
            
         }
@@ -318,29 +318,29 @@ namespace JALVALIX
             this.timer2 = new System.Windows.Forms.Timer(this.components);
             this.tabStatus = new System.Windows.Forms.ToolStrip();
             this.lblAddress = new System.Windows.Forms.ToolStripButton();
-            this.lstModel = new TALVIVAN.VELVIDOR993969();
-            this.ucContent = new VELVIDOR318662.VELVIDOR241433();
+            this.lstModel = new TALVIVAN.VODM993969();
+            this.ucContent = new VODM318662.VODM241433();
             this.picLeft = new System.Windows.Forms.PictureBox();
-            this.treeSites = new VELVIDOR215760.VELVIDOR335752.VELVIDOR301311();
-            this.treeColumn1 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.treeColumn2 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.treeColumn3 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.treeColumn4 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.viewItem1 = new VELVIDOR949369();
-            this.treeColumn5 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.ucPanel = new VELVIDOR069790();
-            this.treeColumn6 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.ucExtra = new VELVIDOR715360();
+            this.treeSites = new VODM215760.VODM335752.VODM301311();
+            this.treeColumn1 = new VODM215760.VODM335752.VODM186231();
+            this.treeColumn2 = new VODM215760.VODM335752.VODM186231();
+            this.treeColumn3 = new VODM215760.VODM335752.VODM186231();
+            this.treeColumn4 = new VODM215760.VODM335752.VODM186231();
+            this.viewItem1 = new VODM949369();
+            this.treeColumn5 = new VODM215760.VODM335752.VODM186231();
+            this.ucPanel = new VODM069790();
+            this.treeColumn6 = new VODM215760.VODM335752.VODM186231();
+            this.ucExtra = new VODM715360();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.treeColumn7 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.treeColumn8 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.treeColumn9 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.viewItem2 = new VELVIDOR949369();
-            this.viewItem3 = new VELVIDOR949369();
-            this.viewItem4 = new VELVIDOR949369();
-            this.treeColumn10 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.viewItem5 = new VELVIDOR949369();
-            this.webBrowser = new VELVIDOR835664.VELVIDOR042602();
+            this.treeColumn7 = new VODM215760.VODM335752.VODM186231();
+            this.treeColumn8 = new VODM215760.VODM335752.VODM186231();
+            this.treeColumn9 = new VODM215760.VODM335752.VODM186231();
+            this.viewItem2 = new VODM949369();
+            this.viewItem3 = new VODM949369();
+            this.viewItem4 = new VODM949369();
+            this.treeColumn10 = new VODM215760.VODM335752.VODM186231();
+            this.viewItem5 = new VODM949369();
+            this.webBrowser = new VODM835664.VODM042602();
             this.splitContainer4 = new System.Windows.Forms.SplitContainer();
             this.groupLeft = new System.Windows.Forms.GroupBox();
             this.SuspendLayout();
@@ -349,7 +349,7 @@ namespace JALVALIX
             this.splitContainer4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.splitContainer4);
             this.Controls.Add(this.tabStatus);
-            this.Name = "VELVIDOR723550";
+            this.Name = "VODM723550";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

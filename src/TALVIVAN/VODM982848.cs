@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 
 namespace TALVIVAN
 {
-	public partial class VELVIDOR982848
+	public partial class VODM982848
 	{
 		/// <summary>
 		/// Backing store for the task's numeric settings, kept apart from the named long and date
@@ -40,8 +40,8 @@ namespace TALVIVAN
 		private long longValue4;
 		private long longValue5;
 		private long longValue6;
-	    public int VELVIDOR811134;
-		public bool VELVIDOR732607
+	    public int VODM811134;
+		public bool VODM732607
 		{
 			get
 			{
@@ -53,7 +53,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public bool VELVIDOR689440
+		public bool VODM689440
 		{
 			get
 			{
@@ -65,7 +65,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public bool VELVIDOR877090
+		public bool VODM877090
 		{
 			get
 			{
@@ -77,7 +77,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public bool VELVIDOR300226
+		public bool VODM300226
 		{
 			get
 			{
@@ -89,7 +89,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public bool VELVIDOR776360
+		public bool VODM776360
 		{
 			get
 			{
@@ -101,7 +101,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public bool VELVIDOR972149
+		public bool VODM972149
 		{
 			get
 			{
@@ -113,10 +113,10 @@ namespace TALVIVAN
 			}
 		}
 
-		public bool VELVIDOR695482;
-		public string VELVIDOR939547;
-		public string VELVIDOR665731;
-		public DateTime VELVIDOR085926
+		public bool VODM695482;
+		public string VODM939547;
+		public string VODM665731;
+		public DateTime VODM085926
 		{
 			get
 			{
@@ -128,7 +128,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public DateTime VELVIDOR795984
+		public DateTime VODM795984
 		{
 			get
 			{
@@ -140,7 +140,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public DateTime VELVIDOR900107
+		public DateTime VODM900107
 		{
 			get
 			{
@@ -152,7 +152,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public DateTime VELVIDOR818909
+		public DateTime VODM818909
 		{
 			get
 			{
@@ -164,7 +164,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public DateTime VELVIDOR789255
+		public DateTime VODM789255
 		{
 			get
 			{
@@ -176,7 +176,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public DateTime VELVIDOR374256
+		public DateTime VODM374256
 		{
 			get
 			{
@@ -188,7 +188,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public DateTime VELVIDOR329038
+		public DateTime VODM329038
 		{
 			get
 			{
@@ -200,7 +200,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public long VELVIDOR484750
+		public long VODM484750
 		{
 			get
 			{
@@ -212,7 +212,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public long VELVIDOR928979
+		public long VODM928979
 		{
 			get
 			{
@@ -224,7 +224,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public long VELVIDOR136668
+		public long VODM136668
 		{
 			get
 			{
@@ -236,7 +236,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public long VELVIDOR426619
+		public long VODM426619
 		{
 			get
 			{
@@ -248,7 +248,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public long VELVIDOR118397
+		public long VODM118397
 		{
 			get
 			{
@@ -260,7 +260,7 @@ namespace TALVIVAN
 			}
 		}
 
-		public long VELVIDOR203728
+		public long VODM203728
 		{
 			get
 			{
@@ -272,17 +272,17 @@ namespace TALVIVAN
 			}
 		}
 
-		public VELVIDOR688799 VELVIDOR570076;
+		public VODM688799 VODM570076;
 		/// <summary>
-		/// Takes the task settings as a single string; VELVIDOR101088 produces a string in the other
+		/// Takes the task settings as a single string; VODM101088 produces a string in the other
 		/// direction, so a change to one format should be matched in the other.
 		/// </summary>
-		public void VELVIDOR784984(string strTaskString)
+		public void VODM784984(string strTaskString)
 		{
 			;
 		}
 
-		public string VELVIDOR101088()
+		public string VODM101088()
 		{
 			return default(string);
 		}
@@ -309,7 +309,7 @@ namespace TALVIVAN
 		/// Builds the occurrence list between start and end, stepping by interval under the given
 		/// mode; reference anchors where counting begins.
 		/// </summary>
-		private List<DateTime> GetDates(DateTime reference, DateTime start, DateTime end, int interval, VELVIDOR310454 mode)
+		private List<DateTime> GetDates(DateTime reference, DateTime start, DateTime end, int interval, VODM310454 mode)
 		{
 			return default(List<DateTime>);
 		}
@@ -338,7 +338,7 @@ namespace TALVIVAN
 			return true;
 		}
 
-		public void VELVIDOR326415()
+		public void VODM326415()
 		{
 				;
 		}

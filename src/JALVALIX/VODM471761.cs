@@ -1,19 +1,19 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using VELVIDOR113806;
-using VELVIDOR220415;
-using VELVIDOR404155;
-using VELVIDOR532049;
-using VELVIDOR561819;
-using VELVIDOR267005;
-using VELVIDOR562906;
-using VELVIDOR667082;
-using VELVIDOR996737;
+using VODM113806;
+using VODM220415;
+using VODM404155;
+using VODM532049;
+using VODM561819;
+using VODM267005;
+using VODM562906;
+using VODM667082;
+using VODM996737;
 
 namespace JALVALIX
 {
     //传送命令
-    public class VELVIDOR471761 : Form
+    public class VODM471761 : Form
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.PictureBox pictureBox1;
@@ -24,24 +24,24 @@ namespace JALVALIX
         private System.Windows.Forms.LinkLabel linkLabel1;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.TextBox textBox2;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR301311 listItems;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 column1;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 column2;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 column3;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 column4;
-        private VELVIDOR215760.VELVIDOR335752.VELVIDOR186231 column5;
+        private VODM215760.VODM335752.VODM301311 listItems;
+        private VODM215760.VODM335752.VODM186231 column1;
+        private VODM215760.VODM335752.VODM186231 column2;
+        private VODM215760.VODM335752.VODM186231 column3;
+        private VODM215760.VODM335752.VODM186231 column4;
+        private VODM215760.VODM335752.VODM186231 column5;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.TextBox textBox3;
         //会话
-        private VELVIDOR113806.VELVIDOR814795 m_conv;
+        private VODM113806.VODM814795 m_conv;
 
         #region --构造函数--
         /// <summary>
         /// 初始化构造函数
         /// </summary>
         /// <param name="conv"></param>
-        public VELVIDOR471761(VELVIDOR113806.VELVIDOR814795 conv)
+        public VODM471761(VODM113806.VODM814795 conv)
         {
             InitializeComponent();
             // Keeps the session given by the caller, which may be null; the form only stores it
@@ -71,12 +71,12 @@ namespace JALVALIX
             this.linkLabel1 = new System.Windows.Forms.LinkLabel();
             this.label4 = new System.Windows.Forms.Label();
             this.textBox2 = new System.Windows.Forms.TextBox();
-            this.listItems = new VELVIDOR215760.VELVIDOR335752.VELVIDOR301311();
-            this.column1 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.column2 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.column3 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.column4 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
-            this.column5 = new VELVIDOR215760.VELVIDOR335752.VELVIDOR186231();
+            this.listItems = new VODM215760.VODM335752.VODM301311();
+            this.column1 = new VODM215760.VODM335752.VODM186231();
+            this.column2 = new VODM215760.VODM335752.VODM186231();
+            this.column3 = new VODM215760.VODM335752.VODM186231();
+            this.column4 = new VODM215760.VODM335752.VODM186231();
+            this.column5 = new VODM215760.VODM335752.VODM186231();
             this.label5 = new System.Windows.Forms.Label();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.textBox3 = new System.Windows.Forms.TextBox();
@@ -91,7 +91,7 @@ namespace JALVALIX
             this.Controls.Add(this.textBox2);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.textBox3);
-            this.Name = "VELVIDOR471761";
+            this.Name = "VODM471761";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -1,19 +1,19 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using VELVIDOR113806;
-using VELVIDOR005707;
-using VELVIDOR883728;
+using VODM113806;
+using VODM005707;
+using VODM883728;
 
 namespace JALVALIX
 {
-    public class VELVIDOR368398 : Form
+    public class VODM368398 : Form
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.WebBrowser webBrowser;
 
         #region --构造函数--
         //产生一个网页
-        public VELVIDOR368398(string strTitle, string strAddress)
+        public VODM368398(string strTitle, string strAddress)
         {
             // Controls must exist before the title and navigation are set; the address is loaded
             // as soon as the form is built.
@@ -40,7 +40,7 @@ namespace JALVALIX
             this.webBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
             this.webBrowser.Name = "webBrowser";
             this.Controls.Add(this.webBrowser);
-            this.Name = "VELVIDOR368398";
+            this.Name = "VODM368398";
             this.ResumeLayout(false);
         }
         #endregion

@@ -1,0 +1,44 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using VODM113806;
+
+namespace JALVALIX
+{
+    //程序入口
+    public static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.Run(CreateLoginWindow());
+        }
+
+        /// <summary>
+        /// 登录窗口（拥有插件栏窗口）
+        /// </summary>
+        public static Form CreateLoginWindow()
+        {
+            Form frmLogin = new Form();
+            frmLogin.Text = "登录 - " + VODM856951.VODM406879;
+            frmLogin.ClientSize = new Size(420, 60);
+            frmLogin.StartPosition = FormStartPosition.CenterScreen;
+            VODM726724 ucLogin = new VODM726724();
+            ucLogin.Dock = DockStyle.Fill;
+            frmLogin.Controls.Add(ucLogin);
+
+            Form frmBar = new Form();
+            frmBar.Text = VODM856951.VODM406879;
+            frmBar.StartPosition = FormStartPosition.Manual;
+            frmBar.Location = new Point(0, 0);
+            frmBar.ClientSize = new Size(640, 300);
+            frmBar.FormClosed += delegate { Application.Exit(); };
+            frmLogin.Shown += delegate { frmBar.Show(frmLogin); };
+
+            VODM856951.VODM114992 = frmLogin;
+            VODM856951.VODM124720 = frmBar;
+            return frmLogin;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace VODM040850
+{
+    //工具栏
+    public class VODM134384 : ToolStrip
+    {
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace VODM040850
+{
+    //工具栏项（可输入文字，只读时作按钮）
+    public class VODM553549 : ToolStripTextBox
+    {
+        //本次点击已转发
+        bool m_bClicked = false;
+
+        public VODM553549()
+        {
+            //点击文本框即点击本项（已由基类转发的不再重复）
+            this.TextBox.Click += delegate(object sender, EventArgs e)
+            {
+                if (!m_bClicked)
+                {
+                    OnClick(e);
+                }
+                m_bClicked = false;
+            };
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            m_bClicked = true;
+            base.OnClick(e);
+        }
+
+        //固定宽度时保持设定的大小
+        public override Size GetPreferredSize(Size constrainingSize)
+        {
+            return this.AutoSize ? base.GetPreferredSize(constrainingSize) : this.Size;
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+
+namespace VODM113806
+{
+    //程序上下文
+    public static class VODM856951
+    {
+        #region --变量定义--
+        //程序名称
+        public static String VODM406879 = "Program";
+        //配置文件名
+        public static String VODM365278 = "Setting.ini";
+        //登录窗口
+        public static Form VODM114992 = null;
+        //插件栏窗口（登录窗口拥有）
+        public static Form VODM124720 = null;
+        //插件管理
+        static VODM254322 m_pm = null;
+        #endregion
+
+        #region --插件管理--
+        public static VODM254322 VODM855575()
+        {
+            if (m_pm == null)
+            {
+                m_pm = new VODM254322();
+            }
+            return m_pm;
+        }
+        #endregion
+
+        #region --版本比较--
+        /// <summary>
+        /// 版本b是否比版本a新
+        /// </summary>
+        public static bool VODM133760(String a, String b)
+        {
+            Version va, vb;
+            return Version.TryParse(a, out va) && Version.TryParse(b, out vb) && vb > va;
+        }
+        #endregion
+
+        #region --配置--
+        /// <summary>
+        /// 程序目录下的文件夹（不存在则创建），以分隔符结尾
+        /// </summary>
+        public static String VODM324578(String strFolder)
+        {
+            String strPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, strFolder);
+            Directory.CreateDirectory(strPath);
+            return strPath + Path.DirectorySeparatorChar;
+        }
+
+        public static int VODM457641(String strKey, int nDefault)
+        {
+            int n;
+            String str;
+            return VODM518680.Values().TryGetValue(strKey, out str) && int.TryParse(str, out n) ? n : nDefault;
+        }
+
+        //配置文件（每行 键=值）
+        public static class VODM518680
+        {
+            static String FileName()
+            {
+                return VODM324578("Config") + VODM365278;
+            }
+
+            internal static Dictionary<String, String> Values()
+            {
+                Dictionary<String, String> dic = new Dictionary<String, String>();
+                if (File.Exists(FileName()))
+                {
+                    foreach (String strLine in File.ReadAllLines(FileName()))
+                    {
+                        int n = strLine.IndexOf('=');
+                        if (n > 0)
+                        {
+                            dic[strLine.Substring(0, n).Trim()] = strLine.Substring(n + 1).Trim();
+                        }
+                    }
+                }
+                return dic;
+            }
+
+            /// <summary>
+            /// 清除一项配置（文件不存在时无需处理）
+            /// </summary>
+            public static void VODM003622(String strKey)
+            {
+                Dictionary<String, String> dic = Values();
+                if (dic.Remove(strKey))
+                {
+                    List<String> lst = new List<String>();
+                    foreach (KeyValuePair<String, String> kv in dic)
+                    {
+                        lst.Add(kv.Key + "=" + kv.Value);
+                    }
+                    File.WriteAllLines(FileName(), lst.ToArray());
+                }
+            }
+        }
+        #endregion
+    }
+}
