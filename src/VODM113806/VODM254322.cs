@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using VODM040850;
 
 namespace VODM113806
@@ -7,6 +8,49 @@ namespace VODM113806
     //插件管理
     public class VODM254322
     {
+        #region --变量定义--
+        //插件清单
+        List<VODM716845> m_lstPids = null;
+        #endregion
+
+        #region --插件清单--
+        /// <summary>
+        /// 菜单插件清单（每个界面一个，由插件管理产生）
+        /// </summary>
+        public List<VODM716845> VODM793087()
+        {
+            if (m_lstPids == null)
+            {
+                m_lstPids = new List<VODM716845>();
+            }
+            return m_lstPids;
+        }
+
+        //加入菜单插件
+        void AddMenu(String strTitle, Control host)
+        {
+            host.Text = strTitle;
+            host.Dock = DockStyle.Fill;
+            VODM716845 pid = new VODM716845();
+            pid.m_strType = VODM856951.VODM196924;
+            pid.m_pidConfigObj = host;
+            m_lstPids.Add(pid);
+        }
+
+        //重启插件：释放已产生的界面，下次重新产生
+        public void VODM072939()
+        {
+            if (m_lstPids != null)
+            {
+                foreach (VODM716845 pid in m_lstPids)
+                {
+                    ((Control)pid.m_pidConfigObj).Dispose();
+                }
+                m_lstPids = null;
+            }
+        }
+        #endregion
+
         #region --事件定义--
         //登录完成
         public event EventHandler<VODM154568> VODM102688;

@@ -9,6 +9,8 @@ namespace VODM113806
     public static class VODM856951
     {
         #region --变量定义--
+        //菜单插件类型
+        public const String VODM196924 = "Menu";
         //程序名称
         public static String VODM406879 = "Program";
         //配置文件名
@@ -29,6 +31,24 @@ namespace VODM113806
                 m_pm = new VODM254322();
             }
             return m_pm;
+        }
+
+        //菜单插件清单
+        public static List<VODM716845> VODM793087()
+        {
+            return VODM855575().VODM793087();
+        }
+
+        //插件数目
+        public static int VODM209076()
+        {
+            return VODM793087().Count;
+        }
+
+        //重启插件
+        public static void VODM072939()
+        {
+            VODM855575().VODM072939();
         }
         #endregion
 
