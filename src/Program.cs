@@ -33,6 +33,7 @@ namespace JALVALIX
             frmBar.StartPosition = FormStartPosition.Manual;
             frmBar.Location = new Point(0, 0);
             frmBar.ClientSize = new Size(640, 300);
+            frmBar.Controls.Add(new VODM107415());
             frmBar.FormClosed += delegate { Application.Exit(); };
             frmLogin.Shown += delegate { frmBar.Show(frmLogin); };
 

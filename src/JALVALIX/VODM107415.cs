@@ -213,6 +213,18 @@ namespace JALVALIX
             OnAllPluginInited();
         }
 
+        /// <summary>
+        /// 插件的菜单标题
+        /// </summary>
+        /// <param name="pid">插件标识</param>
+        /// <param name="strTitle">标题</param>
+        /// <returns>有标题时为真</returns>
+        public bool VODM513810(VODM113806.VODM716845 pid, out String strTitle)
+        {
+            strTitle = ((System.Windows.Forms.Control)pid.m_pidConfigObj).Text;
+            return !String.IsNullOrEmpty(strTitle);
+        }
+
         //用户界面上的插件装载完成后事件处理
         private void OnAllPluginInited()
         {
@@ -411,9 +423,152 @@ namespace JALVALIX
             this.topMostItem = new VODM040850.VODM553549();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.statusStrip1.SuspendLayout();
+            this.toolStrip1.SuspendLayout();
+            this.pnlHead.SuspendLayout();
+            this.splitContainer1.Panel1.SuspendLayout();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // timer3
+            // 
+            this.timer3.Enabled = true;
+            this.timer3.Interval = 1000;
             this.timer3.Tick += new System.EventHandler(this.timer3_Tick);
+            // 
+            // statusStrip1
+            // 
+            this.statusStrip1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.statusStrip1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButton1});
+            this.statusStrip1.Name = "statusStrip1";
+            // 
+            // toolStripButton1
+            // 
+            this.toolStripButton1.Name = "toolStripButton1";
+            this.toolStripButton1.Text = "没有可用插件！";
+            // 
+            // pnlHead
+            // 
+            this.pnlHead.Controls.Add(this.toolStrip1);
+            this.pnlHead.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlHead.Height = 25;
+            this.pnlHead.Name = "pnlHead";
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.toolStrip1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripLabel1});
+            this.toolStrip1.Name = "toolStrip1";
+            // 
+            // toolStripLabel1
+            // 
+            this.toolStripLabel1.Name = "toolStripLabel1";
+            this.toolStripLabel1.Text = VODM113806.VODM856951.VODM406879;
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Name = "splitContainer1";
+            this.splitContainer1.Panel1.Controls.Add(this.cinemaRepeater1);
+            this.splitContainer1.Panel2.Controls.Add(this.parentPanel1);
+            this.splitContainer1.Panel2.Controls.Add(this.tabControl);
+            this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.splitContainer1.SplitterDistance = 120;
+            // 
+            // cinemaRepeater1
+            // 
+            this.cinemaRepeater1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cinemaRepeater1.Name = "cinemaRepeater1";
+            this.cinemaRepeater1.MenuItemStripButtonClick += new System.EventHandler(this.cinemaRepeater1_MenuItemStripButtonClick);
+            // 
+            // tabControl
+            // 
+            this.tabControl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tabControl.Height = 4;
+            this.tabControl.Name = "tabControl";
+            this.tabControl.Visible = false;
+            // 
+            // parentPanel1
+            // 
+            this.parentPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.parentPanel1.Name = "parentPanel1";
+            // 
+            // autoHideItem
+            // 
+            this.autoHideItem.VODM182794 = true;
+            this.autoHideItem.VODM387088 = true;
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.topMostMenuItem,
+            this.toolStripSeparator1,
+            this.menuItem1,
+            this.menuItem2,
+            this.menuItem3,
+            this.menuItem4});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            // 
+            // topMostMenuItem
+            // 
+            this.topMostMenuItem.Name = "topMostMenuItem";
+            this.topMostMenuItem.Text = "置顶(&T)";
+            // 
+            // menuItem1
+            // 
+            this.menuItem1.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.menuItem1.Name = "menuItem1";
+            this.menuItem1.ReadOnly = true;
+            this.menuItem1.Text = "清除问题";
+            this.menuItem1.Click += new System.EventHandler(this.清除问题);
+            // 
+            // menuItem2
+            // 
+            this.menuItem2.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.menuItem2.Name = "menuItem2";
+            this.menuItem2.ReadOnly = true;
+            this.menuItem2.Text = "更新数据";
+            this.menuItem2.Click += new System.EventHandler(this.更新数据);
+            // 
+            // menuItem3
+            // 
+            this.menuItem3.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.menuItem3.Name = "menuItem3";
+            this.menuItem3.ReadOnly = true;
+            this.menuItem3.Text = "插件重启";
+            this.menuItem3.Click += new System.EventHandler(this.插件重启);
+            // 
+            // menuItem4
+            // 
+            this.menuItem4.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.menuItem4.Name = "menuItem4";
+            this.menuItem4.ReadOnly = true;
+            this.menuItem4.Text = "程序重启";
+            this.menuItem4.Click += new System.EventHandler(this.程序重启);
+            // 
+            // VODM107415
+            // 
+            this.ContextMenuStrip = this.contextMenuStrip1;
+            this.Controls.Add(this.splitContainer1);
+            this.Controls.Add(this.pnlHead);
+            this.Controls.Add(this.statusStrip1);
             this.Name = "VODM107415";
+            this.Size = new System.Drawing.Size(600, 100);
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            this.pnlHead.ResumeLayout(false);
+            this.splitContainer1.Panel1.ResumeLayout(false);
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            this.splitContainer1.ResumeLayout(false);
+            this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
         #endregion

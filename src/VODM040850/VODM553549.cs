@@ -7,11 +7,18 @@ namespace VODM040850
     //工具栏项（可输入文字，只读时作按钮）
     public class VODM553549 : ToolStripTextBox
     {
+        //选中（如自动隐藏）
+        public bool VODM182794 = false;
+        //停靠（鼠标移入时展开）
+        public bool VODM387088 = false;
         //本次点击已转发
         bool m_bClicked = false;
 
         public VODM553549()
         {
+            //随所在工具栏释放；终结时不再释放文本框（Mono 会在终结线程上重新布局）
+            GC.SuppressFinalize(this);
+
             //点击文本框即点击本项（已由基类转发的不再重复）
             this.TextBox.Click += delegate(object sender, EventArgs e)
             {

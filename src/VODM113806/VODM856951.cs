@@ -39,6 +39,27 @@ namespace VODM113806
             return VODM855575().VODM793087();
         }
 
+        /// <summary>
+        /// 在插件栏的面板上显示所选插件的界面
+        /// </summary>
+        /// <param name="ctlBar">插件栏</param>
+        /// <param name="host">插件界面</param>
+        /// <param name="strCaption">标题</param>
+        public static void VODM585212(Control ctlBar, Control host, String strCaption)
+        {
+            if (host != null && host.Parent != null)
+            {
+                foreach (Control ctl in host.Parent.Controls)
+                {
+                    ctl.Visible = (ctl == host);
+                }
+                if (ctlBar.FindForm() != null)
+                {
+                    ctlBar.FindForm().Text = strCaption + " - " + host.Text;
+                }
+            }
+        }
+
         //插件数目
         public static int VODM209076()
         {
@@ -49,6 +70,14 @@ namespace VODM113806
         public static void VODM072939()
         {
             VODM855575().VODM072939();
+        }
+        #endregion
+
+        #region --重启--
+        //重启程序
+        public static void VODM349695()
+        {
+            Application.Restart();
         }
         #endregion
 
