@@ -1,8 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using VODM113806;
-using VODM005707;
-using VODM883728;
 
 namespace JALVALIX
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using VODM040850;
 using VODM113806;
-using VODM906329;
-using VODM380553;
 
 using JALVALIX;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using VODM040850;
 
 namespace JALVALIX
 {

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Web;
 using System.Net.Mail;
 
-using VODCore;
-
 namespace VODM113806
 {
     /// <summary>

@@ -1,8 +1,3 @@
-using VODCore;
-using VODCore.VODS;
-using VODM113806;
-using VODM105941;
-
 namespace VODM113806
 {
     /// <summary>

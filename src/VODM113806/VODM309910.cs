@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using VODM912353;
-using VODM988954;
-using VODM113806;
 
 namespace VODM113806
 {

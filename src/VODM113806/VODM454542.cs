@@ -1,9 +1,6 @@
 using System;
 using System.Data.SqlClient;
 
-using VODCore;
-using VODCore.VODS;
-
 namespace VODM113806
 {
 	/// <summary>

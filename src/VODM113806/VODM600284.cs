@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using VODM988954.Ebay.Api;
 
 namespace VODM113806
 {

@@ -1,13 +1,7 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
 
-using VODCore;
-using VODCore.VODS;
-using VODCore.VODD;
-using VODCommon;
 using VODM113806;
-using VODM105941;
-using VODMCore;
 
 namespace VODM113806
 {

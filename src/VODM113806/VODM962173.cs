@@ -1,7 +1,5 @@
 using System.Linq;
 
-using VODCore;
-
 namespace VODM113806
 {
 	/// <summary>

@@ -2,16 +2,9 @@ using System;
 using System.Data.SqlClient;
 using System.Web;
 
-using VODCore;
-using VODCore.VODS;
 using VODM113806;
-using VODMCore;
 using System.CodeDom.Compiler;
 using Microsoft.CSharp;
-using VODMarketplaceCollection;
-using VODM105941;
-using VODM160397;
-using VODM306915;
 
 namespace VODM113806
 {

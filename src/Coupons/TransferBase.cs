@@ -1,0 +1,7 @@
+namespace Coupons
+{
+    //传输基类
+    public class TransferBase
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace VODM113806
+{
+    //订单
+    public class VODM146289
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace VODM113806
+{
+    //商品基类
+    public class VODM410473
+    {
+    }
+}

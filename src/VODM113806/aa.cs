@@ -1,0 +1,13 @@
+using System;
+
+namespace VODM113806
+{
+    //默认值（与 Coupons.Defaults 是同一个值）
+    public static class aa
+    {
+        public static DateTime fieldimpl7
+        {
+            get { return Coupons.Defaults.fieldimpl7; }
+        }
+    }
+}
