@@ -2,12 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using VODM215760.VODM335752;
-using VODM532049;
-using VODM561819;
 using VODM113806;
-using VODM220415;
-using VODM012205;
-using VODM944085;
 
 namespace JALVALIX
 {
@@ -88,8 +83,17 @@ namespace JALVALIX
         //完成新建/修改/删除等数据处理后刷新界面
         public List<VODM641725> VODM784069()
         {
-            // Returns null, not an empty list; callers must check for it.
-            return (null);
+            //按插件管理的菜单重建节点
+            base.SelectedNodes.Clear();
+            base.Nodes.Clear();
+            foreach (VODM843074 pid in VODM856951.VODM855575().VODM903340())
+            {
+                VODM641725 tkj = new VODM641725();
+                tkj.Text = pid.m_strPidSUID;
+                tkj.Tag = pid;
+                base.Nodes.Add(tkj);
+            }
+            return (VODM081113());
         }
 
         /// <summary>

@@ -1,14 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using VODM113806;
-using VODM220415;
-using VODM404155;
-using VODM532049;
-using VODM561819;
-using VODM267005;
-using VODM562906;
-using VODM667082;
-using VODM996737;
 
 namespace JALVALIX
 {

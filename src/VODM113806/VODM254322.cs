@@ -22,8 +22,28 @@ namespace VODM113806
             if (m_lstPids == null)
             {
                 m_lstPids = new List<VODM716845>();
+                JALVALIX.VODM261171 tree = new JALVALIX.VODM261171();
+                AddMenu("菜单", tree);
+                tree.VODM784069();
             }
             return m_lstPids;
+        }
+
+        /// <summary>
+        /// 菜单插件对应的菜单（以标题为标识，界面显示中为真）
+        /// </summary>
+        public List<VODM843074> VODM903340()
+        {
+            List<VODM843074> lstPids = new List<VODM843074>();
+            foreach (VODM716845 pid in VODM793087())
+            {
+                Control host = (Control)pid.m_pidConfigObj;
+                VODM843074 pidMenu = new VODM843074();
+                pidMenu.m_strPidSUID = host.Text;
+                pidMenu.VODM953834 = host.Visible;
+                lstPids.Add(pidMenu);
+            }
+            return lstPids;
         }
 
         //加入菜单插件

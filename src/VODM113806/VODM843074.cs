@@ -77,6 +77,12 @@ namespace VODM113806
         public VODM625328 VODM364738;
         public VODM625328 VODM353824;
         public VODM509104 VODM737967;
+        /// <summary>
+        /// 菜单：界面显示中，标识，工具栏名称
+        /// </summary>
+        public bool VODM953834;
+        public string m_strPidSUID;
+        public string VODM330600;
 
         #endregion Fields
 

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using JALVALIX;
 using VODM040850;
 using VODM113806;
+using VODM215760.VODM335752;
 using VODM388384;
 using Xunit;
 
@@ -32,6 +33,7 @@ namespace Program.Tests
         {
             VODM856951.VODM124720.Close();
             m_frmLogin.Close();
+            VODM856951.VODM072939();
             File.Delete(m_strFile);
         }
 
@@ -88,6 +90,93 @@ namespace Program.Tests
                 Assert.Equal(other == host, other.Visible);
             }
             Assert.EndsWith(" - " + host.Text, VODM856951.VODM124720.Text);
+        }
+
+        [Fact]
+        public void WithoutPluginsTheBarSaysSo()
+        {
+            VODM856951.VODM793087().Clear();
+            try
+            {
+                Hover();
+                Assert.Empty(Ui.Find<VODM581826>(m_ucBar).Items);
+                Assert.Contains("没有可用插件！", StripText(m_ucBar));
+            }
+            finally
+            {
+                VODM856951.VODM072939();
+            }
+        }
+
+        [Fact]
+        public void BarTakesItsPositionFromTheSettings()
+        {
+            File.WriteAllLines(m_strFile, new[] { "lastLocationX=33", "lastLocationY=44" });
+            Pump(1200);
+            Assert.Equal(new Point(33, 44), m_ucBar.Location);
+        }
+
+        [Theory]
+        [InlineData(DialogResult.OK, true)]
+        [InlineData(DialogResult.Cancel, false)]
+        public void ClearProblemDeletesTheConfigOnlyWhenConfirmed(DialogResult answer, bool bDeleted)
+        {
+            File.WriteAllLines(m_strFile, new[] { "lastLocationX=33" });
+            System.Collections.Generic.List<string> lstTexts = Ui.Dialogs(() => Menu().Items["menuItem1"].PerformClick(), answer);
+            Assert.Equal(!bDeleted, File.Exists(m_strFile));
+            Assert.Equal(bDeleted, lstTexts.Exists(t => t.StartsWith("清理提示|") && t.Contains("重新启动")));
+        }
+
+        [Fact]
+        public void UpdateReloadsTheMenuAndRestartMakesNewPlugins()
+        {
+            Hover();
+            VODM581826 repeater = Ui.Find<VODM581826>(m_ucBar);
+            Control hostOld = (Control)repeater.Items[0].Tag;
+            repeater.ClearRepeater();
+            Menu().Items["menuItem2"].PerformClick();
+            Assert.Equal(VODM856951.VODM209076(), repeater.Items.Count);
+            Assert.Same(hostOld, repeater.Items[0].Tag);
+
+            Menu().Items["menuItem3"].PerformClick();
+            Assert.True(hostOld.IsDisposed);
+            Assert.Equal(VODM856951.VODM209076(), repeater.Items.Count);
+            Assert.False(((Control)repeater.Items[0].Tag).IsDisposed);
+        }
+
+        static VODM261171 Tree()
+        {
+            return (VODM261171)VODM856951.VODM793087().Find(pid => pid.m_pidConfigObj is VODM261171).m_pidConfigObj;
+        }
+
+        [Fact]
+        public void MenuTreeListsTheManagersMenusAndFindsOneBySuid()
+        {
+            VODM261171 tree = Tree();
+            Assert.Equal(VODM856951.VODM855575().VODM903340().ConvertAll(pid => pid.m_strPidSUID), tree.VODM081113().ConvertAll(node => node.Text));
+            Assert.Equal("菜单", ((VODM843074)tree.VODM555360("菜单").Tag).m_strPidSUID);
+            Assert.Null(tree.VODM555360("没有"));
+            Assert.Empty(tree.VODM220427("没有"));
+        }
+
+        [Fact]
+        public void MenuTreeCollapsesTheOthersAndClearsItsSelection()
+        {
+            VODM261171 tree = Tree();
+            VODM641725 other = new VODM641725();
+            other.Tag = new VODM843074() { m_strPidSUID = "其他", VODM953834 = false };
+            other.Nodes.Add(new VODM641725());
+            tree.Nodes.Add(other);
+            other.Expand();
+            Assert.Equal(new[] { "其他" }, tree.VODM220427("菜单").ToArray());
+            Assert.False(other.IsExpanded);
+
+            tree.VODM232067(other, true, true);
+            tree.VODM232067((VODM641725)tree.Nodes[0], true, true);
+            Assert.Same(other, tree.VODM926764());
+            Assert.Equal(new[] { tree.Nodes[0] }, tree.VODM188139().ToArray());
+            Assert.Equal(2, tree.VODM958691().Count);
+            Assert.Null(tree.VODM926764());
         }
     }
 }

@@ -27,6 +27,7 @@ namespace Program.Tests
         {
             VODM856951.VODM124720.Close();
             m_frmLogin.Close();
+            VODM856951.VODM072939();
             File.Delete(VODM856951.VODM324578("Config") + VODM856951.VODM365278);
         }
 
