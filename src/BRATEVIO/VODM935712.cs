@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 using VODM835131;
 using System.Collections.Generic;
-using VODM737421;
 
 namespace BRATEVIO
 {

@@ -98,8 +98,9 @@ namespace VODM835131
         public string VODM101088()
         {
             string value = "";
-            // The format number is written first so the reader can tell which layout follows.
-            value += VODM808176.VODM185961(2.ToString());
+            // The format number is written first, filling its 16-character slot, so the reader can
+            // tell which layout follows.
+            value += VODM808176.VODM185961(2.ToString()).PadLeft(16, '0');
             value += VODM808176.VODM185961(VODM449846.ToString());
             value += VODM808176.VODM185961(VODM212918.ToString());
             value += VODM808176.VODM185961(VODM927963.ToString());

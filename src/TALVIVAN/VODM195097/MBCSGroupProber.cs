@@ -1,5 +1,5 @@
-using System;
 using System.Collections.Generic;
+using Ude.Core;
 
 namespace TALVIVAN.VODM195097
 {
@@ -81,9 +81,9 @@ namespace TALVIVAN.VODM195097
 				case ProbingState.NotMe:
 					return 0.01F;
 				default:
-					// Scanning backwards with a strict comparison means that on a tie the lower
+					// Scanning forwards with a strict comparison means that on a tie the lower
 					// index wins, so GB18030 beats Shift_JIS at equal confidence.
-					for (var i = NUM_OF_PROBERS - 1; i >= 0; i--)
+					for (var i = 0; i < NUM_OF_PROBERS; i++)
 					{
 						if (!_isActive[i])
 							continue;
@@ -111,8 +111,9 @@ namespace TALVIVAN.VODM195097
 
 			for (int i = offset; i < end; i++)
 			{
-				// Only bytes with the high bit set are kept; ASCII bytes are dropped, so a run
-				// like 0xB0 0x41 0xB1 reaches the probers as 0xB0 0xB1.
+				// Bytes with the high bit set are kept, and so is the one ASCII byte after each
+				// (a Big5 or Shift_JIS trail byte), so 0xB0 0x41 0x42 0xB1 reaches the probers
+				// as 0xB0 0x41 0xB1.
 				if ((buf[i] & 0x80) != 0)
 				{
 					highbyteBuf.Add(buf[i]);
@@ -120,8 +121,8 @@ namespace TALVIVAN.VODM195097
 				}
 				else
 				{
-					// other than 0xa0, if pervious buffer is high byte, keep it
-					if (buf[i] == 0xa0 && prev != i)
+					// if previous byte is high byte, keep it
+					if (prev == i)
 					{
 						highbyteBuf.Add(buf[i]);
 					}

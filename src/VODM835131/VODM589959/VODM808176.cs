@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Text;
 
 using System.Management;
 
@@ -8,8 +10,8 @@ using VODM835131.VODM589959;
 namespace VODM835131.VODM589959
 {
     /// <summary>
-    /// String, hex and byte conversion helpers; every body currently returns an empty string or
-    /// null.
+    /// String, hex and byte conversion helpers. The mailbox record (VODM410703) uses the slot
+    /// converters: numbers as 8 hex digits, the mailbox as the hex of its UTF-8 bytes.
     /// </summary>
     public class VODM808176
     {
@@ -24,7 +26,8 @@ namespace VODM835131.VODM589959
         }
         public static string VODM185961(string source)
         {
-            return "";
+            // 数字转为8位十六进制
+            return Convert.ToInt32(source).ToString("X8");
         }
 
         public static string VODM038268(string strTitle)
@@ -51,8 +54,10 @@ namespace VODM835131.VODM589959
         /// <returns></returns>
         public static string VODM568833(byte[] value)
         {
-
-            return "";
+            StringBuilder sb = new StringBuilder(value.Length * 2);
+            foreach (byte b in value)
+                sb.Append(b.ToString("X2"));
+            return sb.ToString();
         }
 
         /// <summary>
@@ -62,8 +67,10 @@ namespace VODM835131.VODM589959
         /// <returns></returns>
         public static byte[] VODM272450(string value)
         {
-
-            return null;
+            byte[] bytes = new byte[value.Length / 2];
+            for (int i = 0; i < bytes.Length; i++)
+                bytes[i] = Convert.ToByte(value.Substring(i * 2, 2), 16);
+            return bytes;
         }
 
         public static byte[] VODM561253(object structObj)
@@ -85,13 +92,11 @@ namespace VODM835131.VODM589959
 
         /// <summary>
         /// The mailbox record parser passes each fixed-width slot through this method and feeds the
-        /// result to Convert.ToInt32. The empty string it returns now makes that call throw a
-        /// FormatException.
+        /// result to Convert.ToInt32: the slot's hex digits back to a decimal number.
         /// </summary>
         public static string VODM803858(string strSource)
         {
-
-            return "";
+            return Convert.ToInt32(strSource, 16).ToString();
         }
 
         #region Objecte2String
@@ -135,12 +140,12 @@ namespace VODM835131.VODM589959
         /// </summary>
         public static string VODM032541(string value)
         {
-            return "";
+            return Encoding.UTF8.GetString(VODM272450(value));
         }
 
         public static string VODM572752(string value)
         {
-            return "";
+            return VODM568833(Encoding.UTF8.GetBytes(value));
         }
 
         #region string string 变换方法
@@ -149,7 +154,10 @@ namespace VODM835131.VODM589959
         /// </summary>
         public static string VODM264866(string strValue, int nLen)
         {
-            return "";
+            // 截断或用'0'补足到nLen，十六进制的"00"读回时是NUL
+            if (strValue.Length >= nLen)
+                return strValue.Substring(0, nLen);
+            return strValue.PadRight(nLen, '0');
         }
         #endregion
 
@@ -162,19 +170,25 @@ namespace VODM835131.VODM589959
 
     public class VODM998961
     {
+        // 精确到拾分之一秒，20个字符
+        const string s_strTenthSecond = "yyyy-MM-ddHH:mm:ss.f";
+
         /// <summary>
         /// Reads a date written by VODM039439; the mailbox records use format VODM685754 in both
-        /// directions. It currently always returns DateTime.MinValue.
+        /// directions, the only format callers pass; others are read in the invariant culture.
         /// </summary>
         public static DateTime VODM796386(string strTime, VODM190631 eFormat)
         {
-
-            return DateTime.MinValue;
+            if (eFormat == VODM190631.VODM685754)
+                return DateTime.ParseExact(strTime, s_strTenthSecond, CultureInfo.InvariantCulture);
+            return DateTime.Parse(strTime, CultureInfo.InvariantCulture);
         }
 
         public static string VODM039439(DateTime dtTime, VODM190631 eFormat)
         {
-            return "";
+            if (eFormat == VODM190631.VODM685754)
+                return dtTime.ToString(s_strTenthSecond, CultureInfo.InvariantCulture);
+            return dtTime.ToString(CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -1,0 +1,9 @@
+namespace TALVIVAN.VODM195097
+{
+	public class Big5Prober : UdeProber
+	{
+		public Big5Prober() : base(new Ude.Core.Big5Prober())
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace TALVIVAN.VODM195097
+{
+	public class GB18030Prober : UdeProber
+	{
+		public GB18030Prober() : base(new Ude.Core.GB18030Prober())
+		{
+		}
+	}
+}

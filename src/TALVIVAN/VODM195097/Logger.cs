@@ -1,0 +1,14 @@
+using System.Diagnostics;
+
+namespace TALVIVAN.VODM195097
+{
+	public class Logger
+	{
+		public static readonly Logger Instance = new Logger();
+
+		public void WriteLine(string format, params object[] args)
+		{
+			Trace.WriteLine(string.Format(format, args));
+		}
+	}
+}

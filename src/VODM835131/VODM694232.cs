@@ -1,0 +1,6 @@
+namespace VODM835131
+{
+    public class VODM694232
+    {
+    }
+}
