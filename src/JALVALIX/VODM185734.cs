@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using VODM113806;
 using System.Collections.Generic;
-using VODM906329;
-using VODM689659;
 using TALVIVAN;
 using VODM388384.VODM072838;
 using VODM388384;

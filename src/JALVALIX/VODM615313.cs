@@ -6,18 +6,8 @@ using Microsoft.VisualBasic.FileIO;
 using System.Web;
 
 using VODM040850;
-using VODM991612;
 using JALVALIX;
-using VODM860619;
-using VODM989438;
-using VODM753108;
-using VODM661527;
-using VODM789605;
-using VODM415912;
 using VODM113806;
-using VODM329840;
-using VODM788684;
-using VODM880262;
 
 namespace JALVALIX
 {

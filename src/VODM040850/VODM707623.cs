@@ -1,0 +1,8 @@
+using System;
+
+namespace VODM040850
+{
+    public class VODM707623 : EventArgs
+    {
+    }
+}
