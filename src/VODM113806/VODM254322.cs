@@ -22,6 +22,8 @@ namespace VODM113806
             if (m_lstPids == null)
             {
                 m_lstPids = new List<VODM716845>();
+                AddMenu("幻灯片", new TALVIVAN.VODM827017.VODM351246());
+                AddMenu("图片浏览器", new VODM801828.VODM025986());
             }
             return m_lstPids;
         }
@@ -31,6 +33,13 @@ namespace VODM113806
         {
             host.Text = strTitle;
             host.Dock = DockStyle.Fill;
+            if (host is Form)
+            {
+                //窗体放在面板里显示
+                ((Form)host).TopLevel = false;
+                ((Form)host).FormBorderStyle = FormBorderStyle.None;
+                host.Visible = true;
+            }
             VODM716845 pid = new VODM716845();
             pid.m_strType = VODM856951.VODM196924;
             pid.m_pidConfigObj = host;

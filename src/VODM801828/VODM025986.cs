@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace VODM801828
@@ -154,6 +153,114 @@ namespace VODM801828
 			this.modeButton4 = new ToolStripButton();
 			this.separator2 = new ToolStripSeparator();
 			this.modeButton5 = new ToolStripButton();
+			this.toolStrip.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// toolStrip
+			// 
+			this.toolStrip.Items.AddRange(new ToolStripItem[]
+			{
+				this.modeButton1,
+				this.modeButton2,
+				this.modeButton3,
+				this.separator1,
+				this.optionButton1,
+				this.optionButton2,
+				this.optionButton3,
+				this.modeButton4,
+				this.separator2,
+				this.modeButton5
+			});
+			this.toolStrip.Location = new Point(0, 0);
+			this.toolStrip.Name = "toolStrip";
+			this.toolStrip.Size = new Size(640, 25);
+			this.toolStrip.TabIndex = 0;
+			// 
+			// imagePanel
+			// 
+			this.imagePanel.BackColor = Color.White;
+			this.imagePanel.Dock = DockStyle.Fill;
+			this.imagePanel.Location = new Point(0, 25);
+			this.imagePanel.Name = "imagePanel";
+			this.imagePanel.Size = new Size(640, 455);
+			this.imagePanel.TabIndex = 1;
+			// 
+			// modeButton1
+			// 
+			this.modeButton1.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.modeButton1.Name = "modeButton1";
+			this.modeButton1.Text = "检查类型";
+			this.modeButton1.Click += new EventHandler(this.CheckTypeButton_Click);
+			// 
+			// modeButton2
+			// 
+			this.modeButton2.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.modeButton2.Name = "modeButton2";
+			this.modeButton2.Text = "模式2";
+			this.modeButton2.Click += new EventHandler(this.ToolButtonA_Click);
+			// 
+			// modeButton3
+			// 
+			this.modeButton3.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.modeButton3.Name = "modeButton3";
+			this.modeButton3.Text = "模式3";
+			this.modeButton3.Click += new EventHandler(this.ToolButtonB_Click);
+			// 
+			// separator1
+			// 
+			this.separator1.Name = "separator1";
+			// 
+			// optionButton1
+			// 
+			this.optionButton1.Checked = true;
+			this.optionButton1.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.optionButton1.Name = "optionButton1";
+			this.optionButton1.Text = "选项1";
+			this.optionButton1.Click += new EventHandler(this.OptionButton1_Click);
+			// 
+			// optionButton2
+			// 
+			this.optionButton2.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.optionButton2.Name = "optionButton2";
+			this.optionButton2.Text = "选项2";
+			this.optionButton2.Click += new EventHandler(this.OptionButton2_Click);
+			// 
+			// optionButton3
+			// 
+			this.optionButton3.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.optionButton3.Name = "optionButton3";
+			this.optionButton3.Text = "选项3";
+			this.optionButton3.Click += new EventHandler(this.OptionButton3_Click);
+			// 
+			// modeButton4
+			// 
+			this.modeButton4.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.modeButton4.Name = "modeButton4";
+			this.modeButton4.Text = "模式4";
+			this.modeButton4.Click += new EventHandler(this.ModeButton4_Click);
+			// 
+			// separator2
+			// 
+			this.separator2.Name = "separator2";
+			// 
+			// modeButton5
+			// 
+			this.modeButton5.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.modeButton5.Name = "modeButton5";
+			this.modeButton5.Text = "清除背景";
+			this.modeButton5.Click += new EventHandler(this.ClearBackground_Click);
+			// 
+			// VODM025986
+			// 
+			this.ClientSize = new Size(640, 480);
+			this.Controls.Add(this.imagePanel);
+			this.Controls.Add(this.toolStrip);
+			this.Name = "VODM025986";
+			this.Text = "图片浏览器";
+			this.toolStrip.ResumeLayout(false);
+			this.toolStrip.PerformLayout();
+			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 	}
 }

@@ -1,0 +1,7 @@
+namespace VODM801828
+{
+    //图片浏览器宿主
+    public class VODM844511
+    {
+    }
+}

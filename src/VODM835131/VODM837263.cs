@@ -1,0 +1,8 @@
+using System;
+
+namespace VODM835131
+{
+    public class VODM837263 : EventArgs
+    {
+    }
+}
