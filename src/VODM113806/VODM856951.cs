@@ -53,9 +53,10 @@ namespace VODM113806
                 {
                     ctl.Visible = (ctl == host);
                 }
-                if (ctlBar.FindForm() != null)
+                Form frmBar = ctlBar.FindForm();
+                if (frmBar != null)
                 {
-                    ctlBar.FindForm().Text = strCaption + " - " + host.Text;
+                    frmBar.Text = strCaption + " - " + host.Text;
                 }
             }
         }
@@ -121,9 +122,10 @@ namespace VODM113806
             internal static Dictionary<String, String> Values()
             {
                 Dictionary<String, String> dic = new Dictionary<String, String>();
-                if (File.Exists(FileName()))
+                String strFile = FileName();
+                if (File.Exists(strFile))
                 {
-                    foreach (String strLine in File.ReadAllLines(FileName()))
+                    foreach (String strLine in File.ReadAllLines(strFile))
                     {
                         int n = strLine.IndexOf('=');
                         if (n > 0)
