@@ -32,7 +32,7 @@ namespace JALVALIX
             frmBar.Text = VODM856951.VODM406879;
             frmBar.StartPosition = FormStartPosition.Manual;
             frmBar.Location = new Point(0, 0);
-            frmBar.ClientSize = new Size(640, 300);
+            frmBar.ClientSize = new Size(800, 300);
             frmBar.Controls.Add(new VODM107415());
             frmBar.FormClosed += delegate { Application.Exit(); };
             frmLogin.Shown += delegate { frmBar.Show(frmLogin); };

@@ -128,6 +128,7 @@ namespace JALVALIX
             {
                 //对批量菜单清理
                 cinemaRepeater1.ClearRepeater();
+                tabControl.TabPages.Clear();
 
                 //清理状态栏上的所有按钮！
                 for (int i = statusStrip1.Items.Count - 1; i >= 0; i--)
@@ -189,6 +190,7 @@ namespace JALVALIX
                     {
                         parentPanel1.Controls.Add(host);
                         cinemaRepeater1.AddMenuItems(strTitle, "", 0, host);
+                        tabControl.TabPages.Add(strTitle);
                     }
                 }
             }

@@ -93,6 +93,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void HoverBindsThePluginsOnce()
+        {
+            Hover();
+            VODM581826 repeater = Ui.Find<VODM581826>(m_ucBar);
+            ToolStripItem itemFirst = repeater.Items[0];
+            Pump(2500);
+            Assert.Same(itemFirst, repeater.Items[0]);
+            Assert.Equal(VODM856951.VODM209076(), repeater.Items.Count);
+        }
+
+        [Fact]
         public void WithoutPluginsTheBarSaysSo()
         {
             VODM856951.VODM793087().Clear();
@@ -111,9 +122,10 @@ namespace Program.Tests
         [Fact]
         public void BarTakesItsPositionFromTheSettings()
         {
-            File.WriteAllLines(m_strFile, new[] { "lastLocationX=33", "lastLocationY=44" });
+            File.WriteAllLines(m_strFile, new[] { "lastLocationX=200", "lastLocationY=44" });
             Pump(1200);
-            Assert.Equal(new Point(33, 44), m_ucBar.Location);
+            Assert.Equal(new Point(200, 44), m_ucBar.Location);
+            Assert.True(m_ucBar.Right <= m_ucBar.Parent.ClientSize.Width);
         }
 
         [Theory]
