@@ -1,13 +1,6 @@
 using System;
 using System.Windows.Forms;
-using TALVIVAN;
-using VODM113806;
-using VODM215760.VODM335752;
-using VODM306281;
-using VODM318662;
-using VODM388384;
-using VODM561819;
-using VODM640739;
+using VODM683602 = JALVALIX.VODM185734.VODM683602;
 
 namespace JALVALIX
 {
@@ -19,6 +12,11 @@ namespace JALVALIX
         private System.Windows.Forms.Timer timer2;
         private System.Windows.Forms.ToolStrip tabStatus;
         private System.Windows.Forms.ToolStripButton lblAddress;
+        private System.Windows.Forms.ToolStripButton btnPosition;
+        private System.Windows.Forms.ToolStripButton btnRefresh;
+        private System.Windows.Forms.ToolStripButton btnBack;
+        private System.Windows.Forms.ToolStripButton btnForward;
+        private System.Windows.Forms.ToolStripButton btnHome;
         private TALVIVAN.VODM993969 lstModel;
         private VODM318662.VODM241433 ucContent;
         private System.Windows.Forms.PictureBox picLeft;
@@ -318,6 +316,11 @@ namespace JALVALIX
             this.timer2 = new System.Windows.Forms.Timer(this.components);
             this.tabStatus = new System.Windows.Forms.ToolStrip();
             this.lblAddress = new System.Windows.Forms.ToolStripButton();
+            this.btnPosition = new System.Windows.Forms.ToolStripButton("当前位置", null, this.btnPosition_Click, "btnPosition");
+            this.btnRefresh = new System.Windows.Forms.ToolStripButton("刷新", null, this.btnRefresh_Click, "btnRefresh");
+            this.btnBack = new System.Windows.Forms.ToolStripButton("后退", null, this.btnBack_Click, "btnBack");
+            this.btnForward = new System.Windows.Forms.ToolStripButton("前进", null, this.btnForward_Click, "btnForward");
+            this.btnHome = new System.Windows.Forms.ToolStripButton("主页", null, delegate { this.NavigateHome(); }, "btnHome");
             this.lstModel = new TALVIVAN.VODM993969();
             this.ucContent = new VODM318662.VODM241433();
             this.picLeft = new System.Windows.Forms.PictureBox();
@@ -344,12 +347,21 @@ namespace JALVALIX
             this.splitContainer4 = new System.Windows.Forms.SplitContainer();
             this.groupLeft = new System.Windows.Forms.GroupBox();
             this.SuspendLayout();
+            this.tabStatus.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.btnPosition, this.btnRefresh, this.btnBack, this.btnForward, this.btnHome });
             this.tabStatus.Items.Add(this.lblAddress);
             this.webBrowser.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.webBrowser_DocumentCompleted);
             this.splitContainer4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.splitContainer4);
             this.Controls.Add(this.tabStatus);
             this.Name = "VODM723550";
+            this.Load += delegate { this.LoadPanels(); };
+            this.VisibleChanged += delegate
+            {
+                if (this.Visible)
+                {
+                    this.RefreshWindow();
+                }
+            };
             this.ResumeLayout(false);
             this.PerformLayout();
         }

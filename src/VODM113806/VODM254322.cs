@@ -26,6 +26,8 @@ namespace VODM113806
                 AddMenu("菜单", tree);
                 AddMenu("幻灯片", new TALVIVAN.VODM827017.VODM351246());
                 AddMenu("图片浏览器", new VODM801828.VODM025986());
+                AddMenu("网页", new JALVALIX.VODM723550());
+                AddMenu("描述编辑器", new JALVALIX.VODM931595());
                 tree.VODM784069();
             }
             return m_lstPids;

@@ -111,6 +111,19 @@ namespace VODM113806
             return VODM518680.Values().TryGetValue(strKey, out str) && int.TryParse(str, out n) ? n : nDefault;
         }
 
+        public static bool VODM981169(String strKey, bool bDefault)
+        {
+            bool b;
+            String str;
+            return VODM518680.Values().TryGetValue(strKey, out str) && bool.TryParse(str, out b) ? b : bDefault;
+        }
+
+        //枚举值的显示文字
+        public static String VODM172620(Enum e)
+        {
+            return e.ToString();
+        }
+
         //配置文件（每行 键=值）
         public static class VODM518680
         {

@@ -1,0 +1,149 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using JALVALIX;
+using VODM040850;
+using VODM113806;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class WebTests : IDisposable
+    {
+        const string m_strHome = "http://hwb.bj.gov.cn/jdxrzzzyjeyd/yydj/index.shtml";
+        readonly Form m_frm = new Form();
+        readonly VODM723550 m_ucPanel = new VODM723550();
+        readonly string m_strFile = VODM856951.VODM324578("Config") + VODM856951.VODM365278;
+
+        public void Dispose()
+        {
+            m_frm.Dispose();
+            m_ucPanel.Dispose();
+            File.Delete(m_strFile);
+        }
+
+        static T Field<T>(object obj, string strName)
+        {
+            return (T)obj.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(obj);
+        }
+
+        VODM835664.VODM042602 Browser()
+        {
+            return Field<VODM835664.VODM042602>(m_ucPanel, "webBrowser");
+        }
+
+        ToolStrip Strip()
+        {
+            return Ui.Find<ToolStrip>(m_ucPanel);
+        }
+
+        // Adding the panel to a shown form loads it.
+        void ShowPanel()
+        {
+            m_frm.Controls.Add(m_ucPanel);
+            m_frm.Show();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void BarListsWebPanelAndEditorAndChoosingEachShowsIt()
+        {
+            Form frmLogin = JALVALIX.Program.CreateLoginWindow();
+            try
+            {
+                frmLogin.Show();
+                Application.DoEvents();
+                ToolStrip bar = Ui.Find<VODM134384>(frmLogin);
+                bar.Items["txtAccount"].Text = "13800000001";
+                Ui.Dialogs(() => bar.Items["barItem1"].PerformClick());
+                VODM107415 ucBar = Ui.Find<VODM107415>(VODM856951.VODM124720);
+                ucBar.ContextMenuStrip.Items["menuItem2"].PerformClick();
+                Control host = null;
+                foreach (Type t in new[] { typeof(VODM723550), typeof(VODM931595) })
+                {
+                    ToolStripItem item = Ui.Find<VODM388384.VODM581826>(ucBar).Items.Cast<ToolStripItem>().Single(i => t.IsInstanceOfType(i.Tag));
+                    item.PerformClick();
+                    Application.DoEvents();
+                    host = (Control)item.Tag;
+                    Assert.True(host.Visible);
+                }
+                // The editor's load has readied its browser control.
+                Assert.False(Ui.Find<VODM835664.VODM042602>(host).AllowDrop);
+            }
+            finally
+            {
+                VODM856951.VODM124720.Close();
+                frmLogin.Close();
+                VODM856951.VODM072939();
+            }
+        }
+
+        [Theory]
+        [InlineData("showRuler=true", true)]
+        [InlineData("", false)]
+        public void RulerFollowsTheShowRulerSetting(string strLine, bool bShown)
+        {
+            File.WriteAllLines(m_strFile, new[] { strLine });
+            ShowPanel();
+            Assert.Equal(bShown, Strip().Visible);
+        }
+
+        [Fact]
+        public void PositionButtonHidesAndShowsTheSiteTree()
+        {
+            ShowPanel();
+            Control tree = Field<Control>(m_ucPanel, "treeSites");
+            Strip().Items["btnPosition"].PerformClick();
+            Assert.False(tree.Visible);
+            Assert.True(Ui.Find<SplitContainer>(m_ucPanel).Panel2Collapsed);
+            Strip().Items["btnPosition"].PerformClick();
+            Assert.True(tree.Visible);
+            Assert.False(Ui.Find<SplitContainer>(m_ucPanel).Panel2Collapsed);
+        }
+
+        [Fact]
+        public void BackWithNoHistoryAsksForTheNamedPage()
+        {
+            Strip().Items["btnBack"].PerformClick();
+            Assert.Equal("http://hwb.bj.gov.cn/frontPage/fwzByApp.do?choosedApp=APPXRYYGH", Browser().Url.AbsoluteUri);
+        }
+
+        [Fact]
+        public void RefreshAndForwardDoNothingBeforeAFirstLoad()
+        {
+            Strip().Items["btnRefresh"].PerformClick();
+            Strip().Items["btnForward"].PerformClick();
+            Assert.Null(Browser().Url);
+        }
+
+        [Fact]
+        public void AddressLabelShowsTheAddressOnceADocumentCompletes()
+        {
+            Strip().Items["btnHome"].PerformClick();
+            Assert.True(String.IsNullOrEmpty(Strip().Items[Strip().Items.Count - 1].Text));
+            WebBrowser wb = Ui.Find<WebBrowser>(Browser());
+            typeof(WebBrowser).GetMethod("OnDocumentCompleted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(wb, new object[] { new WebBrowserDocumentCompletedEventArgs(new Uri(m_strHome)) });
+            Assert.Equal("地址:  " + m_strHome, Strip().Items[Strip().Items.Count - 1].Text);
+        }
+
+        [Fact]
+        public void RecordCallRaisesTheEventWithThePanelAsSender()
+        {
+            object sender = null;
+            m_ucPanel.VODM948781 += (s, e) => sender = s;
+            m_ucPanel.VODM990601(new VODM830658());
+            Assert.Same(m_ucPanel, sender);
+        }
+
+        [Fact]
+        public void EditorStoresTheTextAsAMapperRow()
+        {
+            new VODM931595().VODM036020(@"{\rtf1 描述}");
+            SqlMapper.MemoryMapper map = (SqlMapper.MemoryMapper)VODM294482.VODM252155.VODM993131("SqlMap");
+            FS5D05JRrD row = (FS5D05JRrD)map.Rows["FS5D05JRrD"][map.Rows["FS5D05JRrD"].Count - 1];
+            Assert.Equal(@"{\rtf1 描述}", row.msDescribe);
+        }
+    }
+}
