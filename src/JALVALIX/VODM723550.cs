@@ -351,6 +351,12 @@ namespace JALVALIX
             this.tabStatus.Items.Add(this.lblAddress);
             this.webBrowser.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.webBrowser_DocumentCompleted);
             this.splitContainer4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer4.Panel1.Controls.Add(this.webBrowser);
+            this.splitContainer4.Panel2.Controls.Add(this.splitContainer1);
+            this.webBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Panel1.Controls.Add(this.groupLeft);
+            this.groupLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.splitContainer4);
             this.Controls.Add(this.tabStatus);
             this.Name = "VODM723550";
