@@ -1,19 +1,3 @@
-using System.Drawing.Imaging;
-using VODM379518;
-using VODM54728;
-using VODM61807;
-using VODM845898;
-using VODM416195;
-using VODM635610;
-using VODM92677;
-using VODM876486;
-using VODM494119;
-using VODM116704;
-using EncryptSoft;
-using System.Data.OleDb;
-using System.Windows.Forms;
-using VODM964595;
-
 namespace VODM967994
 {
     /// <summary>

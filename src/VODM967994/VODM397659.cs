@@ -1,18 +1,3 @@
-using System.Windows.Forms;
-using Microsoft.Win32;
-using VODM379518;
-using VODM54728;
-using VODM61807;
-using VODM845898;
-using VODM416195;
-using VODM635610; 
-using VODM92677;
-using VODM876486;
-using VODM494119;
-using VODM116704;
-using VODM88126;
-using VODM158414;
-
 namespace VODM967994
 {
     /// <summary>

@@ -1,17 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using System.Xml.Serialization;
-using System.Data.SqlClient;
-using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Runtime.CompilerServices;
 
 using System.Drawing;
-using System.Drawing.Drawing2D;
+using VoleWordToWebsite.Properties;
 
 namespace VODM967994
 {
@@ -1182,7 +1178,7 @@ namespace VODM967994
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM976244 VODM980066()
         {
-            return null;
+            return this.m_vcl;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,16 +1,3 @@
-using VODM944280;
-using VODM379518;
-using VODM54728;
-using VODM61807;
-using VODM845898;
-using VODM416195;
-using VODM659687;
-using VODM158414;
-using VODM635610;
-using VODM92677;
-using VODM494119;
-using VODM876486;
-
 namespace VODM967994
 {
     /// <summary>

@@ -5,6 +5,16 @@ namespace VODM967994
     //文档头（VODM289533.VODM588688 复制的规则、颜色和文字）
     public class VODM998263
     {
+        //模式（0 为其他模式）
+        public enum VODM282008
+        {
+            VODM920233 = 1,
+            VODM784432 = 2
+        }
+
+        public VODM282008 VODM336803;
+        public VODM870299 VODM870299 = new VODM870299();
+
         //构成CAI	VISIO\Corel Draw\word，表格，批注，页眉和页脚，以及标题长度不相等。
         public bool VODM245929;
         //构成CAI	VISIO\Corel Draw\word，表格，批注，页眉和页脚，以及标题长度相等。

@@ -1,0 +1,7 @@
+namespace VODM835131
+{
+    //文档类型
+    public enum VODM346294
+    {
+    }
+}

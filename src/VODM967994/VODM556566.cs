@@ -1,0 +1,6 @@
+namespace VODM967994
+{
+    public class VODM556566
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace VODM967994
+{
+    public class VODM642076
+    {
+        //基础文件夹
+        public string VODM646641;
+    }
+}

@@ -1,0 +1,15 @@
+namespace VODM967994
+{
+    public class VODM982868
+    {
+        public string VODM586398(VODM998263 vmh)
+        {
+            return "";
+        }
+
+        public VODM556566 VODM086897()
+        {
+            return null;
+        }
+    }
+}
