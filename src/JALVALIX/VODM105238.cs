@@ -1,20 +1,8 @@
 using System;
 using System.Windows.Forms;
 using VODM113806;
-using VODM906329;
-using VODM380553;
 
-using VODM040850;
-using VODM991612;
 using JALVALIX;
-using VODM860619;
-using VODM989438;
-using VODM753108;
-using VODM661527;
-using VODM789605;
-using VODM415912;
-using VODM329840;
-using VODM788684;
 using TALVIVAN;
 using VODM388384.VODM072838;
 using VODM388384;
@@ -86,18 +74,40 @@ namespace JALVALIX
             this.okButton = new Button();
             this.nudValue = new NumericUpDown();
             this.toolStripButton2 = new ToolStripButton();
+            this.toolBar.SuspendLayout();
             this.SuspendLayout();
+            this.toolContainer.Dock = DockStyle.Fill;
+            this.toolContainer.Name = "toolContainer";
+            this.toolBar.Controls.Add(this.toolPanel);
+            this.toolBar.Dock = DockStyle.Top;
+            this.toolBar.Height = 25;
+            this.toolBar.Name = "toolBar";
+            this.toolPanel.Dock = DockStyle.Fill;
+            this.toolPanel.GripStyle = ToolStripGripStyle.Hidden;
+            this.toolPanel.Items.AddRange(new ToolStripItem[] {
+                this.globalCouponButton });
+            this.toolPanel.Name = "toolPanel";
+            this.globalCouponButton.Text = "전체 쿠폰";
             this.globalCouponButton.Name = "globalCouponButton";
             this.globalCouponButton.Click += new EventHandler(this.GlobalCouponManageButton_Click);
             this.label1.Name = "label1";
+            this.label1.Location = new System.Drawing.Point(12, 40);
             this.okButton.Name = "okButton";
+            this.okButton.Location = new System.Drawing.Point(200, 37);
+            this.okButton.Text = "확인";
             this.okButton.Click += new EventHandler(this.OK_Click);
             this.nudValue.Name = "nudValue";
+            this.nudValue.Location = new System.Drawing.Point(120, 38);
+            this.nudValue.Width = 70;
             this.toolStripButton2.Name = "toolStripButton2";
             this.Controls.Add(this.label1);
             this.Controls.Add(this.okButton);
             this.Controls.Add(this.nudValue);
+            this.Controls.Add(this.toolContainer);
+            this.Controls.Add(this.toolBar);
+            this.ClientSize = new System.Drawing.Size(290, 80);
             this.Name = "VODM105238";
+            this.toolBar.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }

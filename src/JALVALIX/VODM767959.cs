@@ -42,10 +42,95 @@ namespace JALVALIX
 
         protected override void Dispose(bool disposing)
         {
+            VODM020334.Changed -= PostingChanged;
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
         {
+            this.components = new Container();
+            this.postListView = new VODM134384();
+            this.mainColumn = new VODM553549();
+            this.column1 = new VODM553549();
+            this.column2 = new VODM553549();
+            this.dateColumn = new VODM553549();
+            this.progressColumn = new VODM553549();
+            this.rangeColumn = new VODM553549();
+            this.viewCountColumn = new VODM553549();
+            this.loadTimeColumn = new VODM553549();
+            this.goodViewCountColumn = new VODM553549();
+            this.contextMenu = new ContextMenuStrip(this.components);
+            this.menuItem1 = new ToolStripMenuItem();
+            this.menuItem2 = new ToolStripMenuItem();
+            this.separator1 = new ToolStripSeparator();
+            this.menuItem3 = new ToolStripMenuItem();
+            this.separator2 = new ToolStripSeparator();
+            this.menuItem4 = new ToolStripMenuItem();
+            this.menuItem5 = new ToolStripMenuItem();
+            this.timer = new System.Windows.Forms.Timer(this.components);
+            this.menuItem6 = new ToolStripMenuItem();
+            this.separator3 = new ToolStripSeparator();
+            this.contextMenu.SuspendLayout();
+            this.SuspendLayout();
+            this.postListView.Dock = DockStyle.Fill;
+            this.postListView.LayoutStyle = ToolStripLayoutStyle.Flow;
+            this.postListView.Items.AddRange(new ToolStripItem[] {
+                this.mainColumn,
+                this.column1,
+                this.column2,
+                this.dateColumn,
+                this.progressColumn,
+                this.rangeColumn,
+                this.viewCountColumn,
+                this.loadTimeColumn,
+                this.goodViewCountColumn });
+            foreach (VODM553549 column in this.postListView.Items)
+            {
+                column.AutoSize = false;
+                column.Size = new Size(100, 22);
+            }
+            this.postListView.Name = "postListView";
+            this.postListView.MouseUp += new MouseEventHandler(this.ListMouseUp);
+            this.contextMenu.Items.AddRange(new ToolStripItem[] {
+                this.menuItem1,
+                this.menuItem2,
+                this.separator1,
+                this.menuItem3,
+                this.separator2,
+                this.menuItem4,
+                this.separator3,
+                this.menuItem5,
+                this.menuItem6 });
+            this.contextMenu.Name = "contextMenu";
+            this.contextMenu.Opening += new CancelEventHandler(this.MenuOpening);
+            this.menuItem1.Name = "menuItem1";
+            this.menuItem1.Text = "작업중단";
+            this.menuItem1.Click += new EventHandler(this.StopMenuClick);
+            this.menuItem2.Name = "menuItem2";
+            this.menuItem2.Text = "작업취소";
+            this.menuItem2.Click += new EventHandler(this.CancelMenuClick);
+            this.menuItem3.Name = "menuItem3";
+            this.menuItem3.Text = "재시도하기";
+            this.menuItem3.Click += new EventHandler(this.RetryMenuClick);
+            this.menuItem4.Name = "menuItem4";
+            this.menuItem4.Text = "모두 삭제";
+            this.menuItem4.Click += new EventHandler(this.DeleteAllMenuClick);
+            // 처리기가 없는 항목
+            this.menuItem5.Name = "menuItem5";
+            this.menuItem5.Visible = false;
+            this.menuItem6.Name = "menuItem6";
+            this.menuItem6.Visible = false;
+            this.timer.Enabled = true;
+            this.timer.Interval = 1000;
+            this.timer.Tick += new EventHandler(this.UpdateMenuItems);
+            this.Controls.Add(this.postListView);
+            this.Name = "VODM767959";
+            this.Load += new EventHandler(this.ControlLoad);
+            VODM020334.Changed += PostingChanged;
+            this.contextMenu.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
 
         public bool VODM217438
@@ -275,6 +360,17 @@ namespace JALVALIX
             if (MessageBox.Show("현재 진행중인 포스팅을 중단하시겠습니까?", "작업중단", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
             ((VODM020334)sender).VODM123034();
+        }
+
+        public List<VODM020334> VODM831968()
+        {
+            return VODM020334.Postings();
+        }
+
+        //마우스가 놓인 곳에 메뉴를 엶
+        public void VODM870847()
+        {
+            contextMenu.Show(Cursor.Position);
         }
 
         private void ListMouseUp(object sender, MouseEventArgs e)

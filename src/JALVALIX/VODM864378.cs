@@ -6,5 +6,7 @@ namespace JALVALIX
         /// Public flag with no logic of its own.
         /// </summary>
         public bool VODM543373;
+        //매장 번호
+        public int VODM202042;
     }
 }

@@ -36,6 +36,30 @@ namespace VODM040850
             base.OnClick(e);
         }
 
+        //显示的文字
+        public void VODM338205(string strText)
+        {
+            this.Text = strText;
+        }
+
+        //背景色
+        public Color VODM957237
+        {
+            set { this.BackColor = value; }
+        }
+
+        //文字颜色
+        public Color VODM937836
+        {
+            set { this.ForeColor = value; }
+        }
+
+        //点中本项时为本项的序号，没点中为 -1
+        public int VODM698918(Point pt)
+        {
+            return this.Bounds.Contains(pt) ? this.Owner.Items.IndexOf(this) : -1;
+        }
+
         //固定宽度时保持设定的大小
         public override Size GetPreferredSize(Size constrainingSize)
         {

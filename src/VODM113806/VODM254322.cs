@@ -26,6 +26,7 @@ namespace VODM113806
                 AddMenu("菜单", tree);
                 AddMenu("幻灯片", new TALVIVAN.VODM827017.VODM351246());
                 AddMenu("图片浏览器", new VODM801828.VODM025986());
+                AddMenu("포스팅", new JALVALIX.VODM767959());
                 tree.VODM784069();
             }
             return m_lstPids;

@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using JALVALIX;
+using VODM040850;
+using VODM113806;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class StoreTests : IDisposable
+    {
+        readonly VODM767959 m_ucList = new VODM767959();
+        readonly SqlMapper.MemoryMapper m_map = (SqlMapper.MemoryMapper)VODM294482.VODM252155.VODM993131("SqlMap");
+
+        // A closed bar window leaves a quit message behind (Application.Exit); it is taken here, not by a dialog.
+        public StoreTests()
+        {
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            foreach (VODM020334 posting in m_ucList.VODM831968()) posting.VODM434136();
+            m_ucList.Dispose();
+        }
+
+        List<object> Rows(string strStatement)
+        {
+            List<object> lst;
+            return m_map.Rows.TryGetValue(strStatement, out lst) ? new List<object>(lst) : new List<object>();
+        }
+
+        static bool Modal()
+        {
+            foreach (Form f in Application.OpenForms) if (f.Modal) return true;
+            return false;
+        }
+
+        // Pumps messages until the condition holds (5 s at most).
+        static void Wait(Func<bool> until)
+        {
+            DateTime dtEnd = DateTime.Now.AddSeconds(5);
+            while (!until() && DateTime.Now < dtEnd)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        static List<VODM830658> Products(params int[] ids)
+        {
+            return new List<int>(ids).ConvertAll(n => new VODM830658 { nProductId = n });
+        }
+
+        [Fact]
+        public void PostingTwoProductsStoresOneHeaderAndTwoRowsAndShowsThePostingPosted()
+        {
+            m_ucList.VODM849262(new VODM864378 { VODM202042 = 7 });
+            int nHeads = Rows("VODM332949").Count, nRows = Rows("VODM603573").Count;
+            List<string> lstTexts = Ui.Dialogs(() =>
+            {
+                m_ucList.VODM844914(Products(11, 12));
+                Wait(Modal);
+                Wait(() => !Modal());
+            });
+            Assert.Equal(nHeads + 1, Rows("VODM332949").Count);
+            List<VODM603573> lstRows = Rows("VODM603573").GetRange(nRows, 2).ConvertAll(o => (VODM603573)o);
+            Assert.Equal(new[] { "7 11 0", "7 12 1" }, lstRows.ConvertAll(r => r.nBeautiStoreId + " " + r.nProductId + " " + r.nSortNo));
+            Assert.Single(lstTexts);
+            ToolStripItemCollection cells = Ui.Find<VODM134384>(m_ucList).Items;
+            Assert.Equal(Color.Blue, cells[3].ForeColor);
+            Assert.Equal(new[] { "포스팅 [1/1]", "0/0", "0", "--", "0" }, new[] { cells[4].Text, cells[5].Text, cells[6].Text, cells[7].Text, cells[8].Text });
+        }
+
+        [Fact]
+        public void PostingWithoutAStoreSaysSoAndStoresNothing()
+        {
+            int nHeads = Rows("VODM332949").Count;
+            List<string> lstTexts = Ui.Dialogs(() => m_ucList.VODM844914(Products(11)));
+            Assert.Equal(new[] { "|글 등록에 필요한 매장 정보가 없습니다." }, lstTexts);
+            Assert.Equal(nHeads, Rows("VODM332949").Count);
+            Assert.Empty(m_ucList.VODM831968());
+        }
+
+        [Fact]
+        public void PostingAnEmptyListStartsNothing()
+        {
+            m_ucList.VODM849262(new VODM864378());
+            Assert.Empty(Ui.Dialogs(() => m_ucList.VODM844914(new List<VODM830658>())));
+            Assert.Empty(m_ucList.VODM831968());
+        }
+
+        [Fact]
+        public void AFailingProductRollsBackThePostAndReportsTheError()
+        {
+            m_ucList.VODM849262(new VODM864378());
+            int nHeads = Rows("VODM332949").Count, nRows = Rows("VODM603573").Count;
+            List<VODM830658> lstProducts = Products(11);
+            lstProducts.Add(null);
+            List<string> lstTexts = Ui.Dialogs(() => m_ucList.VODM332357(lstProducts));
+            Assert.Equal(nHeads, Rows("VODM332949").Count);
+            Assert.Equal(nRows, Rows("VODM603573").Count);
+            Assert.StartsWith("|글등록중 SQL DB 에러가 발생했습니다.", lstTexts[0]);
+            Assert.Equal(2, lstTexts.Count);
+        }
+
+        // Postings: scheduled, stopped, posted and posting; each shown as "status done/total".
+        [Theory]
+        [InlineData("menuItem1", DialogResult.Yes, "Posted 0/1|Posted 1/1|Posting 0/1")]
+        [InlineData("menuItem2", DialogResult.Yes, "Posted 0/0|Posted 0/1|Posted 1/1|Posting 0/1")]
+        [InlineData("menuItem3", DialogResult.Yes, "Scheduled 0/1|Scheduled 0/1|Posted 1/1|Scheduled 0/1")]
+        [InlineData("menuItem4", DialogResult.Yes, "Posted 0/1|Posted 1/1")]
+        [InlineData("menuItem1", DialogResult.No, "Scheduled 0/1|Posted 0/1|Posted 1/1|Posting 0/1")]
+        [InlineData("menuItem2", DialogResult.No, "Scheduled 0/1|Posted 0/1|Posted 1/1|Posting 0/1")]
+        [InlineData("menuItem3", DialogResult.No, "Scheduled 0/1|Posted 0/1|Posted 1/1|Posting 0/1")]
+        [InlineData("menuItem4", DialogResult.No, "Scheduled 0/1|Posted 0/1|Posted 1/1|Posting 0/1")]
+        public void MenuCommandsChangeThePostingsOnlyWhenAnsweredYes(string strItem, DialogResult answer, string strPostings)
+        {
+            VODM020334[] postings = new VODM020334[4];
+            for (int i = 0; i < 4; ++i)
+            {
+                postings[i] = new VODM020334();
+                postings[i].VODM849262(new VODM864378());
+            }
+            postings[1].VODM583333();
+            postings[2].VODM779001();
+            postings[3].VODM149928();
+            ContextMenuStrip menu = (ContextMenuStrip)typeof(VODM767959).GetField("contextMenu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m_ucList);
+            Assert.Single(Ui.Dialogs(() => menu.Items[strItem].PerformClick(), answer));
+            Assert.Equal(strPostings, String.Join("|", m_ucList.VODM831968().ConvertAll(p => p.VODM511333 + " " + p.VODM427447 + "/" + p.VODM155266)));
+        }
+
+        [Fact]
+        public void CouponEditorButtonOpensTheCouponDialogWithItsProduct()
+        {
+            VODM830658 product = new VODM830658(), shown = null;
+            using (VODM105238 frmEditor = new VODM105238(product))
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer())
+            {
+                // Reads the product of the coupon dialog open over the editor and closes it.
+                timer.Tick += delegate
+                {
+                    foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                        if (f is VODM407552 && f.Visible)
+                        {
+                            shown = (VODM830658)typeof(VODM407552).GetField("m_product", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                            f.DialogResult = DialogResult.Cancel;
+                        }
+                };
+                timer.Start();
+                frmEditor.Show();
+                Ui.Find<TALVIVAN.VODM778346>(frmEditor).Items["globalCouponButton"].PerformClick();
+            }
+            Assert.Same(product, shown);
+        }
+
+        [Fact]
+        public void PostingListIsABarPlugin()
+        {
+            try
+            {
+                Assert.Contains(VODM856951.VODM793087(), pid => pid.m_pidConfigObj is VODM767959 && ((Control)pid.m_pidConfigObj).Text == "포스팅");
+            }
+            finally
+            {
+                VODM856951.VODM072939();
+            }
+        }
+    }
+}
