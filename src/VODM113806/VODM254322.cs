@@ -28,6 +28,7 @@ namespace VODM113806
                 AddMenu("图片浏览器", new VODM801828.VODM025986());
                 AddMenu("网页", new JALVALIX.VODM723550());
                 AddMenu("描述编辑器", new JALVALIX.VODM931595());
+                AddMenu("포스팅", new JALVALIX.VODM767959());
                 tree.VODM784069();
             }
             return m_lstPids;
