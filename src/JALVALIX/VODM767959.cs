@@ -93,6 +93,9 @@ namespace JALVALIX
             }
             this.postListView.Name = "postListView";
             this.postListView.MouseUp += new MouseEventHandler(this.ListMouseUp);
+            // 행(첫 칸)의 글상자 위에서 놓은 마우스도 목록이 처리함 (글상자 자체 메뉴는 없음)
+            this.mainColumn.TextBox.ContextMenu = new ContextMenu();
+            this.mainColumn.TextBox.MouseUp += delegate(object sender, MouseEventArgs e) { ListMouseUp(sender, new MouseEventArgs(e.Button, e.Clicks, mainColumn.Bounds.X + e.X, mainColumn.Bounds.Y + e.Y, e.Delta)); };
             this.contextMenu.Items.AddRange(new ToolStripItem[] {
                 this.menuItem1,
                 this.menuItem2,

@@ -108,6 +108,25 @@ namespace Program.Tests
             Assert.Equal(2, lstTexts.Count);
         }
 
+        ContextMenuStrip Menu()
+        {
+            return (ContextMenuStrip)typeof(VODM767959).GetField("contextMenu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m_ucList);
+        }
+
+        [Fact]
+        public void RightClickOnARowOpensTheMenu()
+        {
+            using (Form frm = new Form())
+            {
+                frm.Controls.Add(m_ucList);
+                frm.Show();
+                ToolStripTextBox row = (ToolStripTextBox)Ui.Find<VODM134384>(m_ucList).Items[0];
+                typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(row.TextBox, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+                Assert.True(Menu().Visible);
+                Menu().Close();
+            }
+        }
+
         // Postings: scheduled, stopped, posted and posting; each shown as "status done/total".
         [Theory]
         [InlineData("menuItem1", DialogResult.Yes, "Posted 0/1|Posted 1/1|Posting 0/1")]
@@ -129,8 +148,7 @@ namespace Program.Tests
             postings[1].VODM583333();
             postings[2].VODM779001();
             postings[3].VODM149928();
-            ContextMenuStrip menu = (ContextMenuStrip)typeof(VODM767959).GetField("contextMenu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m_ucList);
-            Assert.Single(Ui.Dialogs(() => menu.Items[strItem].PerformClick(), answer));
+            Assert.Single(Ui.Dialogs(() => Menu().Items[strItem].PerformClick(), answer));
             Assert.Equal(strPostings, String.Join("|", m_ucList.VODM831968().ConvertAll(p => p.VODM511333 + " " + p.VODM427447 + "/" + p.VODM155266)));
         }
 
