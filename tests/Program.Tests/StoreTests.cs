@@ -16,12 +16,6 @@ namespace Program.Tests
         readonly VODM767959 m_ucList = new VODM767959();
         readonly SqlMapper.MemoryMapper m_map = (SqlMapper.MemoryMapper)VODM294482.VODM252155.VODM993131("SqlMap");
 
-        // A closed bar window leaves a quit message behind (Application.Exit); it is taken here, not by a dialog.
-        public StoreTests()
-        {
-            Application.DoEvents();
-        }
-
         public void Dispose()
         {
             foreach (VODM020334 posting in m_ucList.VODM831968()) posting.VODM434136();

@@ -28,6 +28,8 @@ namespace Program.Tests
                 }
             };
             timer.Start();
+            // Takes the quit message that a closed bar window leaves (Application.Exit), so the dialog does not close at once.
+            Application.DoEvents();
             try { action(); }
             finally { timer.Dispose(); }
             return texts;
