@@ -42,7 +42,7 @@ namespace JALVALIX
 
         protected override void Dispose(bool disposing)
         {
-            VODM020334.Changed -= PostingChanged;
+            VODM020334.Changed -= PostingChangedOnListThread;
             if (disposing && (components != null))
                 components.Dispose();
             base.Dispose(disposing);
@@ -89,7 +89,7 @@ namespace JALVALIX
             foreach (VODM553549 column in this.postListView.Items)
             {
                 column.AutoSize = false;
-                column.Size = new Size(100, 22);
+                column.Size = new Size(90, 22);
             }
             this.postListView.Name = "postListView";
             this.postListView.MouseUp += new MouseEventHandler(this.ListMouseUp);
@@ -131,7 +131,7 @@ namespace JALVALIX
             this.Controls.Add(this.postListView);
             this.Name = "VODM767959";
             this.Load += new EventHandler(this.ControlLoad);
-            VODM020334.Changed += PostingChanged;
+            VODM020334.Changed += PostingChangedOnListThread;
             this.contextMenu.ResumeLayout(false);
             this.ResumeLayout(false);
         }
@@ -270,6 +270,15 @@ namespace JALVALIX
         private void MenuOpening(object sender, CancelEventArgs e)
         {
             mainColumn.BackColor = Color.White;
+        }
+
+        // 게시의 변경은 목록의 스레드로 넘겨 처리함
+        private void PostingChangedOnListThread(object sender, VODM926395 e)
+        {
+            if (InvokeRequired)
+                BeginInvoke(new EventHandler<VODM926395>(PostingChanged), sender, e);
+            else
+                PostingChanged(sender, e);
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -55,6 +56,10 @@ namespace Program.Tests
         {
             m_ucList.VODM849262(new VODM864378 { VODM202042 = 7 });
             int nHeads = Rows("VODM332949").Count, nRows = Rows("VODM603573").Count;
+            ToolStripItemCollection cells = Ui.Find<VODM134384>(m_ucList).Items;
+            int nThread = 0;
+            cells[4].TextChanged += delegate { nThread = Thread.CurrentThread.ManagedThreadId; };
+            m_ucList.CreateControl();
             List<string> lstTexts = Ui.Dialogs(() =>
             {
                 m_ucList.VODM844914(Products(11, 12));
@@ -65,7 +70,7 @@ namespace Program.Tests
             List<VODM603573> lstRows = Rows("VODM603573").GetRange(nRows, 2).ConvertAll(o => (VODM603573)o);
             Assert.Equal(new[] { "7 11 0", "7 12 1" }, lstRows.ConvertAll(r => r.nBeautiStoreId + " " + r.nProductId + " " + r.nSortNo));
             Assert.Single(lstTexts);
-            ToolStripItemCollection cells = Ui.Find<VODM134384>(m_ucList).Items;
+            Assert.Equal(Thread.CurrentThread.ManagedThreadId, nThread);
             Assert.Equal(Color.Blue, cells[3].ForeColor);
             Assert.Equal(new[] { "포스팅 [1/1]", "0/0", "0", "--", "0" }, new[] { cells[4].Text, cells[5].Text, cells[6].Text, cells[7].Text, cells[8].Text });
         }
@@ -175,7 +180,16 @@ namespace Program.Tests
         {
             try
             {
-                Assert.Contains(VODM856951.VODM793087(), pid => pid.m_pidConfigObj is VODM767959 && ((Control)pid.m_pidConfigObj).Text == "포스팅");
+                Control host = (Control)VODM856951.VODM793087().Find(pid => pid.m_pidConfigObj is VODM767959).m_pidConfigObj;
+                Assert.Equal("포스팅", host.Text);
+                // The bar's plugin area is 476 x 46.
+                using (Form frm = new Form { ClientSize = new Size(476, 46) })
+                {
+                    frm.Controls.Add(host);
+                    frm.Show();
+                    VODM134384 list = Ui.Find<VODM134384>(host);
+                    Assert.All(list.Items.Cast<ToolStripItem>(), cell => Assert.True(list.ClientRectangle.Contains(cell.Bounds), cell.Bounds.ToString()));
+                }
             }
             finally
             {
