@@ -64,6 +64,8 @@ namespace VODM967994
             lFileSize = stream.Length;
             BinaryReader reader = new BinaryReader(stream);
             int nCount = reader.ReadInt32();
+            if (nCount < 0)
+                return false;
             for (int i = 0; i < nCount; i++)
             {
                 this.m_vhc.VODM760665.m_lstEntry.Add(new VODM530394(reader.ReadInt32(), reader.ReadInt32()));

@@ -48,7 +48,7 @@ namespace VODM967994
         //数组的一个元素
         private string EA9Dm580tHd(string strText)
         {
-            return ",\r\n\"" + strText + "\"\r\n";
+            return ",\r\n'" + strText + "'\r\n";
         }
 
         public VODM029593 VODM225613(VODM029593 vmhItem)

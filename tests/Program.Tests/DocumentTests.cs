@@ -40,7 +40,7 @@ namespace Program.Tests
             new Bitmap(40, 30).Save(m_strDir + "/c1_Images/000001_f", ImageFormat.Png);
             new Bitmap(40, 30).Save(m_strDir + "/c1_Images/000002_b", ImageFormat.Png);
             string strRow = "<tr><td>mvmd_call(\"{0}\"); id=\"{0}\"><td align=\"center\" valign=\"middle\">img</td>mvmd_call(\"{0}\");Part {1}<td>{2}<br>基礎<br>時長：45<br>筆記</td>\r\n";
-            File.WriteAllText(m_strDir + "/c1_Lesson.txt", string.Format(strRow, "000001", 1, "第一課") + string.Format(strRow, "000002", 2, "第二課"));
+            File.WriteAllText(m_strDir + "/c1_Lesson.txt", string.Format(strRow, "000001", 1, "第一課") + string.Format(strRow, "000002", 2, "第二課") + string.Format(strRow, "000003", 3, "第三課").Replace("筆記", "<a href='840005.html'>下一課</a>"));
 
             new VODM440896().VODM679625(m_strDir, "c1", "http://site");
 
@@ -51,10 +51,11 @@ namespace Program.Tests
             }
             Assert.True(File.Exists(m_strDir + "/c1_Back_000002.jpg"));
             string strPage = File.ReadAllText(m_strDir + "/c1_Lesson.txt");
-            Assert.Contains("\"第一課：基礎 筆記\"", strPage);
-            Assert.Contains("\"第二課：基礎 筆記\"", strPage);
+            Assert.Contains("'第一課：基礎 筆記'", strPage);
+            Assert.Contains("'第二課：基礎 筆記'", strPage);
             Assert.Contains("src=\\'http://site/c1_Back_000002.jpg\\'", strPage);
-            Assert.Contains("\"Part 1 | 45分鐘 筆記\"", strPage);
+            Assert.Contains("'Part 1 | 45分鐘 筆記'", strPage);
+            Assert.Contains("'Part 3 | 45分鐘 <a href=\"http://site/840005.html\">下一課</a>'", strPage);
         }
 
         [Fact]
@@ -142,6 +143,9 @@ namespace Program.Tests
             File.WriteAllText(strPath, "This is not a document.");
             VODM440896 vmc = new VODM440896();
 
+            Assert.False(vmc.VODM552500(strPath));
+            Assert.False(vmc.VODM628081(strPath));
+            File.WriteAllText(strPath, "中文不是文檔。");
             Assert.False(vmc.VODM552500(strPath));
             Assert.False(vmc.VODM628081(strPath));
         }
