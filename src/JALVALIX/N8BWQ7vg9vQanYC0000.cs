@@ -26,6 +26,9 @@ namespace JALVALIX
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -92,6 +95,9 @@ namespace JALVALIX
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -49,6 +49,9 @@ namespace JALVALIX
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -294,9 +294,9 @@ namespace JALVALIX
                             VODM843074 pid = (VODM843074)tkj.Tag;
                             if (pid.VODM330600 != null)
                             {
-                                // Swaps every "Too" in the name for "Menu" to map the toolbar name
+                                // Swaps every "Tool" in the name for "Menu" to map the toolbar name
                                 // to the menu name.
-                                lst.Add(pid.VODM330600.Replace("Too", "Menu"));
+                                lst.Add(pid.VODM330600.Replace("Tool", "Menu"));
                             }
                             else
                             {

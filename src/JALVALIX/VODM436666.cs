@@ -13,6 +13,9 @@ namespace JALVALIX
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

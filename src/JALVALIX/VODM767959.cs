@@ -186,13 +186,14 @@ namespace JALVALIX
         public void VODM332357(List<VODM113806.VODM830658> lstProduct)
         {
             int nProduct, nPostingRange, nMessengerAppNo;
-            posting = new VODM020334();
+            // Each run keeps its own posting and send time, even while an earlier run is still going.
+            VODM020334 posting = new VODM020334();
             posting.VODM849262(store);
             nPostingRange = 1;
             nMessengerAppNo = 1;
             // One timestamp is taken for the whole run, so the post rows, the header rows and the
             // final message all carry the same send time.
-            sendTime = DateTime.Now;
+            DateTime sendTime = DateTime.Now;
             foreach (VODM232038.VODM870949 onePost in posting.VODM149928())
             {
                 onePost.dSendDateTime = sendTime;
@@ -310,14 +311,14 @@ namespace JALVALIX
         }
 
         /// <summary>
-        /// Acts only on the first entry; with no entries, indexing [0] throws.
+        /// Acts only on the first entry; with no entries it does nothing.
         /// </summary>
         private void StopMenuClick(object sender, EventArgs e)
         {
             VODM020334 pubCsc;
             // The action runs only when the user answers Yes; any other answer leaves everything
             // unchanged.
-            if (MessageBox.Show("현재 진행중인 포스팅을 중단하시겠습니까?", "작업중단", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            if (VODM831968().Count == 0 || MessageBox.Show("현재 진행중인 포스팅을 중단하시겠습니까?", "작업중단", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
 
             pubCsc = VODM831968()[0];
@@ -335,13 +336,12 @@ namespace JALVALIX
         }
 
         /// <summary>
-        /// Like the stop command, this acts only on the first entry and needs at least one to
-        /// exist.
+        /// Like the stop command, this acts only on the first entry and does nothing without one.
         /// </summary>
         private void CancelMenuClick(object sender, EventArgs e)
         {
             VODM020334 pubCsc;
-            if (MessageBox.Show("현재 진행중인 포스팅을 중단하시겠습니까?", "작업중단", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            if (VODM831968().Count == 0 || MessageBox.Show("현재 진행중인 포스팅을 중단하시겠습니까?", "작업중단", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
 
             pubCsc = VODM831968()[0];
@@ -415,15 +415,15 @@ namespace JALVALIX
                 SizeF pLocation;
 
                 pLocation = new SizeF(bounds.X + 5, bounds.Y + 3);
-                DrawFittedText(graphics, ((VODM040850.VODM134014)e.Item.SubItems[0].Tag).VODM749193, (int)pLocation.Width, (int)bounds.Width - (int)pLocation.Width, e.Item.Font, new SolidBrush(Color.White));
+                using (Brush brush = new SolidBrush(Color.White))
+                    DrawFittedText(graphics, ((VODM040850.VODM134014)e.Item.SubItems[0].Tag).VODM749193, (int)pLocation.Width, (int)pLocation.Height, bounds.Right - (int)pLocation.Width, e.Item.Font, brush);
                 return true;
             }
 
             /// <summary>
-            /// nMiddle is half the width and is passed as the vertical center, with x as the
-            /// horizontal center.
+            /// Centers the text in the box that starts at x, y and is width wide and one line high.
             /// </summary>
-            private SizeF DrawFittedText(Graphics graphics, string text, int x, int width, Font font, Brush brush)
+            private SizeF DrawFittedText(Graphics graphics, string text, int x, int y, int width, Font font, Brush brush)
             {
                 int nUpper, nLower;
                 int nMiddle;
@@ -431,7 +431,7 @@ namespace JALVALIX
                 nLower = 0;
                 text = text.Trim();
                 nMiddle = (nUpper + nLower) / 2;
-                DrawCenteredString(graphics, text, x, nMiddle, 0, 0, font, brush);
+                DrawCenteredString(graphics, text, x + nMiddle, y + (int)(graphics.MeasureString(text, font).Height / 2), 0, 0, font, brush);
                 return new SizeF(width, graphics.MeasureString(text, font).Height);
             }
 
@@ -461,7 +461,7 @@ namespace JALVALIX
                 pItem.VODM134618(1, "");
                 if (listView.VODM791239.VODM948766 != pItem)
                 {
-                    pPath = CreateRoundedPath(new RectangleF(bounds.X, bounds.Y, bounds.X + bounds.Width - 1, bounds.Height - 1), 0.1f);
+                    pPath = CreateRoundedPath(new RectangleF(bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1), 0.1f);
                     System.Drawing.Drawing2D.LinearGradientBrush lbMain;
                     System.Drawing.Drawing2D.ColorBlend mixColor;
                     mixColor = new System.Drawing.Drawing2D.ColorBlend(3);
@@ -475,14 +475,17 @@ namespace JALVALIX
                     mixColor.Positions = new float[]{0F,
 						0.04774535F,
 						0.1F};
-                    cFillRec = new System.Drawing.Rectangle(bounds.X, bounds.Y, bounds.X + bounds.Width, bounds.Height - 1);
+                    cFillRec = new System.Drawing.Rectangle(bounds.X, bounds.Y, bounds.Width, bounds.Height - 1);
                     lbMain = new System.Drawing.Drawing2D.LinearGradientBrush(cFillRec, Color.FromArgb(0), Color.FromArgb(0), 0.0F);
                     lbMain.InterpolationColors = mixColor;
                     graphics.FillPath(lbMain, pPath);
+                    lbMain.Dispose();
+                    pPath.Dispose();
                     // The border is inset by half a pixel so a one-pixel pen falls on whole pixel
                     // rows.
-                    pPath = CreateRoundedPath(new RectangleF(bounds.X + .5F, bounds.Y + .5F, bounds.X + bounds.Width - 1.5F, bounds.Height - 1.5F), 0.1f);
+                    pPath = CreateRoundedPath(new RectangleF(bounds.X + .5F, bounds.Y + .5F, bounds.Width - 1.5F, bounds.Height - 1.5F), 0.1f);
                     graphics.DrawPath(borderPen, pPath);
+                    pPath.Dispose();
                 }
             }
 

@@ -179,8 +179,13 @@ namespace Program.Tests
             other.Tag = new VODM843074() { m_strPidSUID = "其他", VODM953834 = false };
             other.Nodes.Add(new VODM641725());
             tree.Nodes.Add(other);
+            VODM641725 tool = new VODM641725();
+            tool.Tag = new VODM843074() { m_strPidSUID = "工具", VODM330600 = "ImageToolbar" };
+            tool.Nodes.Add(new VODM641725());
+            tree.Nodes.Add(tool);
             other.Expand();
-            Assert.Equal(new[] { "其他" }, tree.VODM220427("菜单").ToArray());
+            tool.Expand();
+            Assert.Equal(new[] { "其他", "ImageMenubar" }, tree.VODM220427("菜单").ToArray());
             Assert.False(other.IsExpanded);
 
             tree.VODM232067(other, true, true);

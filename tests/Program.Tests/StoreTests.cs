@@ -107,6 +107,56 @@ namespace Program.Tests
             Assert.Equal(2, lstTexts.Count);
         }
 
+        [Fact]
+        public void ASecondRunWhileTheFirstIsPostingLeavesBothPostingsPosted()
+        {
+            m_ucList.VODM849262(new VODM864378());
+            bool bStarted = false;
+            // The second run starts once the first has begun posting, and ends before it.
+            EventHandler<VODM926395> second = delegate
+            {
+                if (bStarted) return;
+                bStarted = true;
+                m_ucList.VODM332357(Products(12));
+            };
+            VODM020334.Changed += second;
+            try { Assert.Equal(2, Ui.Dialogs(() => m_ucList.VODM332357(Products(11))).Count); }
+            finally { VODM020334.Changed -= second; }
+            Assert.Equal("Posted 1/1|Posted 1/1", String.Join("|", m_ucList.VODM831968().ConvertAll(p => p.VODM511333 + " " + p.VODM427447 + "/" + p.VODM155266)));
+        }
+
+        [Fact]
+        public void RowTextIsDrawnCenteredInItsRow()
+        {
+            VODM907489 renderer = (VODM907489)Activator.CreateInstance(typeof(VODM767959).GetNestedType("PostItemRenderer", BindingFlags.NonPublic), true);
+            ListViewItem item = new ListViewItem("");
+            item.SubItems[0].Tag = new VODM134014 { VODM749193 = "포스팅" };
+            Rectangle bounds = new Rectangle(100, 30, 200, 30);
+            List<Point> lstInk = new List<Point>();
+            using (Bitmap bmp = new Bitmap(300, 60))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                renderer.RenderItem(new DrawListViewItemEventArgs(g, item, bounds, 0, 0), g, bounds, null);
+                for (int x = 0; x < bmp.Width; x++)
+                    for (int y = 0; y < bmp.Height; y++)
+                        if (bmp.GetPixel(x, y).A > 0) lstInk.Add(new Point(x, y));
+            }
+            Assert.NotEmpty(lstInk);
+            Assert.All(lstInk, pt => Assert.True(bounds.Contains(pt), pt.ToString()));
+            Assert.InRange((lstInk.Min(pt => pt.X) + lstInk.Max(pt => pt.X)) / 2, 190, 215);
+        }
+
+        [Fact]
+        public void ClosingItsFormDisposesAShell()
+        {
+            VODM746483 ucShell = new VODM746483();
+            Form frm = new Form();
+            frm.Controls.Add(ucShell);
+            frm.Show();
+            frm.Close();
+            Assert.True(ucShell.IsDisposed);
+        }
+
         ContextMenuStrip Menu()
         {
             return (ContextMenuStrip)typeof(VODM767959).GetField("contextMenu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m_ucList);
@@ -124,6 +174,12 @@ namespace Program.Tests
                 Assert.True(Menu().Visible);
                 Menu().Close();
             }
+        }
+
+        [Fact]
+        public void StopAndCancelWithoutAPostingDoNothing()
+        {
+            Assert.Empty(Ui.Dialogs(() => { Menu().Items["menuItem1"].PerformClick(); Menu().Items["menuItem2"].PerformClick(); }, DialogResult.Yes));
         }
 
         // Postings: scheduled, stopped, posted and posting; each shown as "status done/total".
