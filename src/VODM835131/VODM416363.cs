@@ -209,7 +209,7 @@ namespace VODM835131
 
             VODM348923(item, false);
 
-            return true;
+            return VODM749173.Contains(item);
         }
 
         public bool VODM270981(string strEmail, bool bVerify, bool bIgnoreSense, int nOnlyOneMark = 0)
@@ -225,7 +225,7 @@ namespace VODM835131
 
             VODM348923(item, bVerify);
 
-            return true;
+            return VODM749173.Contains(item);
         }
 
         /// <summary>

@@ -41,6 +41,7 @@ namespace Program.Tests
             Assert.False(list.VODM270981("bob@example.COM"));
             for (int i = 0; i < 3005; i++)
                 list.VODM270981("user" + i + "@example.com");
+            Assert.False(list.VODM270981("late@example.com"));
 
             Assert.Equal("3000", list.VODM464652);
             Assert.Equal("Bob@Example.com", list.VODM929638()[0]);
