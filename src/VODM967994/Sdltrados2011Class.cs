@@ -122,24 +122,27 @@ namespace VODM967994
             // 19, leaving a 3-pixel gap after the icon. Changing this size means moving the text
             // offset too.
             Bitmap bmp = new Bitmap(this.imageList.Images[item.ImageIndex], 16, 16);
+            Font font = new Font("宋体", 9);
 
             e.DrawBackground();
 
             if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
             {
-                e.Graphics.FillRectangle(new SolidBrush(SystemColors.Highlight), e.Bounds);
-                e.Graphics.DrawString(item.Text, new Font("宋体", 9), new SolidBrush(Color.White), e.Bounds.Left + 19, e.Bounds.Top + 2);
+                e.Graphics.FillRectangle(SystemBrushes.Highlight, e.Bounds);
+                e.Graphics.DrawString(item.Text, font, Brushes.White, e.Bounds.Left + 19, e.Bounds.Top + 2);
             }
             else
             {
                 // The fill covers the whole bounds, so unselected rows are always white, whatever
                 // BackColor is set.
-                e.Graphics.FillRectangle(new SolidBrush(Color.White), e.Bounds);
-                e.Graphics.DrawString(item.Text, new Font("宋体", 9), new SolidBrush(Color.Black), e.Bounds.Left + 19, e.Bounds.Top + 2);
+                e.Graphics.FillRectangle(Brushes.White, e.Bounds);
+                e.Graphics.DrawString(item.Text, font, Brushes.Black, e.Bounds.Left + 19, e.Bounds.Top + 2);
             }
 
             // The icon is drawn after the background fill; drawing it first would paint it over.
             e.Graphics.DrawImage(bmp, e.Bounds.Left, e.Bounds.Top + 2);
+            bmp.Dispose();
+            font.Dispose();
 
 
             // The focus rectangle is drawn last so that it stays visible on top of the fill, the

@@ -599,9 +599,6 @@ namespace VODM967994
                     }
                 }
             }
-            // The listing is reopened without append, so its previous contents are replaced by the
-            // template output.
-            StreamWriter streamWriter = new StreamWriter(strSavePath + "/" + strImagesPrefix + "_Lesson.txt", false, Encoding.UTF8);
             string template = Encoding.UTF8.GetString(Resources.VODM340512);
             // Each of the three JavaScript arrays begins with one fixed entry: the business image,
             // the banner line, and an empty string. Every loop below then appends exactly one
@@ -709,6 +706,9 @@ namespace VODM967994
             // The emitted script reads title.length, so the grid counts the fixed first title
             // entry as well.
             script += "\r\n            ];\r\n\r\n            // 九宮格\r\n            var nNum = title.length;\r\n\r\n            // 3x3 ~ 9x9\r\n            var nMax = 9;\r\n            var nLimitCount = 9; \r\n\r\n            var r4=5;\r\n            var r=3;\r\n            var c=3;\r\n\r\n            // 暫存統計頁數\r\n            var aStatistic = [];\r\n            // 頁數顯示\r\n            var nPageCount = 0;\r\n            for(var r=3; r<nMax; r++) {\r\n\r\n                // 四捨五入，每頁最後會有空格。\r\n                aStatistic[r] = Math.floor((nNum+r)/(r*r));\r\n\r\n                // 辨認目前的層數\r\n                if(aStatistic[r] == 1) {\r\n                    c = nNum; r = 9; nPageCount = 1;\r\n                }\r\n                else if(aStatistic[r] <= nMax) {\r\n                    if(aStatistic[r] < nLimitCount) {\r\n                        // 最多顯示limitCount頁\r\n                        r = nMax;\r\n                        nPageCount = aStatistic[r];\r\n                    }\r\n                    else {\r\n                        // 每次往上多一圈，辨認可以顯示的頁數\r\n                        c = (r+1)*(r+1)*nLimitCount; \r\n                    }\r\n                }\r\n            }\r\n            \r\n            function fixedCount(i) {\r\n                return (i>nNum-1)?\"\":\"<div class='index'>\"+(c*nPageCount+(++i)).toLocaleString()+\"</div>\";\r\n            }";
+            // The listing is reopened without append, so its previous contents are replaced by the
+            // template output.
+            StreamWriter streamWriter = new StreamWriter(strSavePath + "/" + strImagesPrefix + "_Lesson.txt", false, Encoding.UTF8);
             // The template must contain the exact placeholder "{ mvmd.content }". If it does not,
             // the template is written unchanged and no script is inserted.
             streamWriter.Write(template.Replace("{ mvmd.content }", script));
@@ -876,8 +876,7 @@ namespace VODM967994
             }
             if (this.VODM150324.VODM247213(eVmcType, buffer, out VODM300323.lVmcSize))
             {
-                this.VODM150324.VODM651345(new MemoryStream(buffer), out nSize);
-                return true;
+                return this.VODM150324.VODM651345(new MemoryStream(buffer), out nSize);
             }
             return false;
         }
@@ -1351,6 +1350,8 @@ namespace VODM967994
                 VODM190014 reader = new VODM190014(this.source, null, 128);
                 reader.VODM639398();
                 string s = reader.VODM997429();
+                reader.Close();
+                reader.Dispose();
                 // The destination is built from folderPath, which overrides the value the reader
                 // returned just above.
                 s = folderPath + "\\" + Path.GetFileName(this.filePath);

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Reflection;
 using VODM835131;
 using VODM967994;
 using Xunit;
@@ -56,6 +57,18 @@ namespace Program.Tests
             Assert.Contains("src=\\'http://site/c1_Back_000002.jpg\\'", strPage);
             Assert.Contains("'Part 1 | 45分鐘 筆記'", strPage);
             Assert.Contains("'Part 3 | 45分鐘 <a href=\"http://site/840005.html\">下一課</a>'", strPage);
+        }
+
+        [Fact]
+        public void LessonPageKeepsTheListingWhenARowLacksItsCells()
+        {
+            Directory.CreateDirectory(m_strDir + "/c1_Images");
+            string strListing = "<tr><td>mvmd_call(\"000001\"); id=\"000001\"><td align=\"center\" valign=\"middle\">img</td>\r\n";
+            File.WriteAllText(m_strDir + "/c1_Lesson.txt", strListing);
+
+            Record.Exception(() => new VODM440896().VODM679625(m_strDir, "c1", "http://site"));
+
+            Assert.Equal(strListing, File.ReadAllText(m_strDir + "/c1_Lesson.txt"));
         }
 
         [Fact]
@@ -148,6 +161,15 @@ namespace Program.Tests
             File.WriteAllText(strPath, "中文不是文檔。");
             Assert.False(vmc.VODM552500(strPath));
             Assert.False(vmc.VODM628081(strPath));
+        }
+
+        [Fact]
+        public void BufferThatFailsToParseDoesNotLoad()
+        {
+            VODM440896 vmc = new VODM440896();
+            typeof(VODM059221).GetField("m_dbsVmc", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(vmc.VODM150324, BitConverter.GetBytes(-1));
+
+            Assert.False(vmc.VODM552500(default(VODM346294)));
         }
 
         [Fact]
