@@ -343,11 +343,14 @@ namespace Skinning
 			Bitmap bitmap2 = SkinHelper.LoadBitmap("RandomKit" + random.Next(1, 20));
 			Graphics graphics = Graphics.FromImage(bitmap);
 			graphics.DrawImage(bitmap2, 0, 0, button.Width, button.Height);
+			graphics.Dispose();
 			// The key colour is sampled from the stretched copy at (keyOffset, keyOffset), so that
 			// point must lie inside the button.
 			Color transparencyKey = bitmap.GetPixel(keyOffset, keyOffset);
 			bitmap2.MakeTransparent(transparencyKey);
 			SkinHelper.ComposeButtonImage(0, button, bitmap, bitmap2);
+			bitmap.Dispose();
+			bitmap2.Dispose();
 		}
 
 		public static void SetRandomButtonImage(Button button)
@@ -357,11 +360,14 @@ namespace Skinning
 			Bitmap bitmap2 = SkinHelper.LoadBitmap("RandomKit" + random.Next(1, 20));
 			Graphics graphics = Graphics.FromImage(bitmap);
 			graphics.DrawImage(bitmap2, 0, 0, button.Width, button.Height);
+			graphics.Dispose();
 			// The top-left pixel of the stretched copy decides which colour becomes transparent in
 			// the overlay.
 			Color transparencyKey = bitmap.GetPixel(0, 0);
 			bitmap2.MakeTransparent(transparencyKey);
 			SkinHelper.ComposeButtonImage(0, button, bitmap, bitmap2);
+			bitmap.Dispose();
+			bitmap2.Dispose();
 		}
 
 		/// <summary>
@@ -374,6 +380,7 @@ namespace Skinning
 			Graphics graphics = Graphics.FromImage(bitmap);
 			graphics.DrawImage(background, 0, 0, button.Width, button.Height);
 			graphics.DrawImage(overlay, 0, 0, button.Width, button.Height);
+			graphics.Dispose();
 			button.Image = bitmap;
 		}
 
@@ -392,6 +399,7 @@ namespace Skinning
 				Bitmap bitmap2 = SkinHelper.LoadBitmap("RandomKit" + random.Next(1, 20));
 				Graphics graphics = Graphics.FromImage(bitmap);
 				graphics.DrawImage(bitmap2, 0, 0, width, height);
+				graphics.Dispose();
 				if (control is TabControl)
 				{
 					for (int i = 0; i < ((TabControl)control).TabPages.Count; i++)
@@ -402,6 +410,7 @@ namespace Skinning
 							// corner, and it must fall inside the control's bitmap.
 							Color transparencyKey = bitmap.GetPixel((int)Math.Round((double)(((TabControl)control).GetTabRect(i).Left + 4)), (int)Math.Round((double)(((TabControl)control).GetTabRect(i).Top + 3)));
 							bitmap2.MakeTransparent(transparencyKey);
+							((TabControl)control).ImageList.Images[0] = bitmap2;
 							((TabControl)control).TabPages[i].ImageIndex = -1;
 							((TabControl)control).TabPages[i].ImageIndex = 0;
 							// Only the first tab that has an image is handled.
@@ -409,6 +418,8 @@ namespace Skinning
 						}
 					}
 				}
+				bitmap.Dispose();
+				bitmap2.Dispose();
 			}
 			catch
 			{

@@ -239,6 +239,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TabSkinBecomesTheTabImage()
+        {
+            TabControl tabs = new TabControl();
+            tabs.Size = new Size(200, 100);
+            tabs.ImageList = new ImageList();
+            tabs.ImageList.Images.Add(Solid(Color.Red));
+            tabs.TabPages.Add(new TabPage("一"));
+            tabs.TabPages[0].ImageIndex = 0;
+            m_frm.Controls.Add(tabs);
+            m_frm.Show();
+            Application.DoEvents();
+
+            typeof(VODM216716).Assembly.GetType("Skinning.SkinHelper").GetMethod("ApplyRandomTabSkin").Invoke(null, new object[] { tabs });
+            // The tab shows the placeholder skin in place of its red image.
+            Assert.NotEqual(Color.Red.ToArgb(), ((Bitmap)tabs.ImageList.Images[0]).GetPixel(8, 8).ToArgb());
+        }
+
+        [Fact]
         public void GListBoxDrawsIconAndText()
         {
             Bitmap icon = new Bitmap(16, 16);

@@ -329,7 +329,9 @@ namespace TALVIVAN.VODM827017 {
 				}
 			
 			// The incoming image becomes the current one only once the effect is over, so OnPaint
-			// keeps drawing the effect until then.
+			// keeps drawing the effect until then. The outgoing bitmap is released unless it is one
+			// of the Images themselves, which GetImage hands back for an empty client area.
+			if ( currentImage != null && !images.Any( i => i != null && i.rcX8WgM3Jm9wzm2ryiY() == currentImage ) ) currentImage.Dispose();
 			currentImage = nextImage;
 			lastChange = DateTime.Now;
 			
@@ -417,8 +419,10 @@ namespace TALVIVAN.VODM827017 {
 		private void OnControlSizeChanged( object a, EventArgs b ) {
 			if ( images.Any() && started ) {
 				// The current image is rebuilt for the new size on a later message. This lets the
-				// resize finish first, so GetImage reads the final ClientSize.
+				// resize finish first, so GetImage reads the final ClientSize. The old one is released
+				// when no effect still draws it and it is not one of the Images themselves.
 				BeginInvoke( new MethodInvoker( () => {
+					if ( transition == null && currentImage != null && !images.Any( i => i != null && i.rcX8WgM3Jm9wzm2ryiY() == currentImage ) ) currentImage.Dispose();
 					currentImage = GetImage( currentIndex );
 					
 					Invalidate();
@@ -1024,6 +1028,8 @@ namespace TALVIVAN.VODM827017 {
 			
 			public VerticalTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
 			
+			public override void Stop() { base.Stop(); if ( snapshot != null ) snapshot.Dispose(); }
+			
 			private void OnFinishTimer( object a ) {
 				if ( !finished ) OnCompleted();
 				
@@ -1108,6 +1114,8 @@ namespace TALVIVAN.VODM827017 {
 			
 			public StarTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
 			
+			public override void Stop() { base.Stop(); if ( snapshot != null ) snapshot.Dispose(); }
+			
 			private void OnFinishTimer( object a ) {
 				if ( !finished ) OnCompleted();
 				
@@ -1180,6 +1188,8 @@ namespace TALVIVAN.VODM827017 {
 			Bitmap snapshot;
 			
 			public RoundTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			
+			public override void Stop() { base.Stop(); if ( snapshot != null ) snapshot.Dispose(); }
 			
 			private void OnFinishTimer( object a ) {
 				if ( !finished ) OnCompleted();
