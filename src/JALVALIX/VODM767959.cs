@@ -431,8 +431,9 @@ namespace JALVALIX
                 nLower = 0;
                 text = text.Trim();
                 nMiddle = (nUpper + nLower) / 2;
-                DrawCenteredString(graphics, text, x + nMiddle, y + (int)(graphics.MeasureString(text, font).Height / 2), 0, 0, font, brush);
-                return new SizeF(width, graphics.MeasureString(text, font).Height);
+                SizeF sizeText = graphics.MeasureString(text, font);
+                DrawCenteredString(graphics, text, x + nMiddle, y + (int)(sizeText.Height / 2), 0, 0, font, brush);
+                return new SizeF(width, sizeText.Height);
             }
 
             private SizeF DrawCenteredString(Graphics graphics, string text, int centerX, int centerY, int offsetX, int offsetY, Font font, Brush brush)
