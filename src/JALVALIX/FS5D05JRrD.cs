@@ -9,7 +9,7 @@ namespace JALVALIX
         public String msDescribe;
 
         //保存到数据映射器
-        public void VODM354044()
+        public void Save()
         {
             VODM294482.VODM252155.VODM993131("SqlMap").Insert("FS5D05JRrD", this);
         }

@@ -16,7 +16,7 @@ namespace JALVALIX
             return new VODM332949();
         }
 
-        public void VODM354044(SqlMapper.ISqlMapper map)
+        public void Save(SqlMapper.ISqlMapper map)
         {
             map.Insert("VODM332949", this);
         }

@@ -13,7 +13,7 @@ namespace JALVALIX
         public int nSortNo;
         public int nViewCount;
 
-        public void VODM354044(SqlMapper.ISqlMapper map)
+        public void Save(SqlMapper.ISqlMapper map)
         {
             map.Insert("VODM603573", this);
         }

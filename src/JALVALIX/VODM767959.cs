@@ -216,7 +216,7 @@ namespace JALVALIX
                 try
                 {
                     sqmMap.BeginTransaction();
-                    pubCsc.VODM354044(sqmMap);
+                    pubCsc.Save(sqmMap);
 
                     for (nProduct = 0; nProduct < lstProduct.Count; ++nProduct)
                     {
@@ -231,7 +231,7 @@ namespace JALVALIX
                         // order chosen by the caller is the order shown.
                         fcbPostServiceItem.nSortNo = nProduct;
                         fcbPostServiceItem.nViewCount = 0;
-                        fcbPostServiceItem.VODM354044(sqmMap);
+                        fcbPostServiceItem.Save(sqmMap);
                     }
 
                     sqmMap.CommitTransaction();

@@ -28,14 +28,14 @@ namespace JALVALIX
         }
 
         /// <summary>
-        /// Stores the given RTF as the recipe description through VODM354044.
+        /// Stores the given RTF as the recipe description through Save.
         /// </summary>
         public void VODM036020(string strRtf)
         {
             FS5D05JRrD fpRecipeData;
             fpRecipeData = new FS5D05JRrD();
             fpRecipeData.msDescribe = strRtf;
-            fpRecipeData.VODM354044();
+            fpRecipeData.Save();
         }
 
         [DebuggerHidden]

@@ -274,15 +274,15 @@ namespace TALVIVAN
 
 		public VODM688799 VODM570076;
 		/// <summary>
-		/// Takes the task settings as a single string; VODM101088 produces a string in the other
+		/// Takes the task settings as a single string; Serialize produces a string in the other
 		/// direction, so a change to one format should be matched in the other.
 		/// </summary>
-		public void VODM784984(string strTaskString)
+		public void Deserialize(string strTaskString)
 		{
 			;
 		}
 
-		public string VODM101088()
+		public string Serialize()
 		{
 			return default(string);
 		}

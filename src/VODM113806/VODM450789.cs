@@ -163,7 +163,7 @@ namespace VODM113806
         #region Methods
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM278443() { VODM989638(); }
+        public void Reset() { VODM989638(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void VODM989638()
@@ -171,13 +171,13 @@ namespace VODM113806
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM784984(string value)
+        public void Deserialize(string value)
         {
         }
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM101088()
+        public string Serialize()
         {
             return null;
         }

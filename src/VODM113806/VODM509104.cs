@@ -78,15 +78,15 @@ namespace VODM113806
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM278443() { }
+        public void Reset() { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM784984(string value)
+        public void Deserialize(string value)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM101088()
+        public string Serialize()
         {
             return null;
         }

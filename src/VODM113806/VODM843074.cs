@@ -139,16 +139,16 @@ namespace VODM113806
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM278443() { }
+        public void Reset() { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM843074 VODM784984(string value)
+        public VODM843074 Deserialize(string value)
         {
             return null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM101088()
+        public string Serialize()
         {
             return null;
         }
@@ -160,7 +160,7 @@ namespace VODM113806
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM488002(VODM843074 pid)
+        public void CopyFrom(VODM843074 pid)
         {
         }
 

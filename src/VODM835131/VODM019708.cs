@@ -60,7 +60,7 @@ namespace VODM835131
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM784984(string strItemId)
+        public bool Deserialize(string strItemId)
         {
             return true;
         }
@@ -75,7 +75,7 @@ namespace VODM835131
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM101088()
+        public string Serialize()
         {
             return null;
         }

@@ -55,20 +55,20 @@ namespace VODM835131
 		{
 			return true;
 		}
-		public void VODM278443()
+		public void Reset()
 		{
 		}
 		public bool VODM528396()
 		{
 			return true;
 		}
-		public void VODM784984(string value)
+		public void Deserialize(string value)
 		{
 		}
 		/// <summary>
 		/// As shown, returns null, so callers must handle a null string.
 		/// </summary>
-		public string VODM101088()
+		public string Serialize()
 		{
 			return null;
 		}

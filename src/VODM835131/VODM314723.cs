@@ -176,7 +176,7 @@ namespace VODM835131
         /// nothing here.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM488002(VODM314723 pkcs12)
+        public void CopyFrom(VODM314723 pkcs12)
         {
         }
 
@@ -190,7 +190,7 @@ namespace VODM835131
         }
 
         /// <summary>
-        /// The paired write counterpart to VODM101088. Any value, including null, is accepted
+        /// The paired write counterpart to Serialize. Any value, including null, is accepted
         /// without a check.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -202,13 +202,13 @@ namespace VODM835131
         /// Returns null as shown, so callers must handle a null result.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM101088()
+        public string Serialize()
         {
             return null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM784984(string value)
+        public void Deserialize(string value)
         {
         }
     }

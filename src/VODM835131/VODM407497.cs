@@ -38,14 +38,14 @@ namespace VODM835131
 		public VODM407497()
 		{
 		}
-		public void VODM278443()
+		public void Reset()
 		{
 		}
 		public VODM407497 VODM145187()
 		{
 			return null;
 		}
-		public void VODM784984(string value64)
+		public void Deserialize(string value64)
 		{
 		}
 		public void VODM489445(string value)
@@ -58,7 +58,7 @@ namespace VODM835131
 		{
 			return null;
 		}
-		public string VODM101088(int nProcessId = 0, string strVoleProfileGush = "")
+		public string Serialize(int nProcessId = 0, string strVoleProfileGush = "")
 		{
 			return null;
 		}

@@ -21,17 +21,17 @@ namespace VODM835131
         {
         }
         /// <summary>
-        /// Parses one serialized mailbox record; see VODM784984 for the layout.
+        /// Parses one serialized mailbox record; see Deserialize for the layout.
         /// </summary>
         public VODM410703(string strValue)  // 邮箱类
         {
-            VODM784984(strValue);
+            Deserialize(strValue);
         }
 
         /// <summary>
         /// Resets all counters, the mailbox and the timestamp to their defaults.
         /// </summary>
-        public void VODM278443()
+        public void Reset()
         {
             VODM449846 = 0;
             VODM212918 = 0;
@@ -44,7 +44,7 @@ namespace VODM835131
         /// <summary>
         /// Copies every public field from another record, field by field.
         /// </summary>
-        public void VODM488002(VODM410703 stvi)
+        public void CopyFrom(VODM410703 stvi)
         {
             VODM449846 = stvi.VODM449846;
             VODM212918 = stvi.VODM212918;
@@ -54,7 +54,7 @@ namespace VODM835131
             VODM981891 = stvi.VODM981891;
             VODM681655 = stvi.VODM681655;
         }
-        public void VODM784984(string strValue)
+        public void Deserialize(string strValue)
         {
             // The first 16 characters hold the record format number; the fields below are read
             // only for formats 2 and 3, otherwise every field keeps its current value.
@@ -95,7 +95,7 @@ namespace VODM835131
         /// <summary>
         /// Builds one record in the order the parser reads it, always tagged as format 2.
         /// </summary>
-        public string VODM101088()
+        public string Serialize()
         {
             string value = "";
             // The format number is written first, filling its 16-character slot, so the reader can
@@ -135,7 +135,7 @@ namespace VODM835131
         public VODM416363() { }
         public VODM416363(string strValue)
         {
-            VODM784984(strValue);
+            Deserialize(strValue);
         }
 
         public bool VODM336753(int nMain, int nRemovied, int nVerfied, int nPayPal, string strValue, int nOnlyOneMark = 0)
@@ -143,7 +143,7 @@ namespace VODM835131
             return true;
         }
 
-        public void VODM278443()
+        public void Reset()
         {
             VODM749173.Clear();
             strSourceValue = "";
@@ -154,7 +154,7 @@ namespace VODM835131
         /// piece after the trailing separator, are skipped. Parsed records are appended without
         /// clearing the list and without the 3000 cap or the duplicate check.
         /// </summary>
-        public void VODM784984(string strValue)
+        public void Deserialize(string strValue)
         {
             string[] aMarks = strValue.Split('|');
 
@@ -166,14 +166,14 @@ namespace VODM835131
                 VODM749173.Add(item);
             }
         }
-        public string VODM101088()
+        public string Serialize()
         {
             string strRetValue = "";
             for (int i = 0; i < VODM749173.Count; i++)
             {
                 // Every record, including the last, is followed by '|', which the parser tolerates
                 // by skipping the empty final piece.
-                strRetValue += VODM749173[i].VODM101088() + "|";
+                strRetValue += VODM749173[i].Serialize() + "|";
             }
             return strRetValue;
         }
@@ -204,7 +204,7 @@ namespace VODM835131
                 return false;
 
             VODM410703 item = new VODM410703();
-            item.VODM278443();
+            item.Reset();
             item.VODM981891 = strEmail;
 
             VODM348923(item, false);
@@ -264,7 +264,7 @@ namespace VODM835131
 
         public void VODM443871(string strValue)
         {
-            VODM784984(strValue);
+            Deserialize(strValue);
         }
 
         /// <summary>

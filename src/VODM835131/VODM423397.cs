@@ -41,17 +41,17 @@ namespace VODM835131
             /// 生成配置文件
             /// </summary>		
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public void VODM278443()
+            public void Reset()
             {
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public void VODM784984(string strValue)
+            public void Deserialize(string strValue)
             {
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public string VODM101088()
+            public string Serialize()
             {
                 return null;
             }
@@ -83,12 +83,12 @@ namespace VODM835131
             /// 生成配置文件
             /// </summary>		
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public void VODM278443()
+            public void Reset()
             {
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public void VODM784984(string strValue)
+            public void Deserialize(string strValue)
             {
             }
 
@@ -96,7 +96,7 @@ namespace VODM835131
             /// Returns null as shown, even when the list is filled.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public string VODM101088()
+            public string Serialize()
             {
                 return null;
             }

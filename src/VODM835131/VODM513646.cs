@@ -29,12 +29,12 @@ namespace VODM835131
         /// 生成配置文件
         /// </summary>		
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM278443()
+        public void Reset()
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM784984(string strValue)
+        public void Deserialize(string strValue)
         {
         }
 
@@ -42,7 +42,7 @@ namespace VODM835131
         /// Returns null as shown, even when the list has entries.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM101088()
+        public string Serialize()
         {
             return null;
         }

@@ -54,12 +54,12 @@ namespace VODM835131
         /// 生成配置文件
         /// </summary>		
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM278443()
+        public void Reset()
         {
         }
 
         /// <summary>
-        /// A further string getter beside VODM101088. Both return null as shown.
+        /// A further string getter beside Serialize. Both return null as shown.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string VODM153183()
@@ -68,12 +68,12 @@ namespace VODM835131
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM784984(string strValue)
+        public void Deserialize(string strValue)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM101088()
+        public string Serialize()
         {
             return null;
         }

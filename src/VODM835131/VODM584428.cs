@@ -14,10 +14,10 @@ namespace VODM835131
 		public VODM584428(string value)
 		{
 		}
-		public void VODM784984(string value)
+		public void Deserialize(string value)
 		{
 		}
-		public string VODM101088()
+		public string Serialize()
 		{
 			return null;
 		}

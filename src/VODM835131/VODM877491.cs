@@ -14,7 +14,7 @@ namespace VODM835131
 		public VODM877491()
 		{
 		}
-		public void VODM278443()
+		public void Reset()
 		{
 		}
 		public VODM877491(string value)
@@ -27,13 +27,13 @@ namespace VODM835131
 		{
 			return null;
 		}
-		public void VODM784984(string value)
+		public void Deserialize(string value)
 		{
 		}
 		/// <summary>
 		/// Both arguments are optional, with defaults of 0 and an empty string.
 		/// </summary>
-		public string VODM101088(int nProcessId = 0, string strVoleProfileGash = "")
+		public string Serialize(int nProcessId = 0, string strVoleProfileGash = "")
 		{
 			return null;
 		}

@@ -41,15 +41,15 @@ namespace VODM835131
         /// 生成配置文件
         /// </summary>		
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM278443()
+        public void Reset()
         {
         }
 
         /// <summary>
-        /// Takes the whole value as one string, in the same pattern as the VODM101088 read.
+        /// Takes the whole value as one string, in the same pattern as the Serialize read.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM784984(string strValue)
+        public void Deserialize(string strValue)
         {
         }
 
@@ -57,7 +57,7 @@ namespace VODM835131
         /// Returns null as shown.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM101088()
+        public string Serialize()
         {
             return null;
         }

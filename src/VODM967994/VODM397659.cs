@@ -86,7 +86,7 @@ namespace VODM967994
         /// 全部数据到当前对象
         /// </summary>
         /// <param name="scd">数据</param>
-        public void VODM488002(VODM397659 scd)
+        public void CopyFrom(VODM397659 scd)
         {
         }
 
@@ -101,7 +101,7 @@ namespace VODM967994
         /// <summary>
         /// Undocumented, and its body is empty, so calling it leaves every field unchanged.
         /// </summary>
-        public void VODM278443()
+        public void Reset()
         {
         }
     }

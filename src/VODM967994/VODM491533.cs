@@ -179,7 +179,7 @@ namespace VODM967994
         {
         }
 
-        public void VODM278443()
+        public void Reset()
         {
         }
 

@@ -21,7 +21,7 @@ namespace Program.Tests
             item.VODM978693 = int.MaxValue;
             item.VODM681655 = new DateTime(2016, 7, 7, 23, 59, 58, 900);
 
-            VODM416363 read = new VODM416363(list.VODM101088());
+            VODM416363 read = new VODM416363(list.Serialize());
 
             Assert.Equal(list.VODM929638(), read.VODM929638());
             foreach (var pair in list.VODM749173.Zip(read.VODM749173, (a, b) => new[] { a, b }))

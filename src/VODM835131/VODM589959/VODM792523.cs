@@ -28,14 +28,14 @@ namespace VODM835131.VODM589959
         {
         }
 
-        public void VODM784984(string strValue)
+        public void Deserialize(string strValue)
         {
         }
 
         /// <summary>
         /// 获取续费人信息
         /// </summary>
-        public string VODM101088()
+        public string Serialize()
         {
             // Always returns an empty string for now.
             return "";
