@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Web;
-using System.Net.Mail;
 
 namespace VODM113806
 {

@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using VODM912353;
 

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using System.Data.SqlClient;
-
-using VODM113806;
 
 namespace VODM113806
 {

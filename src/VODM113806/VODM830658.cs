@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
 namespace VODM113806

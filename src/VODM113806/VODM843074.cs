@@ -1,8 +1,4 @@
-using System.Windows.Forms;
-using System.Web;
 using System.Runtime.CompilerServices;
-using System.Web.Services;
-using System.Security;
 
 namespace VODM113806
 {

@@ -1,5 +1,3 @@
-using System.Linq;
-
 namespace VODM113806
 {
 	/// <summary>

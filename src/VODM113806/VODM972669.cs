@@ -1,10 +1,4 @@
 using System;
-using System.Data.SqlClient;
-using System.Web;
-
-using VODM113806;
-using System.CodeDom.Compiler;
-using Microsoft.CSharp;
 
 namespace VODM113806
 {
