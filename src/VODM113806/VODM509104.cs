@@ -14,7 +14,7 @@ namespace VODM113806
         /// Never initialised in the code here, so it stays null; reading from it directly would
         /// throw.
         /// </summary>
-        private System.Collections.Generic.List<VODM600284> items;
+        private List<VODM600284> items;
         public string VODM252166;
 
         #endregion Global Variables
@@ -123,7 +123,7 @@ namespace VODM113806
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.List<VODM600284> VODM081693()
+        public List<VODM600284> VODM081693()
         {
             return null;
         }
@@ -134,7 +134,7 @@ namespace VODM113806
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.List<VODM600284> VODM184982()
+        public List<VODM600284> VODM184982()
         {
             return null;
         }
@@ -158,7 +158,7 @@ namespace VODM113806
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.List<VODM600284> VODM860648()
+        public List<VODM600284> VODM860648()
         {
             return null;
         }

@@ -15,7 +15,7 @@ namespace VODM113806
         /// <summary>
         /// Created empty with the instance, so callers can add to it without a null check.
         /// </summary>
-        public System.Collections.Generic.List<string> VODM824788 = new System.Collections.Generic.List<string>();
+        public List<string> VODM824788 = new List<string>();
         /// <summary>
         /// Starts null; nothing shown in this class assigns it.
         /// </summary>
