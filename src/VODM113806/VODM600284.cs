@@ -22,7 +22,7 @@ namespace VODM113806
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM600284(int nStatus, int m_nCurrency, int nGoodsType, int nStock, int nPrice, int nDiscount, int nNewness, int nPayment, int nShipping, int nShipTo, int nEnableTimer, int nEnableWaiting, DateTime dtStart, DateTime dtStop, string strColor, string strSize, string strService, int nLocation)
+        public VODM600284(int nStatus, int nCurrency, int nGoodsType, int nStock, int nPrice, int nDiscount, int nNewness, int nPayment, int nShipping, int nShipTo, int nEnableTimer, int nEnableWaiting, DateTime dtStart, DateTime dtStop, string strColor, string strSize, string strService, int nLocation)
         { }
 
         #endregion Public Constructors
