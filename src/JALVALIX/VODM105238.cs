@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using VODM113806;
 
-using JALVALIX;
 using TALVIVAN;
 using VODM388384.VODM072838;
 using VODM388384;

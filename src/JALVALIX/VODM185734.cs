@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using VODM113806;
-using System.Collections.Generic;
 using TALVIVAN;
 using VODM388384.VODM072838;
 using VODM388384;

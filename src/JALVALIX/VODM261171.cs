@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using VODM215760.VODM335752;
 using VODM113806;
 

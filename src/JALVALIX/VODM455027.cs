@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using VODM113806;
-
-using JALVALIX;
 
 namespace JALVALIX
 {

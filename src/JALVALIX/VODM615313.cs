@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.FileIO;
-
-using System.Web;
 
 using VODM040850;
-using JALVALIX;
 using VODM113806;
 
 namespace JALVALIX
