@@ -46,7 +46,7 @@ namespace JALVALIX
             // way.
             if (base.SelectedNodes.Count > 0)
             {
-                tkj = (VODM641725)base.SelectedNodes[0];
+                tkj = base.SelectedNodes[0];
             }
             return (tkj);
         }
@@ -60,7 +60,7 @@ namespace JALVALIX
             VODM641725 tkj = null;
             if (base.SelectedNodes.Count > 0)
             {
-                tkj = (VODM641725)base.SelectedNodes[0];
+                tkj = base.SelectedNodes[0];
             }
             return (tkj);
         }
@@ -74,7 +74,7 @@ namespace JALVALIX
             VODM641725 tkj = null;
             if (base.SelectedNodes.Count > 0)
             {
-                tkj = (VODM641725)base.SelectedNodes[0];
+                tkj = base.SelectedNodes[0];
             }
             return (tkj);
         }
@@ -153,7 +153,7 @@ namespace JALVALIX
             VODM641725 tkj = null;
             if (base.SelectedNodes.Count > 0)
             {
-                tkj = (VODM641725)base.SelectedNodes[0];
+                tkj = base.SelectedNodes[0];
             }
             return (tkj);
         }
