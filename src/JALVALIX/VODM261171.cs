@@ -119,8 +119,7 @@ namespace JALVALIX
         /// </summary>
         public List<VODM843074> VODM838740(bool bCanBeLeave)
         {
-            List<VODM843074> lstDatas = new List<VODM843074>();
-            return (lstDatas);
+            return (new List<VODM843074>());
         }
 
         /// <summary>
@@ -128,9 +127,7 @@ namespace JALVALIX
         /// </summary>
         public VODM843074 VODM069727(List<VODM843074> lstPids, String strPidName)
         {
-            VODM843074 pidParent = null;
-
-            return (pidParent);
+            return (null);
         }
 
         /// <summary>
@@ -207,9 +204,7 @@ namespace JALVALIX
         /// </summary>
         public List<VODM843074> VODM248124()
         {
-            List<VODM843074> lstHiddens = new List<VODM843074>();
-
-            return (lstHiddens);
+            return (new List<VODM843074>());
         }
 
         //显示界面

@@ -81,15 +81,7 @@ namespace JALVALIX
         private void CopyButton_Click(object sender, EventArgs e)
         {
             // The message stays empty, so the box shows a blank message under the fixed caption.
-            string strMsg = string.Empty;
-            MessageBoxIcon icon;
-               
-           
-                // The icon is always Information; the local must be assigned before
-                // MessageBox.Show or the code does not compile.
-                icon = MessageBoxIcon.Information;
-           
-            MessageBox.Show(strMsg, "발주서", MessageBoxButtons.OK, icon);
+            MessageBox.Show(string.Empty, "발주서", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void CopyOrder_Click(object sender, EventArgs e)

@@ -150,8 +150,7 @@ namespace JALVALIX
         public VODM113806.VODM862475 VODM067148(String strAccount, string strPwd, bool bCheckPwd = true)
         {
             // Always returns null; callers must handle having no server account.
-            VODM113806.VODM862475 info = null;
-            return info;
+            return null;
         }
 
         #endregion

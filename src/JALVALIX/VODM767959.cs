@@ -425,12 +425,9 @@ namespace JALVALIX
             /// </summary>
             private SizeF DrawFittedText(Graphics graphics, string text, int x, int y, int width, Font font, Brush brush)
             {
-                int nUpper, nLower;
                 int nMiddle;
-                nUpper = width;
-                nLower = 0;
                 text = text.Trim();
-                nMiddle = (nUpper + nLower) / 2;
+                nMiddle = width / 2;
                 SizeF sizeText = graphics.MeasureString(text, font);
                 DrawCenteredString(graphics, text, x + nMiddle, y + (int)(sizeText.Height / 2), 0, 0, font, brush);
                 return new SizeF(width, sizeText.Height);
