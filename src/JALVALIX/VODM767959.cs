@@ -208,8 +208,7 @@ namespace JALVALIX
                 // post sent on the 1st expires on the 81st day after.
                 pubCsc.deletetime = DateTime.Now.AddDays(80);
 
-                SqlMapper.ISqlMapper sqmMap;
-                sqmMap = VODM294482.VODM252155.VODM993131("SqlMap");
+                SqlMapper.ISqlMapper sqmMap = VODM294482.VODM252155.VODM993131("SqlMap");
 
                 // Each post has its own transaction, so a failure rolls back only that post and
                 // the loop moves on to the next one.
@@ -220,8 +219,7 @@ namespace JALVALIX
 
                     for (nProduct = 0; nProduct < lstProduct.Count; ++nProduct)
                     {
-                        VODM603573 fcbPostServiceItem;
-                        fcbPostServiceItem = new VODM603573();
+                        VODM603573 fcbPostServiceItem = new VODM603573();
                         fcbPostServiceItem.dSendDateTime = sendTime;
                         fcbPostServiceItem.nPostingRange = nPostingRange;
                         fcbPostServiceItem.nMessengerAppNo = nMessengerAppNo;
@@ -412,9 +410,7 @@ namespace JALVALIX
             /// </summary>
             public override bool RenderItem(DrawListViewItemEventArgs e, Graphics graphics, Rectangle bounds, object rowObject)
             {
-                SizeF pLocation;
-
-                pLocation = new SizeF(bounds.X + 5, bounds.Y + 3);
+                SizeF pLocation = new SizeF(bounds.X + 5, bounds.Y + 3);
                 using (Brush brush = new SolidBrush(Color.White))
                     DrawFittedText(graphics, ((VODM040850.VODM134014)e.Item.SubItems[0].Tag).VODM749193, (int)pLocation.Width, (int)pLocation.Height, bounds.Right - (int)pLocation.Width, e.Item.Font, brush);
                 return true;
@@ -425,9 +421,8 @@ namespace JALVALIX
             /// </summary>
             private SizeF DrawFittedText(Graphics graphics, string text, int x, int y, int width, Font font, Brush brush)
             {
-                int nMiddle;
                 text = text.Trim();
-                nMiddle = width / 2;
+                int nMiddle = width / 2;
                 SizeF sizeText = graphics.MeasureString(text, font);
                 DrawCenteredString(graphics, text, x + nMiddle, y + (int)(sizeText.Height / 2), 0, 0, font, brush);
                 return new SizeF(width, sizeText.Height);

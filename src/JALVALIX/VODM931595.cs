@@ -32,8 +32,7 @@ namespace JALVALIX
         /// </summary>
         public void VODM036020(string strRtf)
         {
-            FS5D05JRrD fpRecipeData;
-            fpRecipeData = new FS5D05JRrD();
+            FS5D05JRrD fpRecipeData = new FS5D05JRrD();
             fpRecipeData.msDescribe = strRtf;
             fpRecipeData.Save();
         }
