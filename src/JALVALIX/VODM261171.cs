@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using VODM215760.VODM335752;
 using VODM113806;
 
@@ -47,7 +46,7 @@ namespace JALVALIX
             // way.
             if (base.SelectedNodes.Count > 0)
             {
-                tkj = (VODM641725)base.SelectedNodes[0];
+                tkj = base.SelectedNodes[0];
             }
             return (tkj);
         }
@@ -61,7 +60,7 @@ namespace JALVALIX
             VODM641725 tkj = null;
             if (base.SelectedNodes.Count > 0)
             {
-                tkj = (VODM641725)base.SelectedNodes[0];
+                tkj = base.SelectedNodes[0];
             }
             return (tkj);
         }
@@ -75,7 +74,7 @@ namespace JALVALIX
             VODM641725 tkj = null;
             if (base.SelectedNodes.Count > 0)
             {
-                tkj = (VODM641725)base.SelectedNodes[0];
+                tkj = base.SelectedNodes[0];
             }
             return (tkj);
         }
@@ -120,8 +119,7 @@ namespace JALVALIX
         /// </summary>
         public List<VODM843074> VODM838740(bool bCanBeLeave)
         {
-            List<VODM843074> lstDatas = new List<VODM843074>();
-            return (lstDatas);
+            return (new List<VODM843074>());
         }
 
         /// <summary>
@@ -129,9 +127,7 @@ namespace JALVALIX
         /// </summary>
         public VODM843074 VODM069727(List<VODM843074> lstPids, String strPidName)
         {
-            VODM843074 pidParent = null;
-
-            return (pidParent);
+            return (null);
         }
 
         /// <summary>
@@ -154,7 +150,7 @@ namespace JALVALIX
             VODM641725 tkj = null;
             if (base.SelectedNodes.Count > 0)
             {
-                tkj = (VODM641725)base.SelectedNodes[0];
+                tkj = base.SelectedNodes[0];
             }
             return (tkj);
         }
@@ -208,9 +204,7 @@ namespace JALVALIX
         /// </summary>
         public List<VODM843074> VODM248124()
         {
-            List<VODM843074> lstHiddens = new List<VODM843074>();
-
-            return (lstHiddens);
+            return (new List<VODM843074>());
         }
 
         //显示界面
