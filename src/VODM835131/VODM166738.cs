@@ -1,6 +1,4 @@
 using System;
-using System.Web.Services.Description;
-using VODM835131;
 namespace VODM835131
 {
 	/// <summary>

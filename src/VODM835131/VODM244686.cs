@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace VODM835131
 {

@@ -1,4 +1,3 @@
-using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 
 namespace VODM835131

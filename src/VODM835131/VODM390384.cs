@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace VODM835131
 {
     public class VODM390384

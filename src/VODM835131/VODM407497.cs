@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using VODM835131;
 namespace VODM835131
 {
 	/// <summary>

@@ -1,6 +1,4 @@
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace VODM835131
 {

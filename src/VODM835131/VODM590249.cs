@@ -1,4 +1,3 @@
-using VODM835131;
 namespace VODM835131
 {
 	/// <summary>

@@ -1,6 +1,4 @@
 using System.Runtime.CompilerServices;
-using System.Web;
-using System.Web.Services.Protocols;
 
 namespace VODM835131
 {

@@ -1,6 +1,4 @@
 using System.Collections;
-using System.Collections.Generic;
-using VODM835131;
 namespace VODM835131
 {
 	/// <summary>

@@ -1,7 +1,3 @@
-using System.Data.SqlClient;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace VODM835131
 {
     public class VODM696214

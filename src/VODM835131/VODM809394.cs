@@ -1,5 +1,4 @@
 using System;
-using VODM835131;
 namespace VODM835131
 {
 	/// <summary>
