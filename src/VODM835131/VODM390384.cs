@@ -11,9 +11,6 @@ namespace VODM835131
         /// </summary>
         public string VODM165433;
 
-        /// <summary>
-        /// Carries no comment or use in the code shown.
-        /// </summary>
         public string VODM316444;
     }
 }

@@ -6,9 +6,6 @@ namespace VODM835131
     {
         private string m_strValue;
 
-        /// <summary>
-        /// Two int fields with no comment. They default to 0.
-        /// </summary>
         public int VODM025308;
 
         public int VODM589933;
@@ -25,9 +22,6 @@ namespace VODM835131
         /// </summary>
         public string VODM600543;
 
-        /// <summary>
-        /// Carries no comment of its own.
-        /// </summary>
         public string VODM891176;
 
         /// <summary>
