@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace VODM835131
 {
     public class VODM390384
@@ -13,9 +11,6 @@ namespace VODM835131
         /// </summary>
         public string VODM165433;
 
-        /// <summary>
-        /// Carries no comment or use in the code shown.
-        /// </summary>
         public string VODM316444;
     }
 }
