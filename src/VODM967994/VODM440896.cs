@@ -78,10 +78,8 @@ namespace VODM967994
             {
                 if (this.VODM824533.VODM368131) return this.VODM338119(this.VODM824533.VODM928355.VODM549733);
 
-                IEnumerator<VODM029593> it = this.VODM150324.VODM031356.Values.GetEnumerator();
-                while (it.MoveNext())
+                foreach (VODM029593 current in this.VODM150324.VODM031356.Values)
                 {
-                    VODM029593 current = it.Current;
                     if (!current.VODM130101)
                     {
                         if (this.VODM480067(current.VODM504399) != VODM034490.VODM188942.APP2_FOOTER)
@@ -1077,10 +1075,8 @@ namespace VODM967994
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string VODM754372(string strLineName, string strPath = "", int nTitleLinkPosition = 0)
         {
-            IEnumerator<VODM029593> it = this.VODM150324.VODM031356.Values.GetEnumerator();
-            while (it.MoveNext())
+            foreach (VODM029593 current in this.VODM150324.VODM031356.Values)
             {
-                VODM029593 current = it.Current;
                 if (string.Compare(current.VODM865028.VODM258067.VODM476147, strLineName) == 0)
                 {
                     // The lookup always requests no hash name, no forced new file, and a hidden
@@ -1110,10 +1106,8 @@ namespace VODM967994
             // data.
             byte[] buffer = new byte[this.VODM150324.VODM031356.Count * 2048];
             int nOffset = 0;
-            IEnumerator<VODM029593> it = this.VODM150324.VODM031356.Values.GetEnumerator();
-            while (it.MoveNext())
+            foreach (VODM029593 current in this.VODM150324.VODM031356.Values)
             {
-                VODM029593 current = it.Current;
                 byte[] data = this.VODM225613(current).VODM312894();
                 for (int i = 0; i < data.Length; i++)
                 {
