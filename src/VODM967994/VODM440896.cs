@@ -578,10 +578,7 @@ namespace VODM967994
                 {
                     // The capture still includes its quotes, so element 1 of a split on '"' is the
                     // bare six digits.
-                    string regNo = parts[j].Split(new char[]
-					{
-						'\"'
-					})[1];
+                    string regNo = parts[j].Split('"')[1];
                     string frontPath = strImagesPath + "/" + regNo + "_f";
                     string backPath = strImagesPath + "/" + regNo + "_b";
                     if (VODM296407.Exists(frontPath))
@@ -633,12 +630,7 @@ namespace VODM967994
                 }
                 // The escaped quotes produce \' inside a double-quoted JavaScript string literal,
                 // so the emitted line stays one valid array element.
-                script += string.Concat(new string[]
-				{
-					",\r\n\"<img style=\\\'text-align:center;\\\' src=\\\'",
-					strImage,
-					"\\\' alt=\\\'\\\'>\"\r\n"
-				});
+                script += ",\r\n\"<img style=\\\'text-align:center;\\\' src=\\\'" + strImage + "\\\' alt=\\\'\\\'>\"\r\n";
             }
             script += "\r\n            ];\r\n            var description = [\r\n            \"============= MVC2 AV進階學習平台 =============\"\r\n            ";
             foreach (string strRow3 in rows)
