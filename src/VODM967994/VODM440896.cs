@@ -1278,9 +1278,9 @@ namespace VODM967994
         /// </summary>
         public class VODM976244
         {
-            private List<VODM440896.VODM974477> items;
+            private List<VODM974477> items;
 
-            public List<VODM440896.VODM974477> VODM177890
+            public List<VODM974477> VODM177890
             {
 [MethodImpl(MethodImplOptions.NoInlining)]
                 get { return this.items; }
@@ -1289,7 +1289,7 @@ namespace VODM967994
             [MethodImpl(MethodImplOptions.NoInlining)]
             public VODM976244()
             {
-                this.items = new List<VODM440896.VODM974477>();
+                this.items = new List<VODM974477>();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1299,7 +1299,7 @@ namespace VODM967994
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public void VODM010400(VODM440896.VODM974477 stsi)
+            public void VODM010400(VODM974477 stsi)
             {
                 this.items.Add(stsi);
             }
@@ -1322,7 +1322,7 @@ namespace VODM967994
             {
                 // The record id is the hash code of the source text, so records with equal sources
                 // get equal ids. The time is stored in UTC.
-                VODM440896.VODM974477 stsi = new VODM440896.VODM974477(this.filePath, VODM170546.VODM977545().ToUniversalTime(), this.source.GetHashCode(), this.source, this.name);
+                VODM974477 stsi = new VODM974477(this.filePath, VODM170546.VODM977545().ToUniversalTime(), this.source.GetHashCode(), this.source, this.name);
                 this.owner.VODM980066().VODM010400(stsi);
             }
 
