@@ -78,10 +78,8 @@ namespace VODM967994
             {
                 if (this.VODM824533.VODM368131) return this.VODM338119(this.VODM824533.VODM928355.VODM549733);
 
-                IEnumerator<VODM029593> it = this.VODM150324.VODM031356.Values.GetEnumerator();
-                while (it.MoveNext())
+                foreach (VODM029593 current in this.VODM150324.VODM031356.Values)
                 {
-                    VODM029593 current = it.Current;
                     if (!current.VODM130101)
                     {
                         if (this.VODM480067(current.VODM504399) != VODM034490.VODM188942.APP2_FOOTER)
@@ -580,10 +578,7 @@ namespace VODM967994
                 {
                     // The capture still includes its quotes, so element 1 of a split on '"' is the
                     // bare six digits.
-                    string regNo = parts[j].Split(new char[]
-					{
-						'\"'
-					})[1];
+                    string regNo = parts[j].Split('"')[1];
                     string frontPath = strImagesPath + "/" + regNo + "_f";
                     string backPath = strImagesPath + "/" + regNo + "_b";
                     if (VODM296407.Exists(frontPath))
@@ -635,12 +630,7 @@ namespace VODM967994
                 }
                 // The escaped quotes produce \' inside a double-quoted JavaScript string literal,
                 // so the emitted line stays one valid array element.
-                script += string.Concat(new string[]
-				{
-					",\r\n\"<img style=\\\'text-align:center;\\\' src=\\\'",
-					strImage,
-					"\\\' alt=\\\'\\\'>\"\r\n"
-				});
+                script += ",\r\n\"<img style=\\\'text-align:center;\\\' src=\\\'" + strImage + "\\\' alt=\\\'\\\'>\"\r\n";
             }
             script += "\r\n            ];\r\n            var description = [\r\n            \"============= MVC2 AV進階學習平台 =============\"\r\n            ";
             foreach (string strRow3 in rows)
@@ -1077,10 +1067,8 @@ namespace VODM967994
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string VODM754372(string strLineName, string strPath = "", int nTitleLinkPosition = 0)
         {
-            IEnumerator<VODM029593> it = this.VODM150324.VODM031356.Values.GetEnumerator();
-            while (it.MoveNext())
+            foreach (VODM029593 current in this.VODM150324.VODM031356.Values)
             {
-                VODM029593 current = it.Current;
                 if (string.Compare(current.VODM865028.VODM258067.VODM476147, strLineName) == 0)
                 {
                     // The lookup always requests no hash name, no forced new file, and a hidden
@@ -1110,10 +1098,8 @@ namespace VODM967994
             // data.
             byte[] buffer = new byte[this.VODM150324.VODM031356.Count * 2048];
             int nOffset = 0;
-            IEnumerator<VODM029593> it = this.VODM150324.VODM031356.Values.GetEnumerator();
-            while (it.MoveNext())
+            foreach (VODM029593 current in this.VODM150324.VODM031356.Values)
             {
-                VODM029593 current = it.Current;
                 byte[] data = this.VODM225613(current).VODM312894();
                 for (int i = 0; i < data.Length; i++)
                 {
@@ -1292,9 +1278,9 @@ namespace VODM967994
         /// </summary>
         public class VODM976244
         {
-            private List<VODM440896.VODM974477> items;
+            private List<VODM974477> items;
 
-            public List<VODM440896.VODM974477> VODM177890
+            public List<VODM974477> VODM177890
             {
 [MethodImpl(MethodImplOptions.NoInlining)]
                 get { return this.items; }
@@ -1303,7 +1289,7 @@ namespace VODM967994
             [MethodImpl(MethodImplOptions.NoInlining)]
             public VODM976244()
             {
-                this.items = new List<VODM440896.VODM974477>();
+                this.items = new List<VODM974477>();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1313,7 +1299,7 @@ namespace VODM967994
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public void VODM010400(VODM440896.VODM974477 stsi)
+            public void VODM010400(VODM974477 stsi)
             {
                 this.items.Add(stsi);
             }
@@ -1336,7 +1322,7 @@ namespace VODM967994
             {
                 // The record id is the hash code of the source text, so records with equal sources
                 // get equal ids. The time is stored in UTC.
-                VODM440896.VODM974477 stsi = new VODM440896.VODM974477(this.filePath, VODM170546.VODM977545().ToUniversalTime(), this.source.GetHashCode(), this.source, this.name);
+                VODM974477 stsi = new VODM974477(this.filePath, VODM170546.VODM977545().ToUniversalTime(), this.source.GetHashCode(), this.source, this.name);
                 this.owner.VODM980066().VODM010400(stsi);
             }
 
