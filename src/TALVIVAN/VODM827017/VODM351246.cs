@@ -208,7 +208,7 @@ namespace TALVIVAN.VODM827017 {
 			SetStyle( ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true );
 			}
 		
-		private VODM351246.Transition CreateTransition() {
+		private Transition CreateTransition() {
 			Bitmap a = currentImage;
 			Bitmap b = nextImage;
 			
@@ -432,7 +432,7 @@ namespace TALVIVAN.VODM827017 {
 		
 		private void OnImagePropertyChanged( object a, PropertyChangedEventArgs b ) { if ( b.PropertyName == "Image" ) BeginInvoke( new MethodInvoker( () => { Invalidate(); } ) ); }
 		
-		public VODM351246( IEnumerable<Bitmap> Images ) : this() { images = new List<VODM831931>( Images.Select( VODM351246.ToImageItem ) ); }
+		public VODM351246( IEnumerable<Bitmap> Images ) : this() { images = new List<VODM831931>( Images.Select( ToImageItem ) ); }
 		
 		private static VODM831931 ToImageItem( Bitmap a ) { return a; }
 		
