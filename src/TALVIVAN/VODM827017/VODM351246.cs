@@ -209,9 +209,6 @@ namespace TALVIVAN.VODM827017 {
 			}
 		
 		private Transition CreateTransition() {
-			Bitmap a = currentImage;
-			Bitmap b = nextImage;
-			
 			// Transitions work in tens of milliseconds and multiply back by 10. For example, a
 			// TransitionTime of 1000 gives a duration of 100, and an effect runs for 100 * 10 =
 			// 1000 ms. The floor of 1 keeps the effects' divisions by duration * 10 away from
@@ -241,9 +238,8 @@ namespace TALVIVAN.VODM827017 {
 				currentEffect = transitionEffect;
 				}
 			
-			// Create takes the incoming image first and the outgoing one second, which is the
-			// reverse of the local names a and b.
-			return Transition.Create( currentEffect, b, a, transitionDuration, transitionStep );
+			// Create takes the incoming image first and the outgoing one second.
+			return Transition.Create( currentEffect, nextImage, currentImage, transitionDuration, transitionStep );
 			}
 		
 		private bool AdvanceFrame() {
