@@ -262,7 +262,7 @@ namespace TALVIVAN.VODM827017 {
 			return true;
 			}
 		
-		private void OnTimerTick( object a, EventArgs b ) {
+		private void OnTimerTick( object sender, EventArgs e ) {
 			// The timer is used one-shot: it is turned off on every tick and re-armed only when
 			// the slide has actually changed.
 			timer1.Enabled = false;
@@ -304,7 +304,7 @@ namespace TALVIVAN.VODM827017 {
 			backgroundWorker1.RunWorkerAsync();
 			}
 		
-		private void OnTransitionWork( object a, DoWorkEventArgs b ) {
+		private void OnTransitionWork( object sender, DoWorkEventArgs e ) {
 			// This is the worker loop, one iteration per frame. Each iteration sleeps one step, so
 			// 1000 ms at 40 ms per step gives 26 frames (i = 0, 40 … 1000). It ends early when
 			// Stop or Dispose clears transitionRunning, or when AdvanceFrame reports that the
@@ -312,7 +312,7 @@ namespace TALVIVAN.VODM827017 {
 			for ( int i = 0; i <= transitionTime && transitionRunning; i += transitionStep ) transitionRunning = AdvanceFrame();
 			}
 		
-		private void OnTransitionWorkCompleted( object a, RunWorkerCompletedEventArgs b ) {
+		private void OnTransitionWorkCompleted( object sender, RunWorkerCompletedEventArgs e ) {
 			// Completion can arrive after the control has been disposed. Touching the timer or
 			// painting then must not happen.
 			if ( IsDisposed ) return;
@@ -341,9 +341,9 @@ namespace TALVIVAN.VODM827017 {
 			timer1.Enabled = true;
 			}
 		
-		private void OnAppearanceChanged( object a, EventArgs b ) { Invalidate(); }
+		private void OnAppearanceChanged( object sender, EventArgs e ) { Invalidate(); }
 		
-		private void OnEnabledStateChanged( object a, EventArgs b ) {
+		private void OnEnabledStateChanged( object sender, EventArgs e ) {
 			// Toggling Enabled always restarts from index 0, because Stop clears started and Start
 			// resets the index.
 			Stop();
@@ -351,14 +351,14 @@ namespace TALVIVAN.VODM827017 {
 			if ( Enabled && !DesignMode ) Start();
 			}
 		
-		private void OnControlMouseEnter( object a, EventArgs b ) {
+		private void OnControlMouseEnter( object sender, EventArgs e ) {
 			// Hovering pauses the countdown only between transitions. A running effect still
 			// completes and re-arms the timer.
 			if ( transition == null ) timer1.Enabled = false;
 			}
 		
-		private void OnControlMouseClick( object a, MouseEventArgs b ) {
-			if ( b.Button != MouseButtons.Left || !started || transition != null ) return;
+		private void OnControlMouseClick( object sender, MouseEventArgs e ) {
+			if ( e.Button != MouseButtons.Left || !started || transition != null ) return;
 			
 			// A left click skips the rest of the delay. Firing after 10 ms lets the next
 			// transition begin almost at once.
@@ -366,7 +366,7 @@ namespace TALVIVAN.VODM827017 {
 			timer1.Enabled = true;
 			}
 		
-		private void OnControlMouseLeave( object a, EventArgs b ) {
+		private void OnControlMouseLeave( object sender, EventArgs e ) {
 			if ( !started || transition != null ) return;
 			
 			// The pause resumes with only what remained of the delay. For example, with a 3000 ms
@@ -376,8 +376,8 @@ namespace TALVIVAN.VODM827017 {
 			timer1.Enabled = true;
 			}
 		
-		private void OnControlMouseDoubleClick( object a, MouseEventArgs b ) {
-			if ( b.Button != MouseButtons.Left ) return;
+		private void OnControlMouseDoubleClick( object sender, MouseEventArgs e ) {
+			if ( e.Button != MouseButtons.Left ) return;
 			
 			// A left double click toggles between running and stopped. The two single clicks
 			// before it may already have requested a skip.
@@ -385,7 +385,7 @@ namespace TALVIVAN.VODM827017 {
 			else Start();
 			}
 		
-		private void OnControlVisibleChanged( object a, EventArgs b ) {
+		private void OnControlVisibleChanged( object sender, EventArgs e ) {
 			if ( DesignMode ) return;
 			
 			if ( !Visible ) Stop();
@@ -412,7 +412,7 @@ namespace TALVIVAN.VODM827017 {
 			if ( imageBorderStyle != BorderStyle.None ) ControlPaint.DrawBorder3D( e.Graphics, bounds, imageBorder3DStyle );
 			}
 		
-		private void OnControlSizeChanged( object a, EventArgs b ) {
+		private void OnControlSizeChanged( object sender, EventArgs e ) {
 			if ( images.Any() && started ) {
 				// The current image is rebuilt for the new size on a later message. This lets the
 				// resize finish first, so GetImage reads the final ClientSize. The old one is released
@@ -426,13 +426,13 @@ namespace TALVIVAN.VODM827017 {
 				}
 			}
 		
-		private void OnImagePropertyChanged( object a, PropertyChangedEventArgs b ) { if ( b.PropertyName == "Image" ) BeginInvoke( new MethodInvoker( () => { Invalidate(); } ) ); }
+		private void OnImagePropertyChanged( object sender, PropertyChangedEventArgs e ) { if ( e.PropertyName == "Image" ) BeginInvoke( new MethodInvoker( () => { Invalidate(); } ) ); }
 		
 		public VODM351246( IEnumerable<Bitmap> Images ) : this() { images = new List<VODM831931>( Images.Select( ToImageItem ) ); }
 		
 		private static VODM831931 ToImageItem( Bitmap a ) { return a; }
 		
-		private void OnControlLoad( object a, EventArgs b ) {
+		private void OnControlLoad( object sender, EventArgs e ) {
 			if ( DesignMode ) return;
 			
 			BeginInvoke( new MethodInvoker( () => {
