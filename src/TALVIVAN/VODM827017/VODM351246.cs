@@ -451,12 +451,12 @@ namespace TALVIVAN.VODM827017 {
 				} ) );
 			}
 		
-		Bitmap GetImage( int a ) {
+		Bitmap GetImage( int index ) {
 			// A negative index, an index past the end, or a null entry yields null. The caller
 			// treats that as "no image" and swaps without an effect.
-			if ( a < 0 || a >= images.Count || images[ a ] == null ) return null;
+			if ( index < 0 || index >= images.Count || images[ index ] == null ) return null;
 			
-			Bitmap source = images[ a ].rcX8WgM3Jm9wzm2ryiY();
+			Bitmap source = images[ index ].rcX8WgM3Jm9wzm2ryiY();
 			
 			// With a zero-sized client area, the source is returned as it is instead of creating a
 			// 0×0 bitmap.
@@ -474,20 +474,20 @@ namespace TALVIVAN.VODM827017 {
 			return result;
 			}
 		
-		Point GetAlignedLocation( Size a, Size b ) {
+		Point GetAlignedLocation( Size imageSize, Size boxSize ) {
 			// The default is centered. For example, a 200 px wide image in a 500 px box starts at
 			// x = 150. A left alignment gives 0 and a right alignment gives 300. An image larger
 			// than the box gets a negative offset and is cropped on both sides.
-			int x = ( b.Width - a.Width ) / 2;
-			int y = ( b.Height - a.Height ) / 2;
+			int x = ( boxSize.Width - imageSize.Width ) / 2;
+			int y = ( boxSize.Height - imageSize.Height ) / 2;
 			
 			// ContentAlignment values are single bit flags, so one mask per column or row picks
 			// out left, right, top or bottom.
 			if ( ( imageAlignment & ( ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft ) ) != 0 ) x = 0;
-			else if ( ( imageAlignment & ( ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight ) ) != 0 ) x = b.Width - a.Width;
+			else if ( ( imageAlignment & ( ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight ) ) != 0 ) x = boxSize.Width - imageSize.Width;
 			
 			if ( ( imageAlignment & ( ContentAlignment.TopLeft | ContentAlignment.TopCenter | ContentAlignment.TopRight ) ) != 0 ) y = 0;
-			else if ( ( imageAlignment & ( ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight ) ) != 0 ) y = b.Height - a.Height;
+			else if ( ( imageAlignment & ( ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight ) ) != 0 ) y = boxSize.Height - imageSize.Height;
 			
 			return new Point( x, y );
 			}
