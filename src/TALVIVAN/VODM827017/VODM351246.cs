@@ -542,45 +542,45 @@ namespace TALVIVAN.VODM827017 {
 			public abstract void Draw( Graphics a );
 			public abstract void ReplaceImages( Bitmap a, Bitmap b );
 			
-			public static Transition Create( VODM495403 a, Bitmap b, Bitmap c, int d, int e ) {
-				switch ( a ) {
+			public static Transition Create( VODM495403 effect, Bitmap newImage, Bitmap oldImage, int duration, int step ) {
+				switch ( effect ) {
 					case VODM495403.Fall:
-						return new FadeTransition( b, c, d, e );
+						return new FadeTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Star:
-						return new StarTransition( b, c, d, e );
+						return new StarTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Round:
-						return new RoundTransition( b, c, d, e );
+						return new RoundTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Diamond:
-						return new DiamondTransition( b, c, d, e );
+						return new DiamondTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Curtain:
-						return new CurtainTransition( b, c, d, e );
+						return new CurtainTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Window:
-						return new WindowTransition( b, c, d, e );
+						return new WindowTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Vertical:
-						return new VerticalTransition( b, c, d, e );
+						return new VerticalTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Horizontal:
-						return new HorizontalTransition( b, c, d, e );
+						return new HorizontalTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Blind:
-						return new BlindTransition( b, c, d, e );
+						return new BlindTransition( newImage, oldImage, duration, step );
 					}
 				
-				return new FadeTransition( b, c, d, e );
+				return new FadeTransition( newImage, oldImage, duration, step );
 				}
 			
-			public Transition( Bitmap a, Bitmap b, int c, int d ) {
-				newImage = a;
-				oldImage = b;
+			public Transition( Bitmap newImage, Bitmap oldImage, int duration, int step ) {
+				this.newImage = newImage;
+				this.oldImage = oldImage;
 				
-				duration = c;
-				step = d;
+				this.duration = duration;
+				this.step = step;
 				
 				finished = false;
 				
@@ -602,7 +602,7 @@ namespace TALVIVAN.VODM827017 {
 			}
 		
 		private class FadeTransition : Transition {
-			public FadeTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public FadeTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			public override void Start() {
 				state = 0;
@@ -661,7 +661,7 @@ namespace TALVIVAN.VODM827017 {
 			Rectangle bounds;
 			System.Threading.Timer finishTimer;
 			
-			public CurtainTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public CurtainTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			private void OnFinishTimer( object a ) {
 				if ( !finished ) OnCompleted();
@@ -746,7 +746,7 @@ namespace TALVIVAN.VODM827017 {
 			Rectangle bounds;
 			System.Threading.Timer finishTimer;
 			
-			public WindowTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public WindowTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			private void OnFinishTimer( object a ) {
 				if ( !finished ) OnCompleted();
@@ -811,7 +811,7 @@ namespace TALVIVAN.VODM827017 {
 			Rectangle bounds;
 			System.Threading.Timer finishTimer;
 			
-			public DiamondTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public DiamondTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			private void OnFinishTimer( object a ) {
 				if ( !finished ) OnCompleted();
@@ -893,7 +893,7 @@ namespace TALVIVAN.VODM827017 {
 			Rectangle bounds;
 			System.Threading.Timer finishTimer;
 			
-			public BlindTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public BlindTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			private void OnFinishTimer( object a ) {
 				if ( !finished ) OnCompleted();
@@ -956,7 +956,7 @@ namespace TALVIVAN.VODM827017 {
 			Rectangle bounds;
 			System.Threading.Timer finishTimer;
 			
-			public HorizontalTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public HorizontalTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			private void OnFinishTimer( object a ) {
 				if ( !finished ) OnCompleted();
@@ -1022,7 +1022,7 @@ namespace TALVIVAN.VODM827017 {
 			
 			Bitmap snapshot;
 			
-			public VerticalTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public VerticalTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			public override void Stop() { base.Stop(); if ( snapshot != null ) snapshot.Dispose(); }
 			
@@ -1108,7 +1108,7 @@ namespace TALVIVAN.VODM827017 {
 			
 			Bitmap snapshot;
 			
-			public StarTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public StarTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			public override void Stop() { base.Stop(); if ( snapshot != null ) snapshot.Dispose(); }
 			
@@ -1183,7 +1183,7 @@ namespace TALVIVAN.VODM827017 {
 			
 			Bitmap snapshot;
 			
-			public RoundTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public RoundTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			public override void Stop() { base.Stop(); if ( snapshot != null ) snapshot.Dispose(); }
 			
