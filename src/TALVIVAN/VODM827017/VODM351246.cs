@@ -208,10 +208,7 @@ namespace TALVIVAN.VODM827017 {
 			SetStyle( ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true );
 			}
 		
-		private VODM351246.Transition CreateTransition() {
-			Bitmap a = currentImage;
-			Bitmap b = nextImage;
-			
+		private Transition CreateTransition() {
 			// Transitions work in tens of milliseconds and multiply back by 10. For example, a
 			// TransitionTime of 1000 gives a duration of 100, and an effect runs for 100 * 10 =
 			// 1000 ms. The floor of 1 keeps the effects' divisions by duration * 10 away from
@@ -241,9 +238,8 @@ namespace TALVIVAN.VODM827017 {
 				currentEffect = transitionEffect;
 				}
 			
-			// Create takes the incoming image first and the outgoing one second, which is the
-			// reverse of the local names a and b.
-			return Transition.Create( currentEffect, b, a, transitionDuration, transitionStep );
+			// Create takes the incoming image first and the outgoing one second.
+			return Transition.Create( currentEffect, nextImage, currentImage, transitionDuration, transitionStep );
 			}
 		
 		private bool AdvanceFrame() {
@@ -266,7 +262,7 @@ namespace TALVIVAN.VODM827017 {
 			return true;
 			}
 		
-		private void OnTimerTick( object a, EventArgs b ) {
+		private void OnTimerTick( object sender, EventArgs e ) {
 			// The timer is used one-shot: it is turned off on every tick and re-armed only when
 			// the slide has actually changed.
 			timer1.Enabled = false;
@@ -308,7 +304,7 @@ namespace TALVIVAN.VODM827017 {
 			backgroundWorker1.RunWorkerAsync();
 			}
 		
-		private void OnTransitionWork( object a, DoWorkEventArgs b ) {
+		private void OnTransitionWork( object sender, DoWorkEventArgs e ) {
 			// This is the worker loop, one iteration per frame. Each iteration sleeps one step, so
 			// 1000 ms at 40 ms per step gives 26 frames (i = 0, 40 … 1000). It ends early when
 			// Stop or Dispose clears transitionRunning, or when AdvanceFrame reports that the
@@ -316,7 +312,7 @@ namespace TALVIVAN.VODM827017 {
 			for ( int i = 0; i <= transitionTime && transitionRunning; i += transitionStep ) transitionRunning = AdvanceFrame();
 			}
 		
-		private void OnTransitionWorkCompleted( object a, RunWorkerCompletedEventArgs b ) {
+		private void OnTransitionWorkCompleted( object sender, RunWorkerCompletedEventArgs e ) {
 			// Completion can arrive after the control has been disposed. Touching the timer or
 			// painting then must not happen.
 			if ( IsDisposed ) return;
@@ -345,9 +341,9 @@ namespace TALVIVAN.VODM827017 {
 			timer1.Enabled = true;
 			}
 		
-		private void OnAppearanceChanged( object a, EventArgs b ) { Invalidate(); }
+		private void OnAppearanceChanged( object sender, EventArgs e ) { Invalidate(); }
 		
-		private void OnEnabledStateChanged( object a, EventArgs b ) {
+		private void OnEnabledStateChanged( object sender, EventArgs e ) {
 			// Toggling Enabled always restarts from index 0, because Stop clears started and Start
 			// resets the index.
 			Stop();
@@ -355,14 +351,14 @@ namespace TALVIVAN.VODM827017 {
 			if ( Enabled && !DesignMode ) Start();
 			}
 		
-		private void OnControlMouseEnter( object a, EventArgs b ) {
+		private void OnControlMouseEnter( object sender, EventArgs e ) {
 			// Hovering pauses the countdown only between transitions. A running effect still
 			// completes and re-arms the timer.
 			if ( transition == null ) timer1.Enabled = false;
 			}
 		
-		private void OnControlMouseClick( object a, MouseEventArgs b ) {
-			if ( b.Button != MouseButtons.Left || !started || transition != null ) return;
+		private void OnControlMouseClick( object sender, MouseEventArgs e ) {
+			if ( e.Button != MouseButtons.Left || !started || transition != null ) return;
 			
 			// A left click skips the rest of the delay. Firing after 10 ms lets the next
 			// transition begin almost at once.
@@ -370,7 +366,7 @@ namespace TALVIVAN.VODM827017 {
 			timer1.Enabled = true;
 			}
 		
-		private void OnControlMouseLeave( object a, EventArgs b ) {
+		private void OnControlMouseLeave( object sender, EventArgs e ) {
 			if ( !started || transition != null ) return;
 			
 			// The pause resumes with only what remained of the delay. For example, with a 3000 ms
@@ -380,8 +376,8 @@ namespace TALVIVAN.VODM827017 {
 			timer1.Enabled = true;
 			}
 		
-		private void OnControlMouseDoubleClick( object a, MouseEventArgs b ) {
-			if ( b.Button != MouseButtons.Left ) return;
+		private void OnControlMouseDoubleClick( object sender, MouseEventArgs e ) {
+			if ( e.Button != MouseButtons.Left ) return;
 			
 			// A left double click toggles between running and stopped. The two single clicks
 			// before it may already have requested a skip.
@@ -389,7 +385,7 @@ namespace TALVIVAN.VODM827017 {
 			else Start();
 			}
 		
-		private void OnControlVisibleChanged( object a, EventArgs b ) {
+		private void OnControlVisibleChanged( object sender, EventArgs e ) {
 			if ( DesignMode ) return;
 			
 			if ( !Visible ) Stop();
@@ -416,7 +412,7 @@ namespace TALVIVAN.VODM827017 {
 			if ( imageBorderStyle != BorderStyle.None ) ControlPaint.DrawBorder3D( e.Graphics, bounds, imageBorder3DStyle );
 			}
 		
-		private void OnControlSizeChanged( object a, EventArgs b ) {
+		private void OnControlSizeChanged( object sender, EventArgs e ) {
 			if ( images.Any() && started ) {
 				// The current image is rebuilt for the new size on a later message. This lets the
 				// resize finish first, so GetImage reads the final ClientSize. The old one is released
@@ -430,13 +426,13 @@ namespace TALVIVAN.VODM827017 {
 				}
 			}
 		
-		private void OnImagePropertyChanged( object a, PropertyChangedEventArgs b ) { if ( b.PropertyName == "Image" ) BeginInvoke( new MethodInvoker( () => { Invalidate(); } ) ); }
+		private void OnImagePropertyChanged( object sender, PropertyChangedEventArgs e ) { if ( e.PropertyName == "Image" ) BeginInvoke( new MethodInvoker( () => { Invalidate(); } ) ); }
 		
-		public VODM351246( IEnumerable<Bitmap> Images ) : this() { images = new List<VODM831931>( Images.Select( VODM351246.ToImageItem ) ); }
+		public VODM351246( IEnumerable<Bitmap> Images ) : this() { images = new List<VODM831931>( Images.Select( ToImageItem ) ); }
 		
 		private static VODM831931 ToImageItem( Bitmap a ) { return a; }
 		
-		private void OnControlLoad( object a, EventArgs b ) {
+		private void OnControlLoad( object sender, EventArgs e ) {
 			if ( DesignMode ) return;
 			
 			BeginInvoke( new MethodInvoker( () => {
@@ -455,12 +451,12 @@ namespace TALVIVAN.VODM827017 {
 				} ) );
 			}
 		
-		Bitmap GetImage( int a ) {
+		Bitmap GetImage( int index ) {
 			// A negative index, an index past the end, or a null entry yields null. The caller
 			// treats that as "no image" and swaps without an effect.
-			if ( a < 0 || a >= images.Count || images[ a ] == null ) return null;
+			if ( index < 0 || index >= images.Count || images[ index ] == null ) return null;
 			
-			Bitmap source = images[ a ].rcX8WgM3Jm9wzm2ryiY();
+			Bitmap source = images[ index ].rcX8WgM3Jm9wzm2ryiY();
 			
 			// With a zero-sized client area, the source is returned as it is instead of creating a
 			// 0×0 bitmap.
@@ -478,20 +474,20 @@ namespace TALVIVAN.VODM827017 {
 			return result;
 			}
 		
-		Point GetAlignedLocation( Size a, Size b ) {
+		Point GetAlignedLocation( Size imageSize, Size boxSize ) {
 			// The default is centered. For example, a 200 px wide image in a 500 px box starts at
 			// x = 150. A left alignment gives 0 and a right alignment gives 300. An image larger
 			// than the box gets a negative offset and is cropped on both sides.
-			int x = ( b.Width - a.Width ) / 2;
-			int y = ( b.Height - a.Height ) / 2;
+			int x = ( boxSize.Width - imageSize.Width ) / 2;
+			int y = ( boxSize.Height - imageSize.Height ) / 2;
 			
 			// ContentAlignment values are single bit flags, so one mask per column or row picks
 			// out left, right, top or bottom.
 			if ( ( imageAlignment & ( ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft ) ) != 0 ) x = 0;
-			else if ( ( imageAlignment & ( ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight ) ) != 0 ) x = b.Width - a.Width;
+			else if ( ( imageAlignment & ( ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight ) ) != 0 ) x = boxSize.Width - imageSize.Width;
 			
 			if ( ( imageAlignment & ( ContentAlignment.TopLeft | ContentAlignment.TopCenter | ContentAlignment.TopRight ) ) != 0 ) y = 0;
-			else if ( ( imageAlignment & ( ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight ) ) != 0 ) y = b.Height - a.Height;
+			else if ( ( imageAlignment & ( ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight ) ) != 0 ) y = boxSize.Height - imageSize.Height;
 			
 			return new Point( x, y );
 			}
@@ -546,45 +542,45 @@ namespace TALVIVAN.VODM827017 {
 			public abstract void Draw( Graphics a );
 			public abstract void ReplaceImages( Bitmap a, Bitmap b );
 			
-			public static Transition Create( VODM495403 a, Bitmap b, Bitmap c, int d, int e ) {
-				switch ( a ) {
+			public static Transition Create( VODM495403 effect, Bitmap newImage, Bitmap oldImage, int duration, int step ) {
+				switch ( effect ) {
 					case VODM495403.Fall:
-						return new FadeTransition( b, c, d, e );
+						return new FadeTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Star:
-						return new StarTransition( b, c, d, e );
+						return new StarTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Round:
-						return new RoundTransition( b, c, d, e );
+						return new RoundTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Diamond:
-						return new DiamondTransition( b, c, d, e );
+						return new DiamondTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Curtain:
-						return new CurtainTransition( b, c, d, e );
+						return new CurtainTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Window:
-						return new WindowTransition( b, c, d, e );
+						return new WindowTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Vertical:
-						return new VerticalTransition( b, c, d, e );
+						return new VerticalTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Horizontal:
-						return new HorizontalTransition( b, c, d, e );
+						return new HorizontalTransition( newImage, oldImage, duration, step );
 					
 					case VODM495403.Blind:
-						return new BlindTransition( b, c, d, e );
+						return new BlindTransition( newImage, oldImage, duration, step );
 					}
 				
-				return new FadeTransition( b, c, d, e );
+				return new FadeTransition( newImage, oldImage, duration, step );
 				}
 			
-			public Transition( Bitmap a, Bitmap b, int c, int d ) {
-				newImage = a;
-				oldImage = b;
+			public Transition( Bitmap newImage, Bitmap oldImage, int duration, int step ) {
+				this.newImage = newImage;
+				this.oldImage = oldImage;
 				
-				duration = c;
-				step = d;
+				this.duration = duration;
+				this.step = step;
 				
 				finished = false;
 				
@@ -606,7 +602,7 @@ namespace TALVIVAN.VODM827017 {
 			}
 		
 		private class FadeTransition : Transition {
-			public FadeTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public FadeTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			public override void Start() {
 				state = 0;
@@ -665,7 +661,7 @@ namespace TALVIVAN.VODM827017 {
 			Rectangle bounds;
 			System.Threading.Timer finishTimer;
 			
-			public CurtainTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public CurtainTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			private void OnFinishTimer( object a ) {
 				if ( !finished ) OnCompleted();
@@ -750,7 +746,7 @@ namespace TALVIVAN.VODM827017 {
 			Rectangle bounds;
 			System.Threading.Timer finishTimer;
 			
-			public WindowTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public WindowTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			private void OnFinishTimer( object a ) {
 				if ( !finished ) OnCompleted();
@@ -815,7 +811,7 @@ namespace TALVIVAN.VODM827017 {
 			Rectangle bounds;
 			System.Threading.Timer finishTimer;
 			
-			public DiamondTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public DiamondTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			private void OnFinishTimer( object a ) {
 				if ( !finished ) OnCompleted();
@@ -897,7 +893,7 @@ namespace TALVIVAN.VODM827017 {
 			Rectangle bounds;
 			System.Threading.Timer finishTimer;
 			
-			public BlindTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public BlindTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			private void OnFinishTimer( object a ) {
 				if ( !finished ) OnCompleted();
@@ -960,7 +956,7 @@ namespace TALVIVAN.VODM827017 {
 			Rectangle bounds;
 			System.Threading.Timer finishTimer;
 			
-			public HorizontalTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public HorizontalTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			private void OnFinishTimer( object a ) {
 				if ( !finished ) OnCompleted();
@@ -1026,7 +1022,7 @@ namespace TALVIVAN.VODM827017 {
 			
 			Bitmap snapshot;
 			
-			public VerticalTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public VerticalTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			public override void Stop() { base.Stop(); if ( snapshot != null ) snapshot.Dispose(); }
 			
@@ -1112,7 +1108,7 @@ namespace TALVIVAN.VODM827017 {
 			
 			Bitmap snapshot;
 			
-			public StarTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public StarTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			public override void Stop() { base.Stop(); if ( snapshot != null ) snapshot.Dispose(); }
 			
@@ -1187,7 +1183,7 @@ namespace TALVIVAN.VODM827017 {
 			
 			Bitmap snapshot;
 			
-			public RoundTransition( Bitmap a, Bitmap b, int c, int d ) : base( a, b, c, d ) { }
+			public RoundTransition( Bitmap newImage, Bitmap oldImage, int duration, int step ) : base( newImage, oldImage, duration, step ) { }
 			
 			public override void Stop() { base.Stop(); if ( snapshot != null ) snapshot.Dispose(); }
 			
