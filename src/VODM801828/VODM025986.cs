@@ -140,7 +140,6 @@ namespace VODM801828
 
 		private void InitializeComponent()
 		{
-			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(VODM025986));
 			this.toolStrip = new ToolStrip();
 			this.imagePanel = new Panel();
 			this.modeButton1 = new ToolStripButton();
