@@ -28,7 +28,7 @@ namespace Interop
 		/// </summary>
 		public void Read(byte[] buffer, int count, IntPtr bytesRead)
 		{
-			this.stream.Position = (long)this.position;
+			this.stream.Position = this.position;
 			if (this.stream.Read(buffer, 0, count) != count)
 			{
 				throw Marshal.GetExceptionForHR(-2147287037);
@@ -42,7 +42,7 @@ namespace Interop
 
 		public void Write(byte[] buffer, int count, IntPtr bytesWritten)
 		{
-			this.stream.Position = (long)this.position;
+			this.stream.Position = this.position;
 			this.stream.Write(buffer, 0, count);
 			this.position += count;
 			if (bytesWritten != IntPtr.Zero)
@@ -75,7 +75,7 @@ namespace Interop
 				this.position = (int)offset;
 				break;
 			case 1:
-				if (offset + (long)this.position > length)
+				if (offset + this.position > length)
 				{
 					throw Marshal.GetExceptionForHR(-2147287029);
 				}
@@ -94,7 +94,7 @@ namespace Interop
 			}
 			if (newPosition != IntPtr.Zero)
 			{
-				Marshal.WriteInt64(newPosition, (long)this.position);
+				Marshal.WriteInt64(newPosition, this.position);
 				return;
 			}
 		}
