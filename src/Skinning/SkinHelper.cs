@@ -408,7 +408,7 @@ namespace Skinning
 						{
 							// The sample point is 4 px right of and 3 px below the tab's top-left
 							// corner, and it must fall inside the control's bitmap.
-							Color transparencyKey = bitmap.GetPixel((int)Math.Round((double)(((TabControl)control).GetTabRect(i).Left + 4)), (int)Math.Round((double)(((TabControl)control).GetTabRect(i).Top + 3)));
+							Color transparencyKey = bitmap.GetPixel(((TabControl)control).GetTabRect(i).Left + 4, ((TabControl)control).GetTabRect(i).Top + 3);
 							bitmap2.MakeTransparent(transparencyKey);
 							((TabControl)control).ImageList.Images[0] = bitmap2;
 							((TabControl)control).TabPages[i].ImageIndex = -1;
@@ -455,7 +455,7 @@ namespace Skinning
 
 		private static int GetAlpha(Color color)
 		{
-			return (int)color.A;
+			return color.A;
 		}
 
 		private static int GetAlphaThreshold()
