@@ -21,7 +21,7 @@ namespace JALVALIX
         public static Form CreateLoginWindow()
         {
             Form frmLogin = new Form();
-            frmLogin.Text = "登录 - " + VODM856951.VODM406879;
+            frmLogin.Text = "登录 - " + ProgramContext.m_strProgramName;
             frmLogin.ClientSize = new Size(420, 60);
             frmLogin.StartPosition = FormStartPosition.CenterScreen;
             VODM726724 ucLogin = new VODM726724();
@@ -29,7 +29,7 @@ namespace JALVALIX
             frmLogin.Controls.Add(ucLogin);
 
             Form frmBar = new Form();
-            frmBar.Text = VODM856951.VODM406879;
+            frmBar.Text = ProgramContext.m_strProgramName;
             frmBar.StartPosition = FormStartPosition.Manual;
             frmBar.Location = new Point(0, 0);
             frmBar.ClientSize = new Size(800, 300);
@@ -37,8 +37,8 @@ namespace JALVALIX
             frmBar.FormClosed += delegate { Application.Exit(); };
             frmLogin.Shown += delegate { frmBar.Show(frmLogin); };
 
-            VODM856951.VODM114992 = frmLogin;
-            VODM856951.VODM124720 = frmBar;
+            ProgramContext.m_frmLoginWindow = frmLogin;
+            ProgramContext.m_frmBarWindow = frmBar;
             return frmLogin;
         }
     }

@@ -14,7 +14,7 @@ namespace BRATEVIO
         /// </summary>
         public OleDbConnection VODM292044;
 
-        public string VODM854365;
+        public string m_strEmail;
 
         public VODM418617 VODM755273;
 

@@ -2,7 +2,7 @@ using System;
 
 namespace Coupons
 {
-    //默认值（VODM113806.aa 读的是同一个值）
+    //默认值（VODM113806.DefaultValues 读的是同一个值）
     public static class Defaults
     {
         public static readonly DateTime fieldimpl7;

@@ -10,7 +10,7 @@ namespace JALVALIX
 {
     public class VODM105238 : Form
     {
-        private VODM830658 m_product;
+        private ProductInfo m_product;
         private System.ComponentModel.IContainer components;
         private VODM391521 couponControl;
         private VODM778346 toolPanel;
@@ -27,7 +27,7 @@ namespace JALVALIX
         /// The product is stored after InitializeComponent, so designer-time handlers that run
         /// during initialisation see m_product as null.
         /// </summary>
-        public VODM105238(VODM830658 product)
+        public VODM105238(ProductInfo product)
         {
             InitializeComponent();
             m_product = product;

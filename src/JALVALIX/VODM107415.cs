@@ -71,7 +71,7 @@ namespace JALVALIX
         {
             // Passes this control, the repeater's current menu item and the label text to the
             // shared handler, so the label must hold the caption the handler expects.
-            VODM113806.VODM856951.VODM585212(this, cinemaRepeater1.MenuItemIn, toolStripLabel1.Text);
+            VODM113806.ProgramContext.ShowPlugin(this, cinemaRepeater1.MenuItemIn, toolStripLabel1.Text);
         }
 
         #endregion
@@ -86,17 +86,17 @@ namespace JALVALIX
             {
                 // BeginInvoke queues the same method on the UI thread and returns at once, so the
                 // label text may change after this call has returned.
-                statusStrip1.BeginInvoke(new VODM113806.VODM335789(UpdatePluginCount));
+                statusStrip1.BeginInvoke(new VODM113806.Callback(UpdatePluginCount));
             }
             else
             {
                 //插件数量
-                int nCount = VODM113806.VODM856951.VODM209076();
+                int nCount = VODM113806.ProgramContext.GetPluginCount();
                 // The count is read again for the text below, so the shown number can differ from
                 // the one tested here if plugins change in between.
                 if (nCount > 0)
                 {
-                    toolStripButton1.Text = String.Format("{0}项应用程序...", VODM113806.VODM856951.VODM209076());
+                    toolStripButton1.Text = String.Format("{0}项应用程序...", VODM113806.ProgramContext.GetPluginCount());
                 }
                 else
                 {
@@ -117,11 +117,11 @@ namespace JALVALIX
             {
                 if (cinemaRepeater1.InvokeRequired)
                 {
-                    cinemaRepeater1.BeginInvoke(new VODM113806.VODM335789(ClearMenuItemUI));
+                    cinemaRepeater1.BeginInvoke(new VODM113806.Callback(ClearMenuItemUI));
                 }
                 if (statusStrip1.InvokeRequired)
                 {
-                    statusStrip1.BeginInvoke(new VODM113806.VODM335789(ClearMenuItemUI));
+                    statusStrip1.BeginInvoke(new VODM113806.Callback(ClearMenuItemUI));
                 }
             }
             else
@@ -137,8 +137,8 @@ namespace JALVALIX
                     {
                         // Any tagged status item is assumed to carry a plugin id; a Tag of another
                         // type would throw here.
-                        VODM113806.VODM716845 pidParent = (VODM113806.VODM716845)statusStrip1.Items[i].Tag;
-                        if (pidParent.m_strType == VODM113806.VODM856951.VODM196924)
+                        VODM113806.PluginId pidParent = (VODM113806.PluginId)statusStrip1.Items[i].Tag;
+                        if (pidParent.m_strType == VODM113806.ProgramContext.MenuPluginType)
                         {
                             statusStrip1.Items.RemoveAt(i);
                         }
@@ -151,12 +151,12 @@ namespace JALVALIX
         /// 绑定插件到用户界面
         /// </summary>
         /// <param name="pid">插件标识</param>
-        private void BindPlugin(VODM113806.VODM716845 pid)
+        private void BindPlugin(VODM113806.PluginId pid)
         {
             // Only menu-type plugins are bound; every other type is ignored silently.
             switch (pid.m_strType)
             {
-                case VODM113806.VODM856951.VODM196924:
+                case VODM113806.ProgramContext.MenuPluginType:
                     BindMenuPlugin(pid);
                     break;
                 default:
@@ -168,13 +168,13 @@ namespace JALVALIX
         /// 绑定菜单插件
         /// </summary>
         /// <param name="pid">插件标识</param>
-        private void BindMenuPlugin(VODM113806.VODM716845 pid)
+        private void BindMenuPlugin(VODM113806.PluginId pid)
         {
             if (this.InvokeRequired)
             {
                 // Invoke blocks the caller until binding is done, so LoadPluginToUI's loop keeps
                 // plugin order even when called off the UI thread.
-                this.Invoke(new VODM113806.VODM196296<VODM113806.VODM716845>(BindMenuPlugin), new object[] { pid });
+                this.Invoke(new VODM113806.VODM196296<VODM113806.PluginId>(BindMenuPlugin), new object[] { pid });
             }
             else
             {
@@ -205,8 +205,8 @@ namespace JALVALIX
             ClearMenuItemUI();
 
             //绑定新的菜单插件-按钮!
-            List<VODM113806.VODM716845> lstPids = VODM113806.VODM856951.VODM793087();
-            foreach (VODM113806.VODM716845 pidTemp in lstPids)
+            List<VODM113806.PluginId> lstPids = VODM113806.ProgramContext.GetMenuPlugins();
+            foreach (VODM113806.PluginId pidTemp in lstPids)
             {
                 BindPlugin(pidTemp);
             }
@@ -221,7 +221,7 @@ namespace JALVALIX
         /// <param name="pid">插件标识</param>
         /// <param name="strTitle">标题</param>
         /// <returns>有标题时为真</returns>
-        public bool VODM513810(VODM113806.VODM716845 pid, out String strTitle)
+        public bool VODM513810(VODM113806.PluginId pid, out String strTitle)
         {
             strTitle = ((System.Windows.Forms.Control)pid.m_pidConfigObj).Text;
             return !String.IsNullOrEmpty(strTitle);
@@ -333,8 +333,8 @@ namespace JALVALIX
             }
 
             //2.处理坐标
-            int nNewLocationX = VODM113806.VODM856951.VODM457641("lastLocationX", m_nLocationX);
-            int nNewLocationY = VODM113806.VODM856951.VODM457641("lastLocationY", m_nShowHeight);
+            int nNewLocationX = VODM113806.ProgramContext.GetIntSetting("lastLocationX", m_nLocationX);
+            int nNewLocationY = VODM113806.ProgramContext.GetIntSetting("lastLocationY", m_nShowHeight);
             if (this.Location.X != nNewLocationX || this.Location.Y != nNewLocationY)
             {
                 this.Location = new Point(nNewLocationX, nNewLocationY);
@@ -351,12 +351,12 @@ namespace JALVALIX
             if (VODM914302.VODM514229() == DialogResult.OK)
             {
                 //清除工具列文件
-                String strToolStrips = VODM113806.VODM856951.VODM324578("Config");
+                String strToolStrips = VODM113806.ProgramContext.GetProgramFolder("Config");
                 // File.Delete does nothing when the file is absent, but throws if the folder does
                 // not exist.
-                System.IO.File.Delete(strToolStrips + VODM113806.VODM856951.VODM365278);
-                VODM113806.VODM856951.VODM518680.VODM003622("ep0k1U0i2Yr3pOxl4Xt5");
-                VODM523162.VODM096097.VODM117414.VODM711185("您的配置已经清理，请退出《" + VODM113806.VODM856951.VODM406879 + "》重新启动程序完成清理！", "清理提示");
+                System.IO.File.Delete(strToolStrips + VODM113806.ProgramContext.m_strConfigFileName);
+                VODM113806.ProgramContext.ConfigFile.RemoveSetting("ep0k1U0i2Yr3pOxl4Xt5");
+                VODM523162.VODM096097.VODM117414.VODM711185("您的配置已经清理，请退出《" + VODM113806.ProgramContext.m_strProgramName + "》重新启动程序完成清理！", "清理提示");
             }
         }
 
@@ -370,7 +370,7 @@ namespace JALVALIX
         private void 插件重启(object sender, EventArgs e)
         {
             //重启插件
-            VODM113806.VODM856951.VODM072939();
+            VODM113806.ProgramContext.RestartPlugins();
 
             //重新加载插件菜单（之前的菜单、界面全部消失了）
             LoadPluginToUI();
@@ -379,7 +379,7 @@ namespace JALVALIX
         //重启程序
         private void 程序重启(object sender, EventArgs e)
         {
-            VODM113806.VODM856951.VODM349695();
+            VODM113806.ProgramContext.RestartProgram();
         }
         #endregion
 
@@ -471,7 +471,7 @@ namespace JALVALIX
             // toolStripLabel1
             // 
             this.toolStripLabel1.Name = "toolStripLabel1";
-            this.toolStripLabel1.Text = VODM113806.VODM856951.VODM406879;
+            this.toolStripLabel1.Text = VODM113806.ProgramContext.m_strProgramName;
             // 
             // splitContainer1
             // 

@@ -23,7 +23,7 @@ namespace JALVALIX
         /// <summary>
         /// Built for a single order passed in by the caller.
         /// </summary>
-        public VODM124929(VODM113806.VODM146289 order)
+        public VODM124929(VODM113806.Order order)
         {
         }
 

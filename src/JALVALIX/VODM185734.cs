@@ -10,7 +10,7 @@ namespace JALVALIX
     public class VODM185734 : UserControl
     {
         string m_strText;
-        VODM830658 m_product;
+        ProductInfo m_product;
         public int VODM701994;
         VODM113806.VODM814795 m_convTarget;
         VODM113806.VODM814795 m_convThread;
@@ -57,7 +57,7 @@ namespace JALVALIX
         }
 
         // 담당자 글을 쓰거나 답변을 달기위함
-        public void VODM679478(VODM113806.VODM814795.VODM141711 ect, VODM830658 product, VODM814795 convTarget, VODM814795 convThread, bool bCreate)
+        public void VODM679478(VODM113806.VODM814795.VODM141711 ect, ProductInfo product, VODM814795 convTarget, VODM814795 convThread, bool bCreate)
         {
             
         }    

@@ -85,7 +85,7 @@ namespace JALVALIX
             //按插件管理的菜单重建节点
             base.SelectedNodes.Clear();
             base.Nodes.Clear();
-            foreach (VODM843074 pid in VODM856951.VODM855575().VODM903340())
+            foreach (VODM843074 pid in ProgramContext.GetPluginManager().GetPluginMenus())
             {
                 VODM641725 tkj = new VODM641725();
                 tkj.Text = pid.m_strPidSUID;
@@ -166,7 +166,7 @@ namespace JALVALIX
             {
                 // Nodes whose Tag is not this id type make the as-cast null and throw here;
                 // untagged nodes are skipped.
-                if (tkj.Tag != null && (tkj.Tag as VODM843074).VODM953834)
+                if (tkj.Tag != null && (tkj.Tag as VODM843074).m_bVisible)
                 {
                     lstSelect.Add(tkj);
                 }
@@ -183,13 +183,13 @@ namespace JALVALIX
             List<VODM843074> lstHiddens = new List<VODM843074>();
 
             //找到当前应用程序所有隐藏清单
-            VODM254322 pm = VODM856951.VODM855575();
+            PluginManager pm = ProgramContext.GetPluginManager();
             if (pm != null)
             {
-                List<VODM843074> lstPids = pm.VODM903340();
+                List<VODM843074> lstPids = pm.GetPluginMenus();
                 foreach (VODM843074 pidTemp in lstPids)
                 {
-                    if (!pidTemp.VODM953834)
+                    if (!pidTemp.m_bVisible)
                     {
                         lstHiddens.Add(pidTemp);
                     }
@@ -286,11 +286,11 @@ namespace JALVALIX
                         {
                             tkj.Collapse();
                             VODM843074 pid = (VODM843074)tkj.Tag;
-                            if (pid.VODM330600 != null)
+                            if (pid.m_strToolbarName != null)
                             {
                                 // Swaps every "Tool" in the name for "Menu" to map the toolbar name
                                 // to the menu name.
-                                lst.Add(pid.VODM330600.Replace("Tool", "Menu"));
+                                lst.Add(pid.m_strToolbarName.Replace("Tool", "Menu"));
                             }
                             else
                             {

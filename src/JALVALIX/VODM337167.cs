@@ -64,11 +64,11 @@ namespace JALVALIX
         }
 
         /// <summary>
-        /// Always returns a new, empty VODM146289 whatever order number is given, never null.
+        /// Always returns a new, empty Order whatever order number is given, never null.
         /// </summary>
-        public VODM146289 VODM759336(int nOrderNum)
+        public Order VODM759336(int nOrderNum)
         {
-            return new VODM146289();
+            return new Order();
         }
 
         private void ordList_SelectedIndexChanged(object sender, EventArgs e)

@@ -7,9 +7,9 @@ namespace JALVALIX
     public class VODM407552 : Form
     {
         //쿠폰을 관리할 상품
-        VODM830658 m_product;
+        ProductInfo m_product;
 
-        public DialogResult ShowDialog(IWin32Window owner, VODM830658 product)
+        public DialogResult ShowDialog(IWin32Window owner, ProductInfo product)
         {
             m_product = product;
             return ShowDialog(owner);

@@ -6,7 +6,7 @@ namespace JALVALIX
 {
     public class VODM455027 : UserControl
     {
-        private VODM698438 m_coupon;
+        private CouponData m_coupon;
         private VODM625328 m_couponInfo;
         private System.ComponentModel.IContainer components;
         private Label label1;
@@ -66,7 +66,7 @@ namespace JALVALIX
         /// Takes a coupon object. The overload below takes store and coupon ids instead. Neither
         /// stores anything in m_coupon or m_couponInfo.
         /// </summary>
-        public void VODM252249(VODM698438 coupon)
+        public void VODM252249(CouponData coupon)
         {
 
         }
@@ -87,7 +87,7 @@ namespace JALVALIX
         /// <summary>
         /// Always returns null, so callers receive no coupon from the editor.
         /// </summary>
-        public VODM698438 VODM330924()
+        public CouponData VODM330924()
         {
             return null;
         }

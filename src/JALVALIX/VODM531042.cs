@@ -26,7 +26,7 @@ namespace JALVALIX
         /// <summary>
         /// Builds the dialog from a coupon object the caller already holds.
         /// </summary>
-        public VODM531042(VODM113806.VODM698438 coupon)
+        public VODM531042(VODM113806.CouponData coupon)
         {
         }
 

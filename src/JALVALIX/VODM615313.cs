@@ -66,7 +66,7 @@ namespace JALVALIX
 
         }
 
-        private void ProcessTotalText(List<VODM830658> lstProduct)
+        private void ProcessTotalText(List<ProductInfo> lstProduct)
         {
 
         }

@@ -58,7 +58,7 @@ namespace JALVALIX
         DateTime m_dtLastConinForm = System.DateTime.Now;
 
         //厂商标识
-        VODM113806.VODM830658 m_productBase = null;
+        VODM113806.ProductInfo m_productBase = null;
 
         //收费序列
         int m_nFeeSequence = 0;
@@ -86,7 +86,7 @@ namespace JALVALIX
         /// <summary>
         /// 插入一条新记录
         /// </summary>
-        public void VODM990601(VODM113806.VODM830658 product)
+        public void VODM990601(VODM113806.ProductInfo product)
         {
             //数据处理
             m_productBase = product;
@@ -103,13 +103,13 @@ namespace JALVALIX
         private void LoadPanels()
         {
             //标尺显示
-            tabStatus.Visible = VODM113806.VODM856951.VODM981169("showRuler", false);
+            tabStatus.Visible = VODM113806.ProgramContext.GetBoolSetting("showRuler", false);
 
             //装载圆角效果
             VODM665651.VODM912160(splitContainer4, lstModel);
 
             //店内显示
-            ucContent.VODM718528(VODM113806.VODM856951.VODM172620(VODM637193.VODM658525.点击都不是));
+            ucContent.VODM718528(VODM113806.ProgramContext.GetEnumText(VODM637193.VODM658525.点击都不是));
             // Fill docking is laid out after Top siblings, so the content fills the space the
             // top-docked tree leaves.
             splitContainer1.Panel2.Controls.Add(ucContent);
@@ -139,7 +139,7 @@ namespace JALVALIX
 
             if (this.InvokeRequired)
             {
-                this.Invoke(new VODM113806.VODM335789(RefreshWindow));
+                this.Invoke(new VODM113806.Callback(RefreshWindow));
             }
             else
             {

@@ -197,26 +197,26 @@ namespace JALVALIX
             if (m_infoPerson != null )
             {
                 //加载插件清单
-                VODM113806.VODM254322 pm = VODM113806.VODM856951.VODM855575();
+                VODM113806.PluginManager pm = VODM113806.ProgramContext.GetPluginManager();
                 // The handler is attached on every click, so repeated logins on the same manager
                 // call OnLoginFinished more than once.
-                pm.VODM102688 += OnLoginFinished;
+                pm.LoginCompleted += OnLoginFinished;
 
                 //查账账号
                 if (VODM532498(m_infoPerson.VODM435094))
                 {
                     //隐藏登录窗口
-                    if (VODM113806.VODM856951.VODM114992 != null)
+                    if (VODM113806.ProgramContext.m_frmLoginWindow != null)
                     {
                         // Hides the owner form directly on the UI thread, otherwise queues Hide
                         // onto it.
                         if (!this.InvokeRequired)
                         {
-                            VODM856951.VODM124720.Owner.Hide();
+                            ProgramContext.m_frmBarWindow.Owner.Hide();
                         }
                         else
                         {
-                            VODM113806.VODM856951.VODM124720.Owner.BeginInvoke(new VODM113806.VODM335789(VODM113806.VODM856951.VODM124720.Owner.Hide));
+                            VODM113806.ProgramContext.m_frmBarWindow.Owner.BeginInvoke(new VODM113806.Callback(VODM113806.ProgramContext.m_frmBarWindow.Owner.Hide));
                         }
                     }
 
@@ -237,7 +237,7 @@ namespace JALVALIX
             if (e.VODM844125)
             {
                 //升级提示
-                if (VODM113806.VODM856951.VODM133760(e.VODM172140, e.VODM062157))
+                if (VODM113806.ProgramContext.IsNewerVersion(e.VODM172140, e.VODM062157))
                 {
                     //有最新版
                     VODM067081.VODM081921(e.VODM090473, e.VODM550172(e.VODM360699), "升级提示");

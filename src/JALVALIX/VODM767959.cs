@@ -37,7 +37,7 @@ namespace JALVALIX
         private bool loaded;
         private VODM020334 posting;
         private VODM864378 store;
-        private List<VODM113806.VODM830658> products;
+        private List<VODM113806.ProductInfo> products;
         private DateTime sendTime;
 
         protected override void Dispose(bool disposing)
@@ -162,7 +162,7 @@ namespace JALVALIX
         /// Starts posting on a new thread so the form stays responsive while the database rows are
         /// written. Nothing is started when no store has been set or the product list is empty.
         /// </summary>
-        public void VODM844914(List<VODM113806.VODM830658> lstProduct)
+        public void VODM844914(List<VODM113806.ProductInfo> lstProduct)
         {
             // The store id is written into every row, so posting without a store is refused up
             // front.
@@ -183,7 +183,7 @@ namespace JALVALIX
         /// Runs off the UI thread. For each post it writes one header row plus one row per product
         /// in a single transaction, so a post's rows are either all stored or none.
         /// </summary>
-        public void VODM332357(List<VODM113806.VODM830658> lstProduct)
+        public void VODM332357(List<VODM113806.ProductInfo> lstProduct)
         {
             int nProduct, nPostingRange, nMessengerAppNo;
             // Each run keeps its own posting and send time, even while an earlier run is still going.

@@ -188,7 +188,7 @@ namespace VODM113806
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM653713(ref int nMinPrice, ref int nMaxprice, ref int nAveragePrice, ref int nAverageSaved) 
+        public void GetPriceStatistics(ref int nMinPrice, ref int nMaxprice, ref int nAveragePrice, ref int nAverageSaved) 
         {
         }
 

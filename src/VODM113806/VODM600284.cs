@@ -37,7 +37,7 @@ namespace VODM113806
         public int VODM279702;
         public int VODM959264;
         public int VODM259730;
-        public int VODM547254;
+        public int m_nCouponAmount;
         public int VODM217634;
         public int VODM239398;
         public int VODM279599;

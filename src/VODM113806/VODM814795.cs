@@ -6,7 +6,7 @@ namespace VODM113806
     /// marketplace choice
     /// combines review with marketplace choice
     /// </summary>
-    public class VODM814795 : VODM387902
+    public class VODM814795 : MarketplaceChoiceBase
     {
         /// <summary>
         /// The same offset is added on both the code side and the stored procedure side, so
@@ -43,34 +43,34 @@ namespace VODM113806
         /// <summary>
         /// used for viewing list
         /// </summary>
-        public List<VODM814795> VODM941030;
+        public List<VODM814795> m_lstViewList;
 
         /// <summary>
         /// in the view list results (eg member selection), is this record checked or not
         /// </summary>
-        public bool VODM404791;
+        public bool m_bRecordChecked;
 
         /// <summary>
         /// selection back office id
         /// eg the id inside CustomSelections as opposed to Selection in the xml, used to look the record up
         /// </summary>
-        public int VODM435058;
+        public int m_nSelectionId;
 
         /// <summary>
         /// maximum # of choices in the list (more would make it 'choice')
         /// eg max = 3, picks 3 out of 100
         /// </summary>
-        public int VODM848881;
+        public int m_nMaxChoices;
 
         /// <summary>
         /// id of parent to look up parentassocname if this is a subqualifier
         /// </summary>
-        public int VODM074005;
+        public int m_nParentId;
 
         /// <summary>
         /// singlequalifier button click id
         /// </summary>
-        public int VODM963439;
+        public int m_nButtonClickId;
 
         /// <summary>
         /// Plain field, so an assigned value is kept, unlike the properties below.
@@ -81,7 +81,7 @@ namespace VODM113806
         /// Empty body; the where clause, the id and the values are not used.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void VODM259873( string strWhereClause, int VODM414834, params int[] values ) 
+        public void VODM259873( string strWhereClause, int nId, params int[] values ) 
         {}
 
         /// <summary>

@@ -51,10 +51,10 @@ namespace VODM113806
         public string VODM017495;
         public string VODM984493;
         public string VODM994560;
-        public int VODM850904;
+        public int m_nTotalPrice;
         public int VODM524593;
         public int VODM956096;
-        public string VODM291999;
+        public string m_strFullName;
         public string VODM989746;
         public string VODM316444;
         public int VODM981328;
@@ -76,9 +76,9 @@ namespace VODM113806
         /// <summary>
         /// 菜单：界面显示中，标识，工具栏名称
         /// </summary>
-        public bool VODM953834;
+        public bool m_bVisible;
         public string m_strPidSUID;
-        public string VODM330600;
+        public string m_strToolbarName;
 
         #endregion Fields
 

@@ -13,7 +13,7 @@ namespace VODM113806
         /// to be compatible with legacy shopping cart, some txs cant be edited
         /// A example of disable-editing is to activate a domainname
         /// </summary>
-        public bool VODM508905
+        public bool EditingDisabled
         {
             // Always reads true, so every transaction counts as not editable whatever was
             // assigned.
@@ -25,7 +25,7 @@ namespace VODM113806
         /// <summary>
         /// id of preapproved transaction, used in auto-renewal
         /// </summary>
-        public int VODM762438
+        public int PreapprovedTransactionId
         {
             // Always 0, so no preapproved transaction id is ever reported.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -43,7 +43,7 @@ namespace VODM113806
         /// <summary>
         /// Always reads 0; an assigned minimum is not kept.
         /// </summary>
-        public int VODM807510// min pusches
+        public int MinPushes// min pusches
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get { return 0; }
@@ -53,7 +53,7 @@ namespace VODM113806
         /// <summary>
         /// Always reads 0; an assigned minimum is not kept.
         /// </summary>
-        public int VODM072460// min follows
+        public int MinFollows// min follows
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get { return 0; }
@@ -63,7 +63,7 @@ namespace VODM113806
         /// <summary>
         /// Always reads 0; an assigned maximum is not kept.
         /// </summary>
-        public int VODM599577// maximum opportunity to backout
+        public int MaxBackouts// maximum opportunity to backout
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get { return 0; }
@@ -79,12 +79,12 @@ namespace VODM113806
         }
 
         /// <summary>
-        /// The three date properties all return aa.fieldimpl7 and ignore assignments.
+        /// The three date properties all return DefaultValues.fieldimpl7 and ignore assignments.
         /// </summary>
         public DateTime VODM390162
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get{ return aa.fieldimpl7; }
+            get{ return DefaultValues.fieldimpl7; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set{}
         }
@@ -92,7 +92,7 @@ namespace VODM113806
         public DateTime VODM040647
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get{ return aa.fieldimpl7; }
+            get{ return DefaultValues.fieldimpl7; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set{}
         }
@@ -100,7 +100,7 @@ namespace VODM113806
         public DateTime VODM830249
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get{ return aa.fieldimpl7; }
+            get{ return DefaultValues.fieldimpl7; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set{}
         }

@@ -3,7 +3,7 @@ namespace VODM113806
     /// <summary>
     /// base of a marketplace choice
     /// </summary>
-    public class VODM387902 : VODM912353.VODM181525
+    public class MarketplaceChoiceBase : VODM912353.VODM181525
     {
         /// <summary>
         /// Empty body; derived classes calling it get no base behavior.

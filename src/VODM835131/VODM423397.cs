@@ -13,9 +13,9 @@ namespace VODM835131
             /// A field layout that duplicates VODM980872, though the two are separate types and do
             /// not convert into each other.
             /// </summary>
-            public string VODM291999;
+            public string m_strFullName;
 
-            public string VODM854365;
+            public string m_strEmail;
 
             public string VODM448502;
 

@@ -18,7 +18,7 @@ namespace VODM835131
 		public bool VODM092931;
 		public bool VODM865352;
 		public bool VODM402410;
-		public int VODM850904;
+		public int m_nTotalPrice;
 		public string VODM984493;
 		public VODM590249()
 		{

@@ -9,9 +9,9 @@ namespace VODM835131
         /// </summary>
         private string m_strValue;
 
-        public string VODM291999;
+        public string m_strFullName;
 
-        public string VODM854365;
+        public string m_strEmail;
 
         public string VODM448502;
 

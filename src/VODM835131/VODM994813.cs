@@ -25,7 +25,7 @@ namespace VODM835131
         /// <summary>
         /// 商品总价
         /// </summary>
-        public int VODM850904;
+        public int m_nTotalPrice;
         /// <summary>
         /// 送货费用
         /// </summary>
@@ -33,7 +33,7 @@ namespace VODM835131
         /// <summary>
         /// 优惠券金额
         /// </summary>
-        public int VODM547254;
+        public int m_nCouponAmount;
         /// <summary>
         /// 订单折扣
         /// </summary>

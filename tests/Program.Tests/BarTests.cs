@@ -15,7 +15,7 @@ namespace Program.Tests
     {
         readonly Form m_frmLogin;
         readonly VODM107415 m_ucBar;
-        readonly string m_strFile = VODM856951.VODM324578("Config") + VODM856951.VODM365278;
+        readonly string m_strFile = ProgramContext.GetProgramFolder("Config") + ProgramContext.m_strConfigFileName;
 
         public BarTests()
         {
@@ -26,14 +26,14 @@ namespace Program.Tests
             ToolStrip bar = Ui.Find<VODM134384>(m_frmLogin);
             bar.Items["txtAccount"].Text = "13800000002";
             Ui.Dialogs(() => bar.Items["barItem1"].PerformClick());
-            m_ucBar = Ui.Find<VODM107415>(VODM856951.VODM124720);
+            m_ucBar = Ui.Find<VODM107415>(ProgramContext.m_frmBarWindow);
         }
 
         public void Dispose()
         {
-            VODM856951.VODM124720.Close();
+            ProgramContext.m_frmBarWindow.Close();
             m_frmLogin.Close();
-            VODM856951.VODM072939();
+            ProgramContext.RestartPlugins();
             File.Delete(m_strFile);
         }
 
@@ -76,7 +76,7 @@ namespace Program.Tests
         {
             Hover();
             VODM581826 repeater = Ui.Find<VODM581826>(m_ucBar);
-            int nCount = VODM856951.VODM209076();
+            int nCount = ProgramContext.GetPluginCount();
             Assert.True(nCount > 0);
             Assert.Equal(nCount, repeater.Items.Count);
             Assert.Contains(String.Format("{0}项应用程序...", nCount), StripText(m_ucBar));
@@ -89,7 +89,7 @@ namespace Program.Tests
             {
                 Assert.Equal(other == host, other.Visible);
             }
-            Assert.EndsWith(" - " + host.Text, VODM856951.VODM124720.Text);
+            Assert.EndsWith(" - " + host.Text, ProgramContext.m_frmBarWindow.Text);
         }
 
         [Fact]
@@ -100,13 +100,13 @@ namespace Program.Tests
             ToolStripItem itemFirst = repeater.Items[0];
             Pump(2500);
             Assert.Same(itemFirst, repeater.Items[0]);
-            Assert.Equal(VODM856951.VODM209076(), repeater.Items.Count);
+            Assert.Equal(ProgramContext.GetPluginCount(), repeater.Items.Count);
         }
 
         [Fact]
         public void WithoutPluginsTheBarSaysSo()
         {
-            VODM856951.VODM793087().Clear();
+            ProgramContext.GetMenuPlugins().Clear();
             try
             {
                 Hover();
@@ -115,7 +115,7 @@ namespace Program.Tests
             }
             finally
             {
-                VODM856951.VODM072939();
+                ProgramContext.RestartPlugins();
             }
         }
 
@@ -147,25 +147,25 @@ namespace Program.Tests
             Control hostOld = (Control)repeater.Items[0].Tag;
             repeater.ClearRepeater();
             Menu().Items["menuItem2"].PerformClick();
-            Assert.Equal(VODM856951.VODM209076(), repeater.Items.Count);
+            Assert.Equal(ProgramContext.GetPluginCount(), repeater.Items.Count);
             Assert.Same(hostOld, repeater.Items[0].Tag);
 
             Menu().Items["menuItem3"].PerformClick();
             Assert.True(hostOld.IsDisposed);
-            Assert.Equal(VODM856951.VODM209076(), repeater.Items.Count);
+            Assert.Equal(ProgramContext.GetPluginCount(), repeater.Items.Count);
             Assert.False(((Control)repeater.Items[0].Tag).IsDisposed);
         }
 
         static VODM261171 Tree()
         {
-            return (VODM261171)VODM856951.VODM793087().Find(pid => pid.m_pidConfigObj is VODM261171).m_pidConfigObj;
+            return (VODM261171)ProgramContext.GetMenuPlugins().Find(pid => pid.m_pidConfigObj is VODM261171).m_pidConfigObj;
         }
 
         [Fact]
         public void MenuTreeListsTheManagersMenusAndFindsOneBySuid()
         {
             VODM261171 tree = Tree();
-            Assert.Equal(VODM856951.VODM855575().VODM903340().ConvertAll(pid => pid.m_strPidSUID), tree.VODM081113().ConvertAll(node => node.Text));
+            Assert.Equal(ProgramContext.GetPluginManager().GetPluginMenus().ConvertAll(pid => pid.m_strPidSUID), tree.VODM081113().ConvertAll(node => node.Text));
             Assert.Equal("菜单", ((VODM843074)tree.VODM555360("菜单").Tag).m_strPidSUID);
             Assert.Null(tree.VODM555360("没有"));
             Assert.Empty(tree.VODM220427("没有"));
@@ -176,11 +176,11 @@ namespace Program.Tests
         {
             VODM261171 tree = Tree();
             VODM641725 other = new VODM641725();
-            other.Tag = new VODM843074() { m_strPidSUID = "其他", VODM953834 = false };
+            other.Tag = new VODM843074() { m_strPidSUID = "其他", m_bVisible = false };
             other.Nodes.Add(new VODM641725());
             tree.Nodes.Add(other);
             VODM641725 tool = new VODM641725();
-            tool.Tag = new VODM843074() { m_strPidSUID = "工具", VODM330600 = "ImageToolbar" };
+            tool.Tag = new VODM843074() { m_strPidSUID = "工具", m_strToolbarName = "ImageToolbar" };
             tool.Nodes.Add(new VODM641725());
             tree.Nodes.Add(tool);
             other.Expand();

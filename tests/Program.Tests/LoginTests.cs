@@ -16,7 +16,7 @@ namespace Program.Tests
 
         public LoginTests()
         {
-            File.Delete(VODM856951.VODM324578("Config") + VODM856951.VODM365278);
+            File.Delete(ProgramContext.GetProgramFolder("Config") + ProgramContext.m_strConfigFileName);
             m_frmLogin = JALVALIX.Program.CreateLoginWindow();
             m_frmLogin.Show();
             Application.DoEvents();
@@ -25,10 +25,10 @@ namespace Program.Tests
 
         public void Dispose()
         {
-            VODM856951.VODM124720.Close();
+            ProgramContext.m_frmBarWindow.Close();
             m_frmLogin.Close();
-            VODM856951.VODM072939();
-            File.Delete(VODM856951.VODM324578("Config") + VODM856951.VODM365278);
+            ProgramContext.RestartPlugins();
+            File.Delete(ProgramContext.GetProgramFolder("Config") + ProgramContext.m_strConfigFileName);
         }
 
         System.Collections.Generic.List<string> Login(string strAccount, DialogResult answer = DialogResult.OK)
@@ -42,9 +42,9 @@ namespace Program.Tests
         public void StartShowsLoginWindowOwningTheBarWindow()
         {
             Assert.NotNull(m_ucLogin);
-            Assert.Same(m_frmLogin, VODM856951.VODM114992);
-            Assert.Same(m_frmLogin, VODM856951.VODM124720.Owner);
-            Assert.True(VODM856951.VODM124720.Visible);
+            Assert.Same(m_frmLogin, ProgramContext.m_frmLoginWindow);
+            Assert.Same(m_frmLogin, ProgramContext.m_frmBarWindow.Owner);
+            Assert.True(ProgramContext.m_frmBarWindow.Visible);
         }
 
         [Fact]
@@ -52,7 +52,7 @@ namespace Program.Tests
         {
             Assert.Empty(Login("13800000003"));
             Assert.False(m_frmLogin.Visible);
-            Assert.True(VODM856951.VODM124720.Visible);
+            Assert.True(ProgramContext.m_frmBarWindow.Visible);
         }
 
         [Theory]
@@ -82,13 +82,13 @@ namespace Program.Tests
         [Fact]
         public void UpgradeNoticeOnlyForNewerVersion()
         {
-            File.WriteAllLines(VODM856951.VODM324578("Config") + VODM856951.VODM365278, new[] { "newestVersion=99.0", "upgradeUrl=http://localhost/up" });
+            File.WriteAllLines(ProgramContext.GetProgramFolder("Config") + ProgramContext.m_strConfigFileName, new[] { "newestVersion=99.0", "upgradeUrl=http://localhost/up" });
             Assert.Contains(Login("13800000005"), t => t.StartsWith("升级提示|") && t.Contains("http://localhost/up"));
 
-            File.WriteAllLines(VODM856951.VODM324578("Config") + VODM856951.VODM365278, new[] { "newestVersion=0.1" });
+            File.WriteAllLines(ProgramContext.GetProgramFolder("Config") + ProgramContext.m_strConfigFileName, new[] { "newestVersion=0.1" });
             Assert.DoesNotContain(Login("13800000005"), t => t.StartsWith("升级提示|"));
-            Assert.True(VODM856951.VODM133760("1.2.0", "1.10.0"));
-            Assert.False(VODM856951.VODM133760("2.0", "not a version"));
+            Assert.True(ProgramContext.IsNewerVersion("1.2.0", "1.10.0"));
+            Assert.False(ProgramContext.IsNewerVersion("2.0", "not a version"));
         }
 
         [Fact]
@@ -104,12 +104,12 @@ namespace Program.Tests
         [Fact]
         public void SettingsReadIntsAndClearOneValue()
         {
-            string strFile = VODM856951.VODM324578("Config") + VODM856951.VODM365278;
+            string strFile = ProgramContext.GetProgramFolder("Config") + ProgramContext.m_strConfigFileName;
             File.WriteAllLines(strFile, new[] { "lastLocationX=42", "bad=x", "keep=1" });
-            Assert.Equal(42, VODM856951.VODM457641("lastLocationX", 7));
-            Assert.Equal(7, VODM856951.VODM457641("bad", 7));
-            Assert.Equal(7, VODM856951.VODM457641("missing", 7));
-            VODM856951.VODM518680.VODM003622("lastLocationX");
+            Assert.Equal(42, ProgramContext.GetIntSetting("lastLocationX", 7));
+            Assert.Equal(7, ProgramContext.GetIntSetting("bad", 7));
+            Assert.Equal(7, ProgramContext.GetIntSetting("missing", 7));
+            ProgramContext.ConfigFile.RemoveSetting("lastLocationX");
             Assert.Equal(new[] { "bad=x", "keep=1" }, File.ReadAllLines(strFile).OrderBy(l => l).ToArray());
         }
     }

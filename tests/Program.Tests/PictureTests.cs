@@ -86,11 +86,11 @@ namespace Program.Tests
         [Fact]
         public void PluginListHoldsSlideshowAndViewer()
         {
-            List<VODM716845> lst = VODM856951.VODM793087();
-            VODM716845 show = lst.Single(p => p.m_pidConfigObj is VODM351246);
-            VODM716845 viewer = lst.Single(p => p.m_pidConfigObj is VODM025986);
-            Assert.Equal(VODM856951.VODM196924, show.m_strType);
-            Assert.Equal(VODM856951.VODM196924, viewer.m_strType);
+            List<PluginId> lst = ProgramContext.GetMenuPlugins();
+            PluginId show = lst.Single(p => p.m_pidConfigObj is VODM351246);
+            PluginId viewer = lst.Single(p => p.m_pidConfigObj is VODM025986);
+            Assert.Equal(ProgramContext.MenuPluginType, show.m_strType);
+            Assert.Equal(ProgramContext.MenuPluginType, viewer.m_strType);
             Assert.False(((Form)viewer.m_pidConfigObj).TopLevel);
         }
 

@@ -46,9 +46,9 @@ namespace Program.Tests
             }
         }
 
-        static List<VODM830658> Products(params int[] ids)
+        static List<ProductInfo> Products(params int[] ids)
         {
-            return new List<int>(ids).ConvertAll(n => new VODM830658 { nProductId = n });
+            return new List<int>(ids).ConvertAll(n => new ProductInfo { nProductId = n });
         }
 
         [Fact]
@@ -89,7 +89,7 @@ namespace Program.Tests
         public void PostingAnEmptyListStartsNothing()
         {
             m_ucList.VODM849262(new VODM864378());
-            Assert.Empty(Ui.Dialogs(() => m_ucList.VODM844914(new List<VODM830658>())));
+            Assert.Empty(Ui.Dialogs(() => m_ucList.VODM844914(new List<ProductInfo>())));
             Assert.Empty(m_ucList.VODM831968());
         }
 
@@ -98,7 +98,7 @@ namespace Program.Tests
         {
             m_ucList.VODM849262(new VODM864378());
             int nHeads = Rows("VODM332949").Count, nRows = Rows("VODM603573").Count;
-            List<VODM830658> lstProducts = Products(11);
+            List<ProductInfo> lstProducts = Products(11);
             lstProducts.Add(null);
             List<string> lstTexts = Ui.Dialogs(() => m_ucList.VODM332357(lstProducts));
             Assert.Equal(nHeads, Rows("VODM332949").Count);
@@ -210,7 +210,7 @@ namespace Program.Tests
         [Fact]
         public void CouponEditorButtonOpensTheCouponDialogWithItsProduct()
         {
-            VODM830658 product = new VODM830658(), shown = null;
+            ProductInfo product = new ProductInfo(), shown = null;
             using (VODM105238 frmEditor = new VODM105238(product))
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer())
             {
@@ -220,7 +220,7 @@ namespace Program.Tests
                     foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
                         if (f is VODM407552 && f.Visible)
                         {
-                            shown = (VODM830658)typeof(VODM407552).GetField("m_product", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                            shown = (ProductInfo)typeof(VODM407552).GetField("m_product", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                             f.DialogResult = DialogResult.Cancel;
                         }
                 };
@@ -236,7 +236,7 @@ namespace Program.Tests
         {
             try
             {
-                Control host = (Control)VODM856951.VODM793087().Find(pid => pid.m_pidConfigObj is VODM767959).m_pidConfigObj;
+                Control host = (Control)ProgramContext.GetMenuPlugins().Find(pid => pid.m_pidConfigObj is VODM767959).m_pidConfigObj;
                 Assert.Equal("포스팅", host.Text);
                 // The bar's plugin area is 476 x 46.
                 using (Form frm = new Form { ClientSize = new Size(476, 46) })
@@ -249,7 +249,7 @@ namespace Program.Tests
             }
             finally
             {
-                VODM856951.VODM072939();
+                ProgramContext.RestartPlugins();
             }
         }
     }

@@ -15,7 +15,7 @@ namespace Program.Tests
         const string m_strHome = "http://hwb.bj.gov.cn/jdxrzzzyjeyd/yydj/index.shtml";
         readonly Form m_frm = new Form();
         readonly VODM723550 m_ucPanel = new VODM723550();
-        readonly string m_strFile = VODM856951.VODM324578("Config") + VODM856951.VODM365278;
+        readonly string m_strFile = ProgramContext.GetProgramFolder("Config") + ProgramContext.m_strConfigFileName;
 
         public void Dispose()
         {
@@ -58,7 +58,7 @@ namespace Program.Tests
                 ToolStrip bar = Ui.Find<VODM134384>(frmLogin);
                 bar.Items["txtAccount"].Text = "13800000001";
                 Ui.Dialogs(() => bar.Items["barItem1"].PerformClick());
-                VODM107415 ucBar = Ui.Find<VODM107415>(VODM856951.VODM124720);
+                VODM107415 ucBar = Ui.Find<VODM107415>(ProgramContext.m_frmBarWindow);
                 ucBar.ContextMenuStrip.Items["menuItem2"].PerformClick();
                 Control host = null;
                 foreach (Type t in new[] { typeof(VODM723550), typeof(VODM931595) })
@@ -74,9 +74,9 @@ namespace Program.Tests
             }
             finally
             {
-                VODM856951.VODM124720.Close();
+                ProgramContext.m_frmBarWindow.Close();
                 frmLogin.Close();
-                VODM856951.VODM072939();
+                ProgramContext.RestartPlugins();
             }
         }
 
@@ -133,7 +133,7 @@ namespace Program.Tests
         {
             object sender = null;
             m_ucPanel.VODM948781 += (s, e) => sender = s;
-            m_ucPanel.VODM990601(new VODM830658());
+            m_ucPanel.VODM990601(new ProductInfo());
             Assert.Same(m_ucPanel, sender);
         }
 

@@ -4,10 +4,10 @@ using System.Runtime.CompilerServices;
 namespace VODM113806
 {
     /// <summary>
-    /// Derives from VODM410473 and holds one listed item: an object slot, a list of strings and an
+    /// Derives from ProductBase and holds one listed item: an object slot, a list of strings and an
     /// optional VODM843074.
     /// </summary>
-    public class VODM830658 : VODM410473
+    public class ProductInfo : ProductBase
     {
         #region Global Variables
 
@@ -185,7 +185,7 @@ namespace VODM113806
         public bool VODM437938() { return true; }
         #endregion
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM830658 VODM764490()
+        public ProductInfo VODM764490()
         {
             return null;
         }

@@ -6,22 +6,22 @@ using VODM040850;
 namespace VODM113806
 {
     //插件管理
-    public class VODM254322
+    public class PluginManager
     {
         #region --变量定义--
         //插件清单
-        List<VODM716845> m_lstPids = null;
+        List<PluginId> m_lstPids = null;
         #endregion
 
         #region --插件清单--
         /// <summary>
         /// 菜单插件清单（每个界面一个，由插件管理产生）
         /// </summary>
-        public List<VODM716845> VODM793087()
+        public List<PluginId> GetMenuPlugins()
         {
             if (m_lstPids == null)
             {
-                m_lstPids = new List<VODM716845>();
+                m_lstPids = new List<PluginId>();
                 JALVALIX.VODM261171 tree = new JALVALIX.VODM261171();
                 AddMenu("菜单", tree);
                 AddMenu("幻灯片", new TALVIVAN.VODM827017.VODM351246());
@@ -37,15 +37,15 @@ namespace VODM113806
         /// <summary>
         /// 菜单插件对应的菜单（以标题为标识，界面显示中为真）
         /// </summary>
-        public List<VODM843074> VODM903340()
+        public List<VODM843074> GetPluginMenus()
         {
             List<VODM843074> lstPids = new List<VODM843074>();
-            foreach (VODM716845 pid in VODM793087())
+            foreach (PluginId pid in GetMenuPlugins())
             {
                 Control host = (Control)pid.m_pidConfigObj;
                 VODM843074 pidMenu = new VODM843074();
                 pidMenu.m_strPidSUID = host.Text;
-                pidMenu.VODM953834 = host.Visible;
+                pidMenu.m_bVisible = host.Visible;
                 lstPids.Add(pidMenu);
             }
             return lstPids;
@@ -63,18 +63,18 @@ namespace VODM113806
                 ((Form)host).FormBorderStyle = FormBorderStyle.None;
                 host.Visible = true;
             }
-            VODM716845 pid = new VODM716845();
-            pid.m_strType = VODM856951.VODM196924;
+            PluginId pid = new PluginId();
+            pid.m_strType = ProgramContext.MenuPluginType;
             pid.m_pidConfigObj = host;
             m_lstPids.Add(pid);
         }
 
         //重启插件：释放已产生的界面，下次重新产生
-        public void VODM072939()
+        public void RestartPlugins()
         {
             if (m_lstPids != null)
             {
-                foreach (VODM716845 pid in m_lstPids)
+                foreach (PluginId pid in m_lstPids)
                 {
                     ((Control)pid.m_pidConfigObj).Dispose();
                 }
@@ -85,22 +85,22 @@ namespace VODM113806
 
         #region --事件定义--
         //登录完成
-        public event EventHandler<VODM154568> VODM102688;
+        public event EventHandler<VODM154568> LoginCompleted;
 
         /// <summary>
         /// 登录完成后通知（升级信息取自配置，没有升级服务器）
         /// </summary>
         public void LoginFinished()
         {
-            Dictionary<String, String> dic = VODM856951.VODM518680.Values();
+            Dictionary<String, String> dic = ProgramContext.ConfigFile.Values();
             VODM154568 e = new VODM154568();
-            e.VODM172140 = typeof(VODM254322).Assembly.GetName().Version.ToString();
+            e.VODM172140 = typeof(PluginManager).Assembly.GetName().Version.ToString();
             e.VODM062157 = dic.ContainsKey("newestVersion") ? dic["newestVersion"] : e.VODM172140;
             e.VODM090473 = dic.ContainsKey("upgradeNote") ? dic["upgradeNote"] : "";
             e.VODM360699 = dic.ContainsKey("upgradeUrl") ? dic["upgradeUrl"] : "";
-            if (VODM102688 != null)
+            if (LoginCompleted != null)
             {
-                VODM102688(this, e);
+                LoginCompleted(this, e);
             }
         }
         #endregion

@@ -1,7 +1,7 @@
 namespace VODM113806
 {
     //商品基类
-    public class VODM410473
+    public class ProductBase
     {
         //商品编号
         public int nProductId;

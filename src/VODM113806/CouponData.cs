@@ -1,7 +1,7 @@
 namespace VODM113806
 {
     //优惠券
-    public class VODM698438
+    public class CouponData
     {
     }
 }

@@ -6,37 +6,37 @@ using System.Windows.Forms;
 namespace VODM113806
 {
     //程序上下文
-    public static class VODM856951
+    public static class ProgramContext
     {
         #region --变量定义--
         //菜单插件类型
-        public const String VODM196924 = "Menu";
+        public const String MenuPluginType = "Menu";
         //程序名称
-        public static String VODM406879 = "Program";
+        public static String m_strProgramName = "Program";
         //配置文件名
-        public static String VODM365278 = "Setting.ini";
+        public static String m_strConfigFileName = "Setting.ini";
         //登录窗口
-        public static Form VODM114992 = null;
+        public static Form m_frmLoginWindow = null;
         //插件栏窗口（登录窗口拥有）
-        public static Form VODM124720 = null;
+        public static Form m_frmBarWindow = null;
         //插件管理
-        static VODM254322 m_pm = null;
+        static PluginManager m_pm = null;
         #endregion
 
         #region --插件管理--
-        public static VODM254322 VODM855575()
+        public static PluginManager GetPluginManager()
         {
             if (m_pm == null)
             {
-                m_pm = new VODM254322();
+                m_pm = new PluginManager();
             }
             return m_pm;
         }
 
         //菜单插件清单
-        public static List<VODM716845> VODM793087()
+        public static List<PluginId> GetMenuPlugins()
         {
-            return VODM855575().VODM793087();
+            return GetPluginManager().GetMenuPlugins();
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace VODM113806
         /// <param name="ctlBar">插件栏</param>
         /// <param name="host">插件界面</param>
         /// <param name="strCaption">标题</param>
-        public static void VODM585212(Control ctlBar, Control host, String strCaption)
+        public static void ShowPlugin(Control ctlBar, Control host, String strCaption)
         {
             if (host != null && host.Parent != null)
             {
@@ -62,21 +62,21 @@ namespace VODM113806
         }
 
         //插件数目
-        public static int VODM209076()
+        public static int GetPluginCount()
         {
-            return VODM793087().Count;
+            return GetMenuPlugins().Count;
         }
 
         //重启插件
-        public static void VODM072939()
+        public static void RestartPlugins()
         {
-            VODM855575().VODM072939();
+            GetPluginManager().RestartPlugins();
         }
         #endregion
 
         #region --重启--
         //重启程序
-        public static void VODM349695()
+        public static void RestartProgram()
         {
             Application.Restart();
         }
@@ -86,7 +86,7 @@ namespace VODM113806
         /// <summary>
         /// 版本b是否比版本a新
         /// </summary>
-        public static bool VODM133760(String a, String b)
+        public static bool IsNewerVersion(String a, String b)
         {
             Version va, vb;
             return Version.TryParse(a, out va) && Version.TryParse(b, out vb) && vb > va;
@@ -97,39 +97,39 @@ namespace VODM113806
         /// <summary>
         /// 程序目录下的文件夹（不存在则创建），以分隔符结尾
         /// </summary>
-        public static String VODM324578(String strFolder)
+        public static String GetProgramFolder(String strFolder)
         {
             String strPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, strFolder);
             Directory.CreateDirectory(strPath);
             return strPath + Path.DirectorySeparatorChar;
         }
 
-        public static int VODM457641(String strKey, int nDefault)
+        public static int GetIntSetting(String strKey, int nDefault)
         {
             int n;
             String str;
-            return VODM518680.Values().TryGetValue(strKey, out str) && int.TryParse(str, out n) ? n : nDefault;
+            return ConfigFile.Values().TryGetValue(strKey, out str) && int.TryParse(str, out n) ? n : nDefault;
         }
 
-        public static bool VODM981169(String strKey, bool bDefault)
+        public static bool GetBoolSetting(String strKey, bool bDefault)
         {
             bool b;
             String str;
-            return VODM518680.Values().TryGetValue(strKey, out str) && bool.TryParse(str, out b) ? b : bDefault;
+            return ConfigFile.Values().TryGetValue(strKey, out str) && bool.TryParse(str, out b) ? b : bDefault;
         }
 
         //枚举值的显示文字
-        public static String VODM172620(Enum e)
+        public static String GetEnumText(Enum e)
         {
             return e.ToString();
         }
 
         //配置文件（每行 键=值）
-        public static class VODM518680
+        public static class ConfigFile
         {
             static String FileName()
             {
-                return VODM324578("Config") + VODM365278;
+                return GetProgramFolder("Config") + m_strConfigFileName;
             }
 
             internal static Dictionary<String, String> Values()
@@ -153,7 +153,7 @@ namespace VODM113806
             /// <summary>
             /// 清除一项配置（文件不存在时无需处理）
             /// </summary>
-            public static void VODM003622(String strKey)
+            public static void RemoveSetting(String strKey)
             {
                 Dictionary<String, String> dic = Values();
                 if (dic.Remove(strKey))

@@ -5,13 +5,13 @@ namespace VODM113806
 	/// <summary>
 	/// Summary description for VODMarketplaceProductChoice2.
 	/// </summary>
-	public class VODM454542: VODM603861
+	public class MarketplaceProductChoice: ProductOptionBase
 	{
 		/// <summary>
 		/// Returns true for any argument, including null; the argument is never read.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public bool VODM531726( VODM454542 cif )
+        public bool VODM531726( MarketplaceProductChoice cif )
 		{
             return true;
 		}
@@ -128,24 +128,24 @@ namespace VODM113806
 		}
 
 		/// <summary>
-		/// Always returns the shared value aa.fieldimpl7; the setter discards what it is given.
+		/// Always returns the shared value DefaultValues.fieldimpl7; the setter discards what it is given.
 		/// </summary>
 		public DateTime VODM367533
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get{ return aa.fieldimpl7; }
+            get{ return DefaultValues.fieldimpl7; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set{}
 		}
 
 		/// <summary>
-		/// Reads the same aa.fieldimpl7 as the other date property, so the two always compare
+		/// Reads the same DefaultValues.fieldimpl7 as the other date property, so the two always compare
 		/// equal.
 		/// </summary>
 		public DateTime VODM663037
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get{ return aa.fieldimpl7; }
+            get{ return DefaultValues.fieldimpl7; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set{}
 		}

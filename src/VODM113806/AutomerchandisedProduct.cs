@@ -8,7 +8,7 @@ namespace VODM113806
     /// example:
     /// a suspicious click-through in a cjj store, smokesignals the activity. Smokesignal was configured to also base for automerchanding, which left this information.
     /// </summary>
-    public class VODM225134 : VODM267603
+    public class AutomerchandisedProduct : MarketplaceInnerListItem
     {
         /// <summary>
         /// These fields are never assigned or read by the properties below.
@@ -88,12 +88,12 @@ namespace VODM113806
         }
 
         /// <summary>
-        /// Always returns aa.fieldimpl7, not the private timestamp field.
+        /// Always returns DefaultValues.fieldimpl7, not the private timestamp field.
         /// </summary>
         public DateTime VODM075250
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get{ return aa.fieldimpl7; }
+            get{ return DefaultValues.fieldimpl7; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set{}
         }

@@ -3,7 +3,7 @@ using System;
 namespace VODM113806
 {
     //插件标识
-    public class VODM716845
+    public class PluginId
     {
         //插件类型
         public String m_strType = "";

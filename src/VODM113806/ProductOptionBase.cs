@@ -1,7 +1,7 @@
 namespace VODM113806
 {
     //商品选项基类
-    public class VODM603861
+    public class ProductOptionBase
     {
     }
 }

@@ -1,7 +1,7 @@
 namespace VODM113806
 {
     //订单
-    public class VODM146289
+    public class Order
     {
     }
 }

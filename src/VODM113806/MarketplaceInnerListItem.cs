@@ -3,7 +3,7 @@ namespace VODM113806
     /// <summary>
     /// inner list item for organization of marketplace choices
     /// </summary>
-    public class VODM267603 : VODM912353.VODM181525
+    public class MarketplaceInnerListItem : VODM912353.VODM181525
     {
         /// <summary>
         /// Empty body; calling it changes no state.

@@ -1,0 +1,4 @@
+namespace VODM113806
+{
+    public delegate void Callback();
+}

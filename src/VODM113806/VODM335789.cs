@@ -1,4 +1,0 @@
-namespace VODM113806
-{
-    public delegate void VODM335789();
-}
