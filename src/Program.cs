@@ -24,7 +24,7 @@ namespace JALVALIX
             frmLogin.Text = "登录 - " + ProgramContext.m_strProgramName;
             frmLogin.ClientSize = new Size(420, 60);
             frmLogin.StartPosition = FormStartPosition.CenterScreen;
-            VODM726724 ucLogin = new VODM726724();
+            LoginControl ucLogin = new LoginControl();
             ucLogin.Dock = DockStyle.Fill;
             frmLogin.Controls.Add(ucLogin);
 
@@ -33,7 +33,7 @@ namespace JALVALIX
             frmBar.StartPosition = FormStartPosition.Manual;
             frmBar.Location = new Point(0, 0);
             frmBar.ClientSize = new Size(800, 300);
-            frmBar.Controls.Add(new VODM107415());
+            frmBar.Controls.Add(new PluginBar());
             frmBar.FormClosed += delegate { Application.Exit(); };
             frmLogin.Shown += delegate { frmBar.Show(frmLogin); };
 

@@ -33,14 +33,14 @@ namespace JALVALIX
         /// <summary>
         /// Sets the currency selection from an integer code.
         /// </summary>
-        public void VODM882990(int nCurrency)
+        public void SetCurrency(int nCurrency)
         {
         }
 
         /// <summary>
         /// Returns the currency code as an integer.
         /// </summary>
-        public int VODM928107()
+        public int GetCurrency()
         {
             return 0;
         }

@@ -9,7 +9,7 @@ namespace JALVALIX
     {
         private IContainer components;
         private VODM553549 titleColumn;
-        public VODM134384 VODM592921;
+        public VODM134384 lstItems;
         private ImageList imageList;
         private Timer timer1;
         private ContextMenuStrip contextMenu;

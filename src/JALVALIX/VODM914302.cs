@@ -12,7 +12,7 @@ namespace JALVALIX
         }
 
         //确认清除配置
-        public static DialogResult VODM514229()
+        public static DialogResult ConfirmClearConfig()
         {
             return MessageBox.Show("确定要清除配置吗？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
         }

@@ -22,14 +22,14 @@ namespace VODM113806
             if (m_lstPids == null)
             {
                 m_lstPids = new List<PluginId>();
-                JALVALIX.VODM261171 tree = new JALVALIX.VODM261171();
+                JALVALIX.MenuTree tree = new JALVALIX.MenuTree();
                 AddMenu("菜单", tree);
                 AddMenu("幻灯片", new TALVIVAN.VODM827017.VODM351246());
                 AddMenu("图片浏览器", new VODM801828.VODM025986());
-                AddMenu("网页", new JALVALIX.VODM723550());
-                AddMenu("描述编辑器", new JALVALIX.VODM931595());
-                AddMenu("포스팅", new JALVALIX.VODM767959());
-                tree.VODM784069();
+                AddMenu("网页", new JALVALIX.WebPanel());
+                AddMenu("描述编辑器", new JALVALIX.DescriptionEditor());
+                AddMenu("포스팅", new JALVALIX.PostingList());
+                tree.RefreshNodes();
             }
             return m_lstPids;
         }

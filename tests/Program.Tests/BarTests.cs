@@ -14,7 +14,7 @@ namespace Program.Tests
     public class BarTests : IDisposable
     {
         readonly Form m_frmLogin;
-        readonly VODM107415 m_ucBar;
+        readonly PluginBar m_ucBar;
         readonly string m_strFile = ProgramContext.GetProgramFolder("Config") + ProgramContext.m_strConfigFileName;
 
         public BarTests()
@@ -26,7 +26,7 @@ namespace Program.Tests
             ToolStrip bar = Ui.Find<VODM134384>(m_frmLogin);
             bar.Items["txtAccount"].Text = "13800000002";
             Ui.Dialogs(() => bar.Items["barItem1"].PerformClick());
-            m_ucBar = Ui.Find<VODM107415>(ProgramContext.m_frmBarWindow);
+            m_ucBar = Ui.Find<PluginBar>(ProgramContext.m_frmBarWindow);
         }
 
         public void Dispose()
@@ -156,25 +156,25 @@ namespace Program.Tests
             Assert.False(((Control)repeater.Items[0].Tag).IsDisposed);
         }
 
-        static VODM261171 Tree()
+        static MenuTree Tree()
         {
-            return (VODM261171)ProgramContext.GetMenuPlugins().Find(pid => pid.m_pidConfigObj is VODM261171).m_pidConfigObj;
+            return (MenuTree)ProgramContext.GetMenuPlugins().Find(pid => pid.m_pidConfigObj is MenuTree).m_pidConfigObj;
         }
 
         [Fact]
         public void MenuTreeListsTheManagersMenusAndFindsOneBySuid()
         {
-            VODM261171 tree = Tree();
-            Assert.Equal(ProgramContext.GetPluginManager().GetPluginMenus().ConvertAll(pid => pid.m_strPidSUID), tree.VODM081113().ConvertAll(node => node.Text));
-            Assert.Equal("菜单", ((VODM843074)tree.VODM555360("菜单").Tag).m_strPidSUID);
-            Assert.Null(tree.VODM555360("没有"));
-            Assert.Empty(tree.VODM220427("没有"));
+            MenuTree tree = Tree();
+            Assert.Equal(ProgramContext.GetPluginManager().GetPluginMenus().ConvertAll(pid => pid.m_strPidSUID), tree.GetNodeList().ConvertAll(node => node.Text));
+            Assert.Equal("菜单", ((VODM843074)tree.FindNodeBySuid("菜单").Tag).m_strPidSUID);
+            Assert.Null(tree.FindNodeBySuid("没有"));
+            Assert.Empty(tree.CollapseExpandedForms("没有"));
         }
 
         [Fact]
         public void MenuTreeCollapsesTheOthersAndClearsItsSelection()
         {
-            VODM261171 tree = Tree();
+            MenuTree tree = Tree();
             VODM641725 other = new VODM641725();
             other.Tag = new VODM843074() { m_strPidSUID = "其他", m_bVisible = false };
             other.Nodes.Add(new VODM641725());
@@ -185,15 +185,15 @@ namespace Program.Tests
             tree.Nodes.Add(tool);
             other.Expand();
             tool.Expand();
-            Assert.Equal(new[] { "其他", "ImageMenubar" }, tree.VODM220427("菜单").ToArray());
+            Assert.Equal(new[] { "其他", "ImageMenubar" }, tree.CollapseExpandedForms("菜单").ToArray());
             Assert.False(other.IsExpanded);
 
             tree.VODM232067(other, true, true);
             tree.VODM232067((VODM641725)tree.Nodes[0], true, true);
-            Assert.Same(other, tree.VODM926764());
-            Assert.Equal(new[] { tree.Nodes[0] }, tree.VODM188139().ToArray());
-            Assert.Equal(2, tree.VODM958691().Count);
-            Assert.Null(tree.VODM926764());
+            Assert.Same(other, tree.GetSelectedNode());
+            Assert.Equal(new[] { tree.Nodes[0] }, tree.GetSelectedNodes().ToArray());
+            Assert.Equal(2, tree.ResetSelectedNodes().Count);
+            Assert.Null(tree.GetSelectedNode());
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Program.Tests
     public class LoginTests : IDisposable
     {
         readonly Form m_frmLogin;
-        readonly VODM726724 m_ucLogin;
+        readonly LoginControl m_ucLogin;
 
         public LoginTests()
         {
@@ -20,7 +20,7 @@ namespace Program.Tests
             m_frmLogin = JALVALIX.Program.CreateLoginWindow();
             m_frmLogin.Show();
             Application.DoEvents();
-            m_ucLogin = Ui.Find<VODM726724>(m_frmLogin);
+            m_ucLogin = Ui.Find<LoginControl>(m_frmLogin);
         }
 
         public void Dispose()

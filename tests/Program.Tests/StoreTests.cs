@@ -14,12 +14,12 @@ namespace Program.Tests
 {
     public class StoreTests : IDisposable
     {
-        readonly VODM767959 m_ucList = new VODM767959();
+        readonly PostingList m_ucList = new PostingList();
         readonly SqlMapper.MemoryMapper m_map = (SqlMapper.MemoryMapper)VODM294482.VODM252155.VODM993131("SqlMap");
 
         public void Dispose()
         {
-            foreach (VODM020334 posting in m_ucList.VODM831968()) posting.VODM434136();
+            foreach (StorePosting posting in m_ucList.GetPostings()) posting.DeletePosting();
             m_ucList.Dispose();
         }
 
@@ -54,20 +54,20 @@ namespace Program.Tests
         [Fact]
         public void PostingTwoProductsStoresOneHeaderAndTwoRowsAndShowsThePostingPosted()
         {
-            m_ucList.VODM849262(new VODM864378 { VODM202042 = 7 });
-            int nHeads = Rows("VODM332949").Count, nRows = Rows("VODM603573").Count;
+            m_ucList.SetStore(new StoreInfo { m_nStoreId = 7 });
+            int nHeads = Rows("PostingHeaderRow").Count, nRows = Rows("PostingProductRow").Count;
             ToolStripItemCollection cells = Ui.Find<VODM134384>(m_ucList).Items;
             int nThread = 0;
             cells[4].TextChanged += delegate { nThread = Thread.CurrentThread.ManagedThreadId; };
             m_ucList.CreateControl();
             List<string> lstTexts = Ui.Dialogs(() =>
             {
-                m_ucList.VODM844914(Products(11, 12));
+                m_ucList.StartPosting(Products(11, 12));
                 Wait(Modal);
                 Wait(() => !Modal());
             });
-            Assert.Equal(nHeads + 1, Rows("VODM332949").Count);
-            List<VODM603573> lstRows = Rows("VODM603573").GetRange(nRows, 2).ConvertAll(o => (VODM603573)o);
+            Assert.Equal(nHeads + 1, Rows("PostingHeaderRow").Count);
+            List<PostingProductRow> lstRows = Rows("PostingProductRow").GetRange(nRows, 2).ConvertAll(o => (PostingProductRow)o);
             Assert.Equal(new[] { "7 11 0", "7 12 1" }, lstRows.ConvertAll(r => r.nBeautiStoreId + " " + r.nProductId + " " + r.nSortNo));
             Assert.Single(lstTexts);
             Assert.Equal(Thread.CurrentThread.ManagedThreadId, nThread);
@@ -78,31 +78,31 @@ namespace Program.Tests
         [Fact]
         public void PostingWithoutAStoreSaysSoAndStoresNothing()
         {
-            int nHeads = Rows("VODM332949").Count;
-            List<string> lstTexts = Ui.Dialogs(() => m_ucList.VODM844914(Products(11)));
+            int nHeads = Rows("PostingHeaderRow").Count;
+            List<string> lstTexts = Ui.Dialogs(() => m_ucList.StartPosting(Products(11)));
             Assert.Equal(new[] { "|글 등록에 필요한 매장 정보가 없습니다." }, lstTexts);
-            Assert.Equal(nHeads, Rows("VODM332949").Count);
-            Assert.Empty(m_ucList.VODM831968());
+            Assert.Equal(nHeads, Rows("PostingHeaderRow").Count);
+            Assert.Empty(m_ucList.GetPostings());
         }
 
         [Fact]
         public void PostingAnEmptyListStartsNothing()
         {
-            m_ucList.VODM849262(new VODM864378());
-            Assert.Empty(Ui.Dialogs(() => m_ucList.VODM844914(new List<ProductInfo>())));
-            Assert.Empty(m_ucList.VODM831968());
+            m_ucList.SetStore(new StoreInfo());
+            Assert.Empty(Ui.Dialogs(() => m_ucList.StartPosting(new List<ProductInfo>())));
+            Assert.Empty(m_ucList.GetPostings());
         }
 
         [Fact]
         public void AFailingProductRollsBackThePostAndReportsTheError()
         {
-            m_ucList.VODM849262(new VODM864378());
-            int nHeads = Rows("VODM332949").Count, nRows = Rows("VODM603573").Count;
+            m_ucList.SetStore(new StoreInfo());
+            int nHeads = Rows("PostingHeaderRow").Count, nRows = Rows("PostingProductRow").Count;
             List<ProductInfo> lstProducts = Products(11);
             lstProducts.Add(null);
-            List<string> lstTexts = Ui.Dialogs(() => m_ucList.VODM332357(lstProducts));
-            Assert.Equal(nHeads, Rows("VODM332949").Count);
-            Assert.Equal(nRows, Rows("VODM603573").Count);
+            List<string> lstTexts = Ui.Dialogs(() => m_ucList.PostProducts(lstProducts));
+            Assert.Equal(nHeads, Rows("PostingHeaderRow").Count);
+            Assert.Equal(nRows, Rows("PostingProductRow").Count);
             Assert.StartsWith("|글등록중 SQL DB 에러가 발생했습니다.", lstTexts[0]);
             Assert.Equal(2, lstTexts.Count);
         }
@@ -110,25 +110,25 @@ namespace Program.Tests
         [Fact]
         public void ASecondRunWhileTheFirstIsPostingLeavesBothPostingsPosted()
         {
-            m_ucList.VODM849262(new VODM864378());
+            m_ucList.SetStore(new StoreInfo());
             bool bStarted = false;
             // The second run starts once the first has begun posting, and ends before it.
-            EventHandler<VODM926395> second = delegate
+            EventHandler<PostingChangedEventArgs> second = delegate
             {
                 if (bStarted) return;
                 bStarted = true;
-                m_ucList.VODM332357(Products(12));
+                m_ucList.PostProducts(Products(12));
             };
-            VODM020334.Changed += second;
-            try { Assert.Equal(2, Ui.Dialogs(() => m_ucList.VODM332357(Products(11))).Count); }
-            finally { VODM020334.Changed -= second; }
-            Assert.Equal("Posted 1/1|Posted 1/1", String.Join("|", m_ucList.VODM831968().ConvertAll(p => p.VODM511333 + " " + p.VODM427447 + "/" + p.VODM155266)));
+            StorePosting.Changed += second;
+            try { Assert.Equal(2, Ui.Dialogs(() => m_ucList.PostProducts(Products(11))).Count); }
+            finally { StorePosting.Changed -= second; }
+            Assert.Equal("Posted 1/1|Posted 1/1", String.Join("|", m_ucList.GetPostings().ConvertAll(p => p.PostingStatus + " " + p.PostedCount + "/" + p.TotalCount)));
         }
 
         [Fact]
         public void RowTextIsDrawnCenteredInItsRow()
         {
-            VODM907489 renderer = (VODM907489)Activator.CreateInstance(typeof(VODM767959).GetNestedType("PostItemRenderer", BindingFlags.NonPublic), true);
+            VODM907489 renderer = (VODM907489)Activator.CreateInstance(typeof(PostingList).GetNestedType("PostItemRenderer", BindingFlags.NonPublic), true);
             ListViewItem item = new ListViewItem("");
             item.SubItems[0].Tag = new VODM134014 { VODM749193 = "포스팅" };
             Rectangle bounds = new Rectangle(100, 30, 200, 30);
@@ -159,7 +159,7 @@ namespace Program.Tests
 
         ContextMenuStrip Menu()
         {
-            return (ContextMenuStrip)typeof(VODM767959).GetField("contextMenu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m_ucList);
+            return (ContextMenuStrip)typeof(PostingList).GetField("contextMenu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m_ucList);
         }
 
         [Fact]
@@ -194,33 +194,33 @@ namespace Program.Tests
         [InlineData("menuItem4", DialogResult.No, "Scheduled 0/1|Posted 0/1|Posted 1/1|Posting 0/1")]
         public void MenuCommandsChangeThePostingsOnlyWhenAnsweredYes(string strItem, DialogResult answer, string strPostings)
         {
-            VODM020334[] postings = new VODM020334[4];
+            StorePosting[] postings = new StorePosting[4];
             for (int i = 0; i < 4; ++i)
             {
-                postings[i] = new VODM020334();
-                postings[i].VODM849262(new VODM864378());
+                postings[i] = new StorePosting();
+                postings[i].SetStore(new StoreInfo());
             }
-            postings[1].VODM583333();
-            postings[2].VODM779001();
-            postings[3].VODM149928();
+            postings[1].StopPosting();
+            postings[2].FinishPosting();
+            postings[3].BeginPosting();
             Assert.Single(Ui.Dialogs(() => Menu().Items[strItem].PerformClick(), answer));
-            Assert.Equal(strPostings, String.Join("|", m_ucList.VODM831968().ConvertAll(p => p.VODM511333 + " " + p.VODM427447 + "/" + p.VODM155266)));
+            Assert.Equal(strPostings, String.Join("|", m_ucList.GetPostings().ConvertAll(p => p.PostingStatus + " " + p.PostedCount + "/" + p.TotalCount)));
         }
 
         [Fact]
         public void CouponEditorButtonOpensTheCouponDialogWithItsProduct()
         {
             ProductInfo product = new ProductInfo(), shown = null;
-            using (VODM105238 frmEditor = new VODM105238(product))
+            using (CouponEditor frmEditor = new CouponEditor(product))
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer())
             {
                 // Reads the product of the coupon dialog open over the editor and closes it.
                 timer.Tick += delegate
                 {
                     foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
-                        if (f is VODM407552 && f.Visible)
+                        if (f is GlobalCouponForm && f.Visible)
                         {
-                            shown = (ProductInfo)typeof(VODM407552).GetField("m_product", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                            shown = (ProductInfo)typeof(GlobalCouponForm).GetField("m_product", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                             f.DialogResult = DialogResult.Cancel;
                         }
                 };
@@ -236,7 +236,7 @@ namespace Program.Tests
         {
             try
             {
-                Control host = (Control)ProgramContext.GetMenuPlugins().Find(pid => pid.m_pidConfigObj is VODM767959).m_pidConfigObj;
+                Control host = (Control)ProgramContext.GetMenuPlugins().Find(pid => pid.m_pidConfigObj is PostingList).m_pidConfigObj;
                 Assert.Equal("포스팅", host.Text);
                 // The bar's plugin area is 476 x 46.
                 using (Form frm = new Form { ClientSize = new Size(476, 46) })

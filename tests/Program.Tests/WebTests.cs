@@ -14,7 +14,7 @@ namespace Program.Tests
     {
         const string m_strHome = "http://hwb.bj.gov.cn/jdxrzzzyjeyd/yydj/index.shtml";
         readonly Form m_frm = new Form();
-        readonly VODM723550 m_ucPanel = new VODM723550();
+        readonly WebPanel m_ucPanel = new WebPanel();
         readonly string m_strFile = ProgramContext.GetProgramFolder("Config") + ProgramContext.m_strConfigFileName;
 
         public void Dispose()
@@ -58,10 +58,10 @@ namespace Program.Tests
                 ToolStrip bar = Ui.Find<VODM134384>(frmLogin);
                 bar.Items["txtAccount"].Text = "13800000001";
                 Ui.Dialogs(() => bar.Items["barItem1"].PerformClick());
-                VODM107415 ucBar = Ui.Find<VODM107415>(ProgramContext.m_frmBarWindow);
+                PluginBar ucBar = Ui.Find<PluginBar>(ProgramContext.m_frmBarWindow);
                 ucBar.ContextMenuStrip.Items["menuItem2"].PerformClick();
                 Control host = null;
-                foreach (Type t in new[] { typeof(VODM723550), typeof(VODM931595) })
+                foreach (Type t in new[] { typeof(WebPanel), typeof(DescriptionEditor) })
                 {
                     ToolStripItem item = Ui.Find<VODM388384.VODM581826>(ucBar).Items.Cast<ToolStripItem>().Single(i => t.IsInstanceOfType(i.Tag));
                     item.PerformClick();
@@ -132,17 +132,17 @@ namespace Program.Tests
         public void RecordCallRaisesTheEventWithThePanelAsSender()
         {
             object sender = null;
-            m_ucPanel.VODM948781 += (s, e) => sender = s;
-            m_ucPanel.VODM990601(new ProductInfo());
+            m_ucPanel.RecordAdded += (s, e) => sender = s;
+            m_ucPanel.InsertRecord(new ProductInfo());
             Assert.Same(m_ucPanel, sender);
         }
 
         [Fact]
         public void EditorStoresTheTextAsAMapperRow()
         {
-            new VODM931595().VODM036020(@"{\rtf1 描述}");
+            new DescriptionEditor().SaveDescription(@"{\rtf1 描述}");
             SqlMapper.MemoryMapper map = (SqlMapper.MemoryMapper)VODM294482.VODM252155.VODM993131("SqlMap");
-            FS5D05JRrD row = (FS5D05JRrD)map.Rows["FS5D05JRrD"][map.Rows["FS5D05JRrD"].Count - 1];
+            RecipeData row = (RecipeData)map.Rows["RecipeData"][map.Rows["RecipeData"].Count - 1];
             Assert.Equal(@"{\rtf1 描述}", row.msDescribe);
         }
     }

@@ -1,0 +1,6 @@
+namespace JALVALIX
+{
+    public class ComposerEditor
+    {
+    }
+}

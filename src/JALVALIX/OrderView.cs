@@ -1,0 +1,7 @@
+namespace JALVALIX
+{
+    //订单视图
+    public class OrderView
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace JALVALIX
+{
+    //配方数据
+    public class RecipeData
+    {
+        //描述（RTF）
+        public String msDescribe;
+
+        //保存到数据映射器
+        public void Save()
+        {
+            VODM294482.VODM252155.VODM993131("SqlMap").Insert("RecipeData", this);
+        }
+    }
+}

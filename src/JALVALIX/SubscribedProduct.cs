@@ -1,0 +1,7 @@
+namespace JALVALIX
+{
+    //订阅的产品
+    public class SubscribedProduct
+    {
+    }
+}

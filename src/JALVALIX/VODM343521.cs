@@ -1,7 +1,0 @@
-namespace JALVALIX
-{
-    //订阅的产品
-    public class VODM343521
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System.Windows.Forms;
-
-namespace JALVALIX
-{
-    //附加面板
-    public class VODM715360 : UserControl
-    {
-    }
-}

@@ -1,7 +1,0 @@
-namespace JALVALIX
-{
-    //订单视图
-    public class VODM801772
-    {
-    }
-}

@@ -1,6 +1,0 @@
-namespace JALVALIX
-{
-    public class VODM815896
-    {
-    }
-}

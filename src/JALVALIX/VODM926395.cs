@@ -1,9 +1,0 @@
-using System;
-
-namespace JALVALIX
-{
-    //포스팅 변경 이벤트 인자
-    public class VODM926395 : EventArgs
-    {
-    }
-}

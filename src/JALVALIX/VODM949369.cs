@@ -1,9 +1,0 @@
-using System.Windows.Forms;
-
-namespace JALVALIX
-{
-    //视图项
-    public class VODM949369 : Panel
-    {
-    }
-}
