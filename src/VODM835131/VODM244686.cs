@@ -33,7 +33,7 @@ namespace VODM835131
         /// </summary>
         private Image m_image;
 
-        public int VODM943067
+        public int ItemNumber
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get;
@@ -41,7 +41,7 @@ namespace VODM835131
             set;
         }
 
-        public int VODM003518
+        public int Sum
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get;
@@ -57,7 +57,7 @@ namespace VODM835131
             set;
         }
 
-        public int VODM677204
+        public int Saving
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get;
@@ -65,7 +65,7 @@ namespace VODM835131
             set;
         }
 
-        public int VODM524333
+        public int ExchangeRate
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get;
@@ -81,7 +81,7 @@ namespace VODM835131
             set;
         }
 
-        public string VODM600374
+        public string ItemName
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get;
@@ -89,7 +89,7 @@ namespace VODM835131
             set;
         }
 
-        public string VODM188949
+        public string ItemDescription
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get;
@@ -100,7 +100,7 @@ namespace VODM835131
         /// <summary>
         /// Public setter. Assigning a new image does not dispose the old one here.
         /// </summary>
-        public Image VODM125323
+        public Image ItemImage
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get;

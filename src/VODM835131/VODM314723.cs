@@ -44,7 +44,7 @@ namespace VODM835131
         /// <summary>
         /// Backed by m_dtDate. A new instance holds DateTime.MinValue until this is set.
         /// </summary>
-        public DateTime VODM028921
+        public DateTime DateValue
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -77,7 +77,7 @@ namespace VODM835131
         /// <summary>
         /// String properties start as null, not empty, until they are assigned.
         /// </summary>
-        public string VODM600374
+        public string ItemName
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get;
@@ -157,7 +157,7 @@ namespace VODM835131
             set;
         }
 
-        public string VODM707308
+        public string RecordName
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get;

@@ -5,11 +5,11 @@ namespace VODM835131
         /// <summary>
         /// VALUE类型 1-SKU 2-CATEGORY 3-MANUFACTURER
         /// </summary>
-        public int VODM889442;
+        public int m_nValueType;
         /// <summary>
         /// VALUE名称
         /// </summary>
-        public string VODM165433;
+        public string m_strValueName;
 
         public string VODM316444;
     }

@@ -64,7 +64,7 @@ namespace VODM835131
             /// <summary>
             /// Null until created. Entries are the nested VODM988244 type, not VODM980872.
             /// </summary>
-            public List<VODM423397.VODM988244> VODM749173;
+            public List<VODM423397.VODM988244> m_lstItems;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public VODM087962()

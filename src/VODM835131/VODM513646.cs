@@ -10,7 +10,7 @@ namespace VODM835131
         /// <summary>
         /// The list starts as null. It must be created before items are added.
         /// </summary>
-        public List<VODM980872> VODM749173;
+        public List<VODM980872> m_lstItems;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM513646()

@@ -13,7 +13,7 @@ namespace VODM835131
         /// <summary>
         /// 送货公司官网地址
         /// </summary>
-        public string VODM256354;
+        public string m_strDeliveryCompanyUrl;
 
         public string VODM881776;
 
@@ -27,7 +27,7 @@ namespace VODM835131
         /// <summary>
         /// 配货组件
         /// </summary>
-        public VODM513646 VODM914802;
+        public VODM513646 m_pickingComponent;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM527561()

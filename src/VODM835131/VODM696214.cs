@@ -5,7 +5,7 @@ namespace VODM835131
         /// <summary>
         /// 替换变量
         /// </summary>
-        public static string VODM255308(string strContent, string strVar, string strValue)
+        public static string ReplaceVariable(string strContent, string strVar, string strValue)
         {
             return null;
         }

@@ -220,7 +220,7 @@ namespace VODM967994
         public string VODM251071 { get { return textValue9; } set { textValue9 = value; } }
         public string VODM306782 { get { return textValue10; } set { textValue10 = value; } }
         public string VODM408071 { get { return textValue11; } set { textValue11 = value; } }
-        public DateTime VODM028921 { get { return dateValue; } set { dateValue = value; } }
+        public DateTime DateValue { get { return dateValue; } set { dateValue = value; } }
 
         /// <summary>
         /// The five rule flags start as true. The int and long colour fields stay 0 and the strings

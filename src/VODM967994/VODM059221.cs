@@ -97,7 +97,7 @@ namespace VODM967994
             return this.m_dbsVmc;
         }
 
-        public bool VODM247213(VODM346294 eVmcType, byte[] dbs, out long lVmcSize)
+        public bool VODM247213(DocumentType eVmcType, byte[] dbs, out long lVmcSize)
         {
             lVmcSize = dbs.Length;
             return lVmcSize > 0;
@@ -143,7 +143,7 @@ namespace VODM967994
             return false;
         }
 
-        public bool VODM157508(VODM346294 eVmcType)
+        public bool VODM157508(DocumentType eVmcType)
         {
             return false;
         }

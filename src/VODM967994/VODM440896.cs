@@ -855,7 +855,7 @@ namespace VODM967994
         /// VODM300323.lVmcSize.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM552500(VODM835131.VODM346294 eVmcType)
+        public bool VODM552500(VODM835131.DocumentType eVmcType)
         {
             this.VODM150324.VODM652677();
             byte[] buffer = this.VODM150324.VODM894634();
@@ -872,7 +872,7 @@ namespace VODM967994
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM345785(VODM835131.VODM346294 eVmcType)
+        public bool VODM345785(VODM835131.DocumentType eVmcType)
         {
             return this.VODM150324.VODM157508(eVmcType);
         }
@@ -1224,7 +1224,7 @@ namespace VODM967994
                 set { }
             }
 
-            public string VODM707308
+            public string RecordName
             {
 [MethodImpl(MethodImplOptions.NoInlining)]
                 get { return this.name; }

@@ -127,7 +127,7 @@ namespace Program.Tests
             cai.VODM588688(vmh);
 
             Assert.Equal(new object[] { true, false, 0xBACB54, 0x54D190L, "文字", new DateTime(2016, 7, 7), "cai" },
-                         new object[] { cai.VODM731280, cai.VODM362957, cai.VODM716075, cai.VODM592375, cai.VODM408071, cai.VODM028921, cai.VODM434510 });
+                         new object[] { cai.VODM731280, cai.VODM362957, cai.VODM716075, cai.VODM592375, cai.VODM408071, cai.DateValue, cai.VODM434510 });
         }
 
         [Fact]
@@ -145,7 +145,7 @@ namespace Program.Tests
             Assert.Equal(vmc.VODM438514(null), read.VODM438514(null));
             Assert.True(read.VODM150324.VODM031356[0].VODM130101);
             Assert.True(read.VODM628081(strPath));
-            Assert.True(vmc.VODM552500(default(VODM346294)));
+            Assert.True(vmc.VODM552500(default(DocumentType)));
             Assert.Equal(read.VODM438514(null), vmc.VODM438514(null));
         }
 
@@ -169,7 +169,7 @@ namespace Program.Tests
             VODM440896 vmc = new VODM440896();
             typeof(VODM059221).GetField("m_dbsVmc", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(vmc.VODM150324, BitConverter.GetBytes(-1));
 
-            Assert.False(vmc.VODM552500(default(VODM346294)));
+            Assert.False(vmc.VODM552500(default(DocumentType)));
         }
 
         [Fact]
@@ -181,7 +181,7 @@ namespace Program.Tests
             vmc.VODM980066().VODM010400(new VODM440896.VODM974477("b.mp4", now, 2, "src b", "clip b"));
 
             var records = vmc.VODM980066().VODM177890;
-            Assert.Equal(new[] { "clip a", "clip b" }, new[] { records[0].VODM707308, records[1].VODM707308 });
+            Assert.Equal(new[] { "clip a", "clip b" }, new[] { records[0].RecordName, records[1].RecordName });
             Assert.Equal(new object[] { "b.mp4", now, 2, "src b" }, new object[] { records[1].VODM010407, records[1].VODM928156, records[1].VODM885824, records[1].VODM961617 });
         }
     }

@@ -10,58 +10,58 @@ namespace Program.Tests
         [Fact]
         public void WrittenListReadsBackToSameMailboxesAndCounters()
         {
-            VODM416363 list = new VODM416363();
-            list.VODM270981("alice@example.com");
-            list.VODM270981("张三@例子.中国");
-            VODM410703 item = list.VODM749173[1];
-            item.VODM449846 = 1;
-            item.VODM212918 = 22;
-            item.VODM927963 = 333;
-            item.VODM777643 = 4444;
-            item.VODM978693 = int.MaxValue;
-            item.VODM681655 = new DateTime(2016, 7, 7, 23, 59, 58, 900);
+            MailboxList list = new MailboxList();
+            list.AddEmail("alice@example.com");
+            list.AddEmail("张三@例子.中国");
+            MailboxItem item = list.m_lstItems[1];
+            item.m_nMain = 1;
+            item.m_nRemoved = 22;
+            item.m_nVerified = 333;
+            item.m_nPayPal = 4444;
+            item.m_nOnlyOneMark = int.MaxValue;
+            item.m_dtTime = new DateTime(2016, 7, 7, 23, 59, 58, 900);
 
-            VODM416363 read = new VODM416363(list.Serialize());
+            MailboxList read = new MailboxList(list.Serialize());
 
-            Assert.Equal(list.VODM929638(), read.VODM929638());
-            foreach (var pair in list.VODM749173.Zip(read.VODM749173, (a, b) => new[] { a, b }))
+            Assert.Equal(list.GetEmails(), read.GetEmails());
+            foreach (var pair in list.m_lstItems.Zip(read.m_lstItems, (a, b) => new[] { a, b }))
             {
-                Assert.Equal(new object[] { pair[0].VODM449846, pair[0].VODM212918, pair[0].VODM927963, pair[0].VODM777643, pair[0].VODM978693, pair[0].VODM681655 },
-                             new object[] { pair[1].VODM449846, pair[1].VODM212918, pair[1].VODM927963, pair[1].VODM777643, pair[1].VODM978693, pair[1].VODM681655 });
+                Assert.Equal(new object[] { pair[0].m_nMain, pair[0].m_nRemoved, pair[0].m_nVerified, pair[0].m_nPayPal, pair[0].m_nOnlyOneMark, pair[0].m_dtTime },
+                             new object[] { pair[1].m_nMain, pair[1].m_nRemoved, pair[1].m_nVerified, pair[1].m_nPayPal, pair[1].m_nOnlyOneMark, pair[1].m_dtTime });
             }
         }
 
         [Fact]
         public void AddingRefusesEmptyAndDuplicatesAndStopsAt3000()
         {
-            VODM416363 list = new VODM416363();
+            MailboxList list = new MailboxList();
 
-            Assert.True(list.VODM270981("Bob@Example.com"));
-            Assert.False(list.VODM270981(""));
-            Assert.False(list.VODM270981("bob@example.COM"));
+            Assert.True(list.AddEmail("Bob@Example.com"));
+            Assert.False(list.AddEmail(""));
+            Assert.False(list.AddEmail("bob@example.COM"));
             for (int i = 0; i < 3005; i++)
-                list.VODM270981("user" + i + "@example.com");
-            Assert.False(list.VODM270981("late@example.com"));
+                list.AddEmail("user" + i + "@example.com");
+            Assert.False(list.AddEmail("late@example.com"));
 
-            Assert.Equal("3000", list.VODM464652);
-            Assert.Equal("Bob@Example.com", list.VODM929638()[0]);
-            Assert.DoesNotContain("user2999@example.com", list.VODM929638());
+            Assert.Equal("3000", list.CountText);
+            Assert.Equal("Bob@Example.com", list.GetEmails()[0]);
+            Assert.DoesNotContain("user2999@example.com", list.GetEmails());
         }
 
         [Fact]
         public void FindListCountAndPop()
         {
-            VODM416363 list = new VODM416363();
-            list.VODM270981("a@example.com");
-            list.VODM270981("b@example.com");
-            list.VODM270981("c@example.com");
+            MailboxList list = new MailboxList();
+            list.AddEmail("a@example.com");
+            list.AddEmail("b@example.com");
+            list.AddEmail("c@example.com");
 
-            Assert.Same(list.VODM749173[1], list.VODM466574("B@EXAMPLE.COM"));
-            Assert.Null(list.VODM466574("d@example.com"));
-            Assert.Equal("a@example.com", list.VODM251277().VODM981891);
-            Assert.Equal("b@example.com", list.VODM252174());
-            Assert.Equal(new[] { "c@example.com" }, list.VODM929638());
-            Assert.Equal("1", list.VODM464652);
+            Assert.Same(list.m_lstItems[1], list.FindItem("B@EXAMPLE.COM"));
+            Assert.Null(list.FindItem("d@example.com"));
+            Assert.Equal("a@example.com", list.PopItem().m_strMailAddress);
+            Assert.Equal("b@example.com", list.PopEmail());
+            Assert.Equal(new[] { "c@example.com" }, list.GetEmails());
+            Assert.Equal("1", list.CountText);
         }
 
         [Fact]

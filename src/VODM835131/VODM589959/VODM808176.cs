@@ -10,7 +10,7 @@ using VODM835131.VODM589959;
 namespace VODM835131.VODM589959
 {
     /// <summary>
-    /// String, hex and byte conversion helpers. The mailbox record (VODM410703) uses the slot
+    /// String, hex and byte conversion helpers. The mailbox record (MailboxItem) uses the slot
     /// converters: numbers as 8 hex digits, the mailbox as the hex of its UTF-8 bytes.
     /// </summary>
     public class VODM808176

@@ -5,61 +5,61 @@ namespace VODM835131
     /// <summary>
     /// Holds only the status enum and static helpers, so it needs no instance.
     /// </summary>
-    public class VODM222749
+    public class SmbStatusHelper
     {
         /// <summary>
         /// SMB下线状态
         /// </summary>
-        public enum VODM876982
+        public enum SmbStatus
         {
             /// <summary>
             /// 账号存在,但是SMB权限可能未开通
             /// </summary>
-            VODM255000,
+            AccountExistsSmbNotEnabled,
             /// <summary>
             /// 已经发送账号邮件
             /// </summary>
-            VODM315292,
+            AccountMailSent,
             /// <summary>
             /// 系统错误:发送账号邮件失败
             /// </summary>
-            VODM679149,
+            ErrorSendAccountMail,
             /// <summary>
             /// 系统错误:smb账号创建失败
             /// </summary>
-            VODM244443,
+            ErrorCreateSmbAccount,
             /// <summary>
             /// 系统错误:未找到username与password对应账号
             /// </summary>
-            VODM246756,
+            ErrorNoAccountForLogin,
             /// <summary>
             /// 系统错误:JSON反序列化失败
             /// </summary>
-            VODM187359,
+            ErrorJsonDeserialize,
             /// <summary>
             /// 会员尚未登录
             /// </summary>
-            VODM127209,
+            MemberNotLoggedIn,
             /// <summary>
             /// 系统错误:访问ASP数据库失败
             /// </summary>
-            VODM604819,
+            ErrorAspDatabase,
             /// <summary>
             /// 系统错误:LEAD_USER插入已经存在的记录
             /// </summary>
-            VODM651542,
+            ErrorLeadUserExists,
             /// <summary>
             /// 账号还在审核中
             /// </summary>
-            VODM878413,
+            AccountUnderReview,
             /// <summary>
             /// 账号没有SMB毕业
             /// </summary>
-            VODM597577,
+            AccountNotSmbGraduated,
             /// <summary>
             /// 账号为smb未通过（审核未通过）
             /// </summary>
-            VODM311212,
+            AccountReviewRejected,
             /// <summary>
             /// 10-25开始使用，或者12-25前的账号，次年4-14前的健康账号已经失效
             /// </summary>
@@ -67,37 +67,37 @@ namespace VODM835131
             /// <summary>
             /// 系统错误:未找到客户账号
             /// </summary>
-            VODM967903,
+            ErrorCustomerAccountNotFound,
             /// <summary>
             /// 会员并不是VIP会员
             /// </summary>
-            VODM755916,
+            MemberNotVip,
             /// <summary>
             /// 系统错误:VIP毕业,访问SmartNet数据库失败
             /// </summary>
-            VODM268736,
+            ErrorVipGraduateSmartNetDatabase,
             /// <summary>
             /// 系统错误:保存cmstudio_user_status表
             /// </summary>
-            VODM538129,
+            ErrorSaveUserStatus,
             /// <summary>
             /// 系统错误:访问 3Com数据库失败
             /// </summary>
-            VODM285330,
+            Error3ComDatabase,
             /// <summary>
             /// 系统错误:VIP毕业失败
             /// </summary>
-            VODM830506,
+            ErrorVipGraduate,
             /// <summary>
             /// 系统错误:微信验证访问3Com数据库失败
             /// </summary>
-            VODM208864,
+            ErrorWeChatVerify3ComDatabase,
         }
 
         /// <summary>
         /// SMB:苏州公账号设置区分（TRUE:苏州、FALSE:普通SMB）
         /// </summary>
-        public static bool VODM008310(VODM222749.VODM876982 eType)
+        public static bool IsSuzhouAccount(SmbStatusHelper.SmbStatus eType)
         {
             return true;
         }
@@ -105,7 +105,7 @@ namespace VODM835131
         /// <summary>
         /// 是否需要重新发送账号邮件
         /// </summary>
-        public static bool VODM764472(VODM222749.VODM876982 eType)
+        public static bool NeedsResendAccountMail(SmbStatusHelper.SmbStatus eType)
         {
             return true;
         }
@@ -113,7 +113,7 @@ namespace VODM835131
         /// <summary>
         /// 转成文字
         /// </summary>
-        public static string VODM918306(VODM222749.VODM876982 eType)
+        public static string ToText(SmbStatusHelper.SmbStatus eType)
         {
             return null;
         }
@@ -126,7 +126,7 @@ namespace VODM835131
             return null;
         }
 
-        public static string VODM918306(List<int> lstType)
+        public static string ToText(List<int> lstType)
         {
             return null;
         }

@@ -5,7 +5,7 @@ namespace VODM835131
 	/// <summary>
 	/// One site icon entry; the host is given to the constructor and is read-only from outside.
 	/// </summary>
-	public class VODM789018
+	public class SiteIcon
 	{
 		private bool _ready;
 		private int _hitCount;
@@ -15,35 +15,35 @@ namespace VODM835131
 		/// <summary>
 		/// Read-only flag; this class exposes no setter for it.
 		/// </summary>
-		public bool VODM424921
+		public bool IsReady
 		{
 			get
 			{
 				return this._ready;
 			}
 		}
-		public DateTime VODM133839
+		public DateTime LastTime
 		{
 			get
 			{
 				return this._lastTime;
 			}
 		}
-		public string VODM688667
+		public string Host
 		{
 			get
 			{
 				return this._host;
 			}
 		}
-		public Image VODM253408
+		public Image IconImage
 		{
 			get
 			{
 				return this._image;
 			}
 		}
-		public bool VODM834238
+		public bool IsWorthKeeping
 		{
 			get
 			{
@@ -52,7 +52,7 @@ namespace VODM835131
 				return this._hitCount > 5 || DateTime.Now.Subtract(this._lastTime).TotalDays < 15.0;
 			}
 		}
-		public VODM789018(string strHost)
+		public SiteIcon(string strHost)
 		{
 		}
 		public void VODM369282()

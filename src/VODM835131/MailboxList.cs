@@ -4,26 +4,26 @@ using VODM835131.VODM589959;
 
 namespace VODM835131
 {
-    public class VODM410703
+    public class MailboxItem
     {
         private string strRawValue = "";
-        public int VODM449846 = 0;
-        public int VODM212918 = 0;
-        public int VODM927963 = 0;
-        public int VODM777643 = 0;
-        public int VODM978693 = 0;
-        public string VODM981891 = "";     
-        public DateTime VODM681655 = DateTime.MinValue;
+        public int m_nMain = 0;
+        public int m_nRemoved = 0;
+        public int m_nVerified = 0;
+        public int m_nPayPal = 0;
+        public int m_nOnlyOneMark = 0;
+        public string m_strMailAddress = "";     
+        public DateTime m_dtTime = DateTime.MinValue;
 
-        public VODM410703() { }
+        public MailboxItem() { }
 
-        public VODM410703(int nMain, int nRemovied, int nVerfied, int nPayPal, string strEmail, int nOnlyOneMark = 0)
+        public MailboxItem(int nMain, int nRemovied, int nVerfied, int nPayPal, string strEmail, int nOnlyOneMark = 0)
         {
         }
         /// <summary>
         /// Parses one serialized mailbox record; see Deserialize for the layout.
         /// </summary>
-        public VODM410703(string strValue)  // 邮箱类
+        public MailboxItem(string strValue)  // 邮箱类
         {
             Deserialize(strValue);
         }
@@ -33,26 +33,26 @@ namespace VODM835131
         /// </summary>
         public void Reset()
         {
-            VODM449846 = 0;
-            VODM212918 = 0;
-            VODM927963 = 0;
-            VODM777643 = 0;
-            VODM978693 = 0;
-            VODM981891 = "";
-            VODM681655 = DateTime.MinValue;
+            m_nMain = 0;
+            m_nRemoved = 0;
+            m_nVerified = 0;
+            m_nPayPal = 0;
+            m_nOnlyOneMark = 0;
+            m_strMailAddress = "";
+            m_dtTime = DateTime.MinValue;
         }
         /// <summary>
         /// Copies every public field from another record, field by field.
         /// </summary>
-        public void CopyFrom(VODM410703 stvi)
+        public void CopyFrom(MailboxItem stvi)
         {
-            VODM449846 = stvi.VODM449846;
-            VODM212918 = stvi.VODM212918;
-            VODM927963 = stvi.VODM927963;
-            VODM777643 = stvi.VODM777643;
-            VODM978693 = stvi.VODM978693;
-            VODM981891 = stvi.VODM981891;
-            VODM681655 = stvi.VODM681655;
+            m_nMain = stvi.m_nMain;
+            m_nRemoved = stvi.m_nRemoved;
+            m_nVerified = stvi.m_nVerified;
+            m_nPayPal = stvi.m_nPayPal;
+            m_nOnlyOneMark = stvi.m_nOnlyOneMark;
+            m_strMailAddress = stvi.m_strMailAddress;
+            m_dtTime = stvi.m_dtTime;
         }
         public void Deserialize(string strValue)
         {
@@ -66,22 +66,22 @@ namespace VODM835131
                 // Five counters follow, each in an 8-character slot, so the mailbox text starts at
                 // offset 56.
                 int nIndex = 16;
-                VODM449846 = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
+                m_nMain = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
                 nIndex += 8;
-                VODM212918 = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
+                m_nRemoved = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
                 nIndex += 8;
-                VODM927963 = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
+                m_nVerified = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
                 nIndex += 8;
-                VODM777643 = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
+                m_nPayPal = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
                 nIndex += 8;
-                VODM978693 = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
+                m_nOnlyOneMark = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
                 nIndex += 8;
 
                 // The mailbox occupies a fixed 280-character slot; padding NULs are stripped after
                 // conversion, so shorter addresses come back without filler.
                 int nMailLen = 280;
-                VODM981891 = VODM808176.VODM032541(strValue.Substring(nIndex, nMailLen));
-                VODM981891 = VODM981891.Replace("\0", "");
+                m_strMailAddress = VODM808176.VODM032541(strValue.Substring(nIndex, nMailLen));
+                m_strMailAddress = m_strMailAddress.Replace("\0", "");
                 nIndex += nMailLen;
 
                 // The timestamp is the last 20 characters, so a record in this layout is at least
@@ -89,7 +89,7 @@ namespace VODM835131
                 string strDateTime = strValue.Substring(nIndex, 20);
                 nIndex += 20;
 
-                VODM681655 = VODM998961.VODM796386(strDateTime, VODM998961.VODM190631.VODM685754);
+                m_dtTime = VODM998961.VODM796386(strDateTime, VODM998961.VODM190631.VODM685754);
             }
         }
         /// <summary>
@@ -101,22 +101,22 @@ namespace VODM835131
             // The format number is written first, filling its 16-character slot, so the reader can
             // tell which layout follows.
             value += VODM808176.VODM185961(2.ToString()).PadLeft(16, '0');
-            value += VODM808176.VODM185961(VODM449846.ToString());
-            value += VODM808176.VODM185961(VODM212918.ToString());
-            value += VODM808176.VODM185961(VODM927963.ToString());
-            value += VODM808176.VODM185961(VODM777643.ToString());
-            value += VODM808176.VODM185961(VODM978693.ToString());
+            value += VODM808176.VODM185961(m_nMain.ToString());
+            value += VODM808176.VODM185961(m_nRemoved.ToString());
+            value += VODM808176.VODM185961(m_nVerified.ToString());
+            value += VODM808176.VODM185961(m_nPayPal.ToString());
+            value += VODM808176.VODM185961(m_nOnlyOneMark.ToString());
 
             int nMailLen = 280;
             // The mailbox is converted and sized to 280 characters to fill its slot; NULs are then
             // removed again.
-            string strTemp = VODM808176.VODM264866(VODM808176.VODM572752(VODM981891), nMailLen);
+            string strTemp = VODM808176.VODM264866(VODM808176.VODM572752(m_strMailAddress), nMailLen);
             strTemp = strTemp.Replace("\0", "");
 
             value += strTemp;
 
             // The timestamp uses the same date format that the parser reads it back with.
-            string strDateTime = VODM998961.VODM039439(VODM681655, VODM998961.VODM190631.VODM685754);
+            string strDateTime = VODM998961.VODM039439(m_dtTime, VODM998961.VODM190631.VODM685754);
             value += strDateTime;
 
 
@@ -127,13 +127,13 @@ namespace VODM835131
     /// <summary>
     /// 邮箱列表行
     /// </summary>
-    public class VODM416363
+    public class MailboxList
     {
         string strSourceValue = "";
 
-        public List<VODM410703> VODM749173 = new List<VODM410703>();
-        public VODM416363() { }
-        public VODM416363(string strValue)
+        public List<MailboxItem> m_lstItems = new List<MailboxItem>();
+        public MailboxList() { }
+        public MailboxList(string strValue)
         {
             Deserialize(strValue);
         }
@@ -145,7 +145,7 @@ namespace VODM835131
 
         public void Reset()
         {
-            VODM749173.Clear();
+            m_lstItems.Clear();
             strSourceValue = "";
         }
 
@@ -162,29 +162,29 @@ namespace VODM835131
             {
                 if (aMarks[i].Length < 100)
                     continue;
-                VODM410703 item = new VODM410703(aMarks[i]);
-                VODM749173.Add(item);
+                MailboxItem item = new MailboxItem(aMarks[i]);
+                m_lstItems.Add(item);
             }
         }
         public string Serialize()
         {
             string strRetValue = "";
-            for (int i = 0; i < VODM749173.Count; i++)
+            for (int i = 0; i < m_lstItems.Count; i++)
             {
                 // Every record, including the last, is followed by '|', which the parser tolerates
                 // by skipping the empty final piece.
-                strRetValue += VODM749173[i].Serialize() + "|";
+                strRetValue += m_lstItems[i].Serialize() + "|";
             }
             return strRetValue;
         }
 
 
-        public List<string> VODM929638()
+        public List<string> GetEmails()
         {
             List<string> lstAccount = new List<string>();
-            for (int i = 0; i < VODM749173.Count; i++)
+            for (int i = 0; i < m_lstItems.Count; i++)
             {
-                lstAccount.Add(VODM749173[i].VODM981891);
+                lstAccount.Add(m_lstItems[i].m_strMailAddress);
             }
 
             return lstAccount;
@@ -194,53 +194,53 @@ namespace VODM835131
         /// </summary>
         /// <param name="strEmail"></param>
         /// <returns></returns>
-        public bool VODM270981(string strEmail)
+        public bool AddEmail(string strEmail)
         {
             // An empty address is rejected before the duplicate lookup.
             if (strEmail.Length == 0)
                 return false;
 
-            if (VODM106944(strEmail))
+            if (ContainsEmail(strEmail))
                 return false;
 
-            VODM410703 item = new VODM410703();
+            MailboxItem item = new MailboxItem();
             item.Reset();
-            item.VODM981891 = strEmail;
+            item.m_strMailAddress = strEmail;
 
-            VODM348923(item, false);
+            AddItem(item, false);
 
-            return VODM749173.Contains(item);
+            return m_lstItems.Contains(item);
         }
 
-        public bool VODM270981(string strEmail, bool bVerify, bool bIgnoreSense, int nOnlyOneMark = 0)
+        public bool AddEmail(string strEmail, bool bVerify, bool bIgnoreSense, int nOnlyOneMark = 0)
         {
             if (strEmail.Length == 0)
                 return false;
 
-            if (VODM106944(strEmail))
+            if (ContainsEmail(strEmail))
                 return false;
 
-            VODM410703 item = new VODM410703();
-            item.VODM981891 = strEmail;
+            MailboxItem item = new MailboxItem();
+            item.m_strMailAddress = strEmail;
 
-            VODM348923(item, bVerify);
+            AddItem(item, bVerify);
 
-            return VODM749173.Contains(item);
+            return m_lstItems.Contains(item);
         }
 
         /// <summary>
         /// Only addresses of equal length are compared; by default the comparison ignores case.
         /// </summary>
-        public bool VODM106944(string strEmail, bool bIgnoreCase = true)
+        public bool ContainsEmail(string strEmail, bool bIgnoreCase = true)
         {
-            for (int i = 0; i < VODM749173.Count; ++i)
+            for (int i = 0; i < m_lstItems.Count; ++i)
             {
-                int nComparedLen = VODM749173[i].VODM981891.Length;
+                int nComparedLen = m_lstItems[i].m_strMailAddress.Length;
                 if (nComparedLen != strEmail.Length)
                     continue;
 
                 string strItemFortest = strEmail.Substring(0, nComparedLen);
-                if (string.Compare(VODM749173[i].VODM981891, strItemFortest, bIgnoreCase) == 0)
+                if (string.Compare(m_lstItems[i].m_strMailAddress, strItemFortest, bIgnoreCase) == 0)
                     return true;
             }
             return false;
@@ -249,20 +249,20 @@ namespace VODM835131
         /// <summary>
         /// Removes and returns the first record; an empty list makes the indexer throw.
         /// </summary>
-        public VODM410703 VODM251277()
+        public MailboxItem PopItem()
         {
-            VODM410703 item = VODM749173[0];
-            VODM749173.RemoveAt(0);
+            MailboxItem item = m_lstItems[0];
+            m_lstItems.RemoveAt(0);
             return item;
         }
-        public string VODM252174()
+        public string PopEmail()
         {
-            string strValue = VODM749173[0].VODM981891;
-            VODM749173.RemoveAt(0);
+            string strValue = m_lstItems[0].m_strMailAddress;
+            m_lstItems.RemoveAt(0);
             return strValue;
         }
 
-        public void VODM443871(string strValue)
+        public void Append(string strValue)
         {
             Deserialize(strValue);
         }
@@ -271,66 +271,66 @@ namespace VODM835131
         /// 增加一个邮箱到当前集合
         /// </summary>
         /// <param name="strValue"></param>
-        public bool VODM348923(string strValue, bool bVerify)
+        public bool AddItem(string strValue, bool bVerify)
         {
-            VODM410703 vi = new VODM410703(strValue);
+            MailboxItem vi = new MailboxItem(strValue);
 
-            VODM348923(vi, bVerify);
+            AddItem(vi, bVerify);
 
             return true;
         }
 
-        public void VODM443871(VODM410703 item)
+        public void Append(MailboxItem item)
         {
-            VODM348923(item, false);
+            AddItem(item, false);
         }
 
         /// <summary>
         /// Adds silently stop at 3000 entries. An address already present, in any letter case, is
         /// not added again, and the caller is not told either way.
         /// </summary>
-        public void VODM348923(VODM410703 item, bool bVerify)
+        public void AddItem(MailboxItem item, bool bVerify)
         {
-            if (VODM749173.Count == 3000)
+            if (m_lstItems.Count == 3000)
             {
                 return;
             }
 
-            string strEmail = item.VODM981891.ToLower();
+            string strEmail = item.m_strMailAddress.ToLower();
 
-            VODM410703 existingItem = VODM466574(strEmail);
+            MailboxItem existingItem = FindItem(strEmail);
             if (existingItem == null)
             {
-                VODM749173.Add(item);
+                m_lstItems.Add(item);
             }
         }
 
         /// <summary>
         /// Scans the whole list, so if case-insensitive duplicates exist, the last match wins.
         /// </summary>
-        public VODM410703 VODM466574(string strValue)
+        public MailboxItem FindItem(string strValue)
         {
-            VODM410703 existingItem = null;
+            MailboxItem existingItem = null;
 
             string strEmail = strValue.ToLower();
 
-            for (int j = 0; j < VODM749173.Count; j++)
+            for (int j = 0; j < m_lstItems.Count; j++)
             {
-                if (string.Equals(strEmail, VODM749173[j].VODM981891, StringComparison.OrdinalIgnoreCase))
-                    existingItem = VODM749173[j];
+                if (string.Equals(strEmail, m_lstItems[j].m_strMailAddress, StringComparison.OrdinalIgnoreCase))
+                    existingItem = m_lstItems[j];
             }
             return existingItem;
         }
 
-        public string VODM464652
+        public string CountText
         {
             get
             {
-                return VODM749173.Count.ToString();
+                return m_lstItems.Count.ToString();
             }
         }
 
-        public string VODM796379
+        public string SourceValue
         {
             get
             {

@@ -4,13 +4,13 @@ namespace VODM835131
 	/// <summary>
 	/// Collection of machine records held in a public list that callers may change directly.
 	/// </summary>
-	public class VODM584428
+	public class ClientPcList
 	{
-		public List<VODM022210> VODM995676;
-		public VODM584428()
+		public List<ClientPcInfo> m_lstClients;
+		public ClientPcList()
 		{
 		}
-		public VODM584428(string value)
+		public ClientPcList(string value)
 		{
 		}
 		public void Deserialize(string value)
@@ -29,14 +29,14 @@ namespace VODM835131
 		/// <summary>
 		/// As shown, always returns true, so it gives no sign of whether the item was added.
 		/// </summary>
-		public bool VODM336753(VODM022210 item)
+		public bool VODM336753(ClientPcInfo item)
 		{
 			return true;
 		}
 		/// <summary>
 		/// As shown, always returns true for any list, including an empty one.
 		/// </summary>
-		public bool VODM750308(List<VODM022210> lst)
+		public bool VODM750308(List<ClientPcInfo> lst)
 		{
 			return true;
 		}

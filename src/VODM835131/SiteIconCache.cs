@@ -8,12 +8,12 @@ namespace VODM835131
 	/// Holds the cached icon entries and an ImageList, with a BackgroundWorker field for the
 	/// loading.
 	/// </summary>
-	public class VODM711212
+	public class SiteIconCache
 	{
 		private BackgroundWorker _worker;
-		public List<VODM789018> VODM853818;
-		public ImageList VODM830472;
-		public VODM711212()
+		public List<SiteIcon> m_lstIcons;
+		public ImageList m_imageList;
+		public SiteIconCache()
 		{
 		}
 		private string NormalizeHost(string host)

@@ -6,13 +6,13 @@ namespace VODM835131
 	/// Record of one client machine, holding its identifying strings plus lists of searches and
 	/// products.
 	/// </summary>
-	public class VODM022210
+	public class ClientPcInfo
 	{
 		public bool VODM235304;
 		public int VODM609694;
 		public DateTime VODM349392;
 		public string VODM451062;
-		public string VODM165433;
+		public string m_strValueName;
 		public string VODM789483;
 		public string VODM874111;
 		public string VODM616922;
@@ -25,7 +25,7 @@ namespace VODM835131
 		{
 			get
 			{
-				return this.VODM165433;
+				return this.m_strValueName;
 			}
 		}
 		/// <summary>
@@ -38,19 +38,19 @@ namespace VODM835131
 				return this.VODM789483;
 			}
 		}
-		public VODM022210()
+		public ClientPcInfo()
 		{
 		}
-		public VODM022210(string strHID, string strNation, string strIP, string strPcName, string strPcAccountName, List<string> lstSearch, List<string> lstProduct)
+		public ClientPcInfo(string strHID, string strNation, string strIP, string strPcName, string strPcAccountName, List<string> lstSearch, List<string> lstProduct)
 		{
 		}
-		public VODM022210(string value)
+		public ClientPcInfo(string value)
 		{
 		}
 		/// <summary>
 		/// As shown, this always returns true, whatever item is passed, including null.
 		/// </summary>
-		public bool VODM056971(VODM022210 item)
+		public bool VODM056971(ClientPcInfo item)
 		{
 			return true;
 		}

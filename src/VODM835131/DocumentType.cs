@@ -1,7 +1,7 @@
 namespace VODM835131
 {
     //文档类型
-    public enum VODM346294
+    public enum DocumentType
     {
     }
 }

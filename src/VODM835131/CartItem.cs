@@ -3,7 +3,7 @@ using Microsoft.VisualBasic;
 
 namespace VODM835131
 {
-    public class VODM019708
+    public class CartItem
     {
         /// <summary>
         /// Shared by every instance. It is set once by the static constructor, before any static or
@@ -14,12 +14,12 @@ namespace VODM835131
         /// <summary>
         /// 商品标识
         /// </summary>
-        public string VODM688686;
+        public string m_strItemId;
 
         /// <summary>
         /// 商品货号
         /// </summary>
-        public string VODM926523;
+        public string m_strNumber;
 
         /// <summary>
         /// 商品数量
@@ -28,33 +28,33 @@ namespace VODM835131
         /// <summary>
         /// 商品原价
         /// </summary>
-        public int VODM025057;
+        public int m_nOriginalPrice;
         /// <summary>
         /// 商品优惠成交价
         /// </summary>
-        public int VODM593222;
+        public int m_nDealPrice;
         /// <summary>
         /// 商品NET
         /// </summary>
-        public int VODM540701;
+        public int m_nNetPrice;
         /// <summary>
         /// 商品重量
         /// </summary>
-        public int VODM944673;
+        public int m_nWeight;
         /// <summary>
         /// 商品折扣
         /// </summary>
-        public int VODM935941;
+        public int m_nDiscount;
         /// <summary>
         /// 商品节省
         /// </summary>
-        public int VODM750146;
+        public int m_nSavedAmount;
 
         /// <summary>
         /// 是否主商品
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM566019(string stItemId)
+        public bool IsMainItem(string stItemId)
         {
             return true;
         }
@@ -69,7 +69,7 @@ namespace VODM835131
         /// 是否同商品
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM592812(string strItemNoMark)
+        public bool IsSameItem(string strItemNoMark)
         {
             return true;
         }
@@ -93,11 +93,11 @@ namespace VODM835131
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static VODM019708()
+        static CartItem()
         {
             // Builds a two-character string from two character codes through the Visual Basic
             // Strings helper.
-            VODM019708.VODM811574 = Strings.Chr(76).ToString() + Strings.Chr(36).ToString();
+            CartItem.VODM811574 = Strings.Chr(76).ToString() + Strings.Chr(36).ToString();
         }
     }
 }

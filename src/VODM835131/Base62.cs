@@ -4,7 +4,7 @@ namespace VODM835131
 	/// <summary>
 	/// Static helpers that encode numbers and dates as base-62 strings.
 	/// </summary>
-	public class VODM809394
+	public class Base62
 	{
 		private static char ToBase62Char(long value)
 		{
@@ -17,11 +17,11 @@ namespace VODM835131
 		/// <summary>
 		/// nLen defaults to 1; as shown, the result is always null.
 		/// </summary>
-		public static string VODM078500(long value10, int nLen = 1)
+		public static string ToBase62(long value10, int nLen = 1)
 		{
 			return null;
 		}
-		public static long VODM632152(string strValue62)
+		public static long FromBase62(string strValue62)
 		{
 			return 0L;
 		}
@@ -36,7 +36,7 @@ namespace VODM835131
 		/// <summary>
 		/// As shown, returns a DateTime with zero ticks, the same as DateTime.MinValue.
 		/// </summary>
-		public static DateTime VODM989077(string strValue62)
+		public static DateTime DateFromBase62(string strValue62)
 		{
 			return new DateTime(0L);
 		}

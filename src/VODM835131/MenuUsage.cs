@@ -5,7 +5,7 @@ namespace VODM835131
 	/// <summary>
 	/// Per-menu usage statistics, made up of a record list, a state value and timing fields.
 	/// </summary>
-	public class VODM407497
+	public class MenuUsage
 	{
 		public enum VODM591234
 		{
@@ -20,27 +20,27 @@ namespace VODM835131
 		private const int ShortInterval = 60;
 		private const int LongInterval = 180;
 		private int _counter;
-		private VODM407497.VODM591234 _state;
+		private MenuUsage.VODM591234 _state;
 		private DateTime _lastTime;
 		public bool VODM992363;
-		public List<VODM877491> VODM050029;
+		public List<MenuUsageRecord> m_lstRecords;
 		/// <summary>
 		/// Read-only view of the private state; this class exposes no public setter.
 		/// </summary>
-		public VODM407497.VODM591234 VODM667869
+		public MenuUsage.VODM591234 VODM667869
 		{
 			get
 			{
 				return this._state;
 			}
 		}
-		public VODM407497()
+		public MenuUsage()
 		{
 		}
 		public void Reset()
 		{
 		}
-		public VODM407497 VODM145187()
+		public MenuUsage VODM145187()
 		{
 			return null;
 		}
@@ -76,11 +76,11 @@ namespace VODM835131
 		/// <summary>
 		/// As shown, always returns true, whatever filter is passed.
 		/// </summary>
-		public bool VODM232174(VODM407497 isdFilter)
+		public bool VODM232174(MenuUsage isdFilter)
 		{
 			return true;
 		}
-		public VODM407497 VODM974972(DateTime dtStart)
+		public MenuUsage VODM974972(DateTime dtStart)
 		{
 			return null;
 		}
@@ -91,14 +91,14 @@ namespace VODM835131
 		{
 			return 0;
 		}
-		public List<VODM877491> VODM392777(DateTime dtStart, VODM407497 isdAdd)
+		public List<MenuUsageRecord> VODM392777(DateTime dtStart, MenuUsage isdAdd)
 		{
 			return null;
 		}
 		/// <summary>
 		/// Static so it can work on any record list; as shown, the result is null.
 		/// </summary>
-		public static string VODM787652(List<VODM877491> lst, bool bBalance)
+		public static string VODM787652(List<MenuUsageRecord> lst, bool bBalance)
 		{
 			return null;
 		}
@@ -109,11 +109,11 @@ namespace VODM835131
 		{
 			return 0;
 		}
-		public static double VODM502815(List<VODM877491> lst)
+		public static double VODM502815(List<MenuUsageRecord> lst)
 		{
 			return 0;
 		}
-		public List<VODM877491> VODM408911(int nProcessId)
+		public List<MenuUsageRecord> VODM408911(int nProcessId)
 		{
 			return null;
 		}
@@ -128,7 +128,7 @@ namespace VODM835131
 		/// <summary>
 		/// As shown, every pair compares as equal, so sorting with it imposes no order.
 		/// </summary>
-		private static int CompareItems(VODM877491 x, VODM877491 y)
+		private static int CompareItems(MenuUsageRecord x, MenuUsageRecord y)
 		{
 			return 0;
 		}

@@ -3,26 +3,26 @@ namespace VODM835131
 	/// <summary>
 	/// One usage record: three integers, a usage time in seconds, and a profile string.
 	/// </summary>
-	public class VODM877491
+	public class MenuUsageRecord
 	{
-		public int VODM372530;
-		public int VODM625040;
-		public int VODM760530;
-		public double VODM009140;
-		public string VODM808811;
-		public VODM877491()
+		public int m_nProcessId;
+		public int m_nMenuId;
+		public int m_nIntDateTime;
+		public double m_dUsingSeconds;
+		public string m_strProfile;
+		public MenuUsageRecord()
 		{
 		}
 		public void Reset()
 		{
 		}
-		public VODM877491(string value)
+		public MenuUsageRecord(string value)
 		{
 		}
-		public VODM877491(int nProcessId, int nMenuId, int nIntDateTime, double dUsingSeconds, string strVoleProfileGash)
+		public MenuUsageRecord(int nProcessId, int nMenuId, int nIntDateTime, double dUsingSeconds, string strVoleProfileGash)
 		{
 		}
-		public VODM877491 VODM145187()
+		public MenuUsageRecord VODM145187()
 		{
 			return null;
 		}

@@ -1,6 +1,6 @@
 namespace VODM835131
 {
-    public class VODM466230
+    public class PaymentMethod
     {
     }
 }
