@@ -154,24 +154,24 @@ namespace VODM967994
 
     }
 
-    public class VODM289533
+    public class CaiSettings
     {
         //构成CAI	VISIO\Corel Draw\word，表格，批注，页眉和页脚，以及标题长度不相等。
-        private bool fCELine1;
+        private bool caiUnequalLength;
         //构成CAI	VISIO\Corel Draw\word，表格，批注，页眉和页脚，以及标题长度相等。
-        private bool fCELine2;
+        private bool caiEqualLength;
         //构成CAI	VISIO\Corel Draw，原始内容相同。
-        private bool fCELine3;
+        private bool caiSameOriginal;
         //构成CAI	VISIO\Corel Draw，原始内容不同。
-        private bool fCELine4;
+        private bool caiDifferentOriginal;
         //构成CAI	word，原始内容相同，表格长度不相等。
-        private bool fCELine5;
+        private bool caiWordSameOriginal;
         //以下颜色为文字背景色	不构成CAI	柔和背景色	FFE1FF	FFE1FF
-        private int fCELine6;
+        private int softBackColor;
         //以下颜色用来标识需要进行行内\行间检索	软件背景色	AAAAAA	AAAAAA
-        private int fCELine7;
+        private int softwareBackColor;
         //以下颜色用来标识被检索到（符合缓存篇数限制）	被检索到的颜色	BACB54	BACB54
-        private int fCELine8;
+        private int foundColor;
         //构成CAI 通用文字	通用文字时间框	54D190	54D190
         private long fCELine9;
 
@@ -188,24 +188,24 @@ namespace VODM967994
         private string textValue11;
         private DateTime dateValue;
 
-        public string VODM434510;
+        public string fullName;
 
         //构成CAI	VISIO\Corel Draw\word，表格，批注，页眉和页脚，以及标题长度不相等。	TRUE
-        public bool VODM731280 { get { return fCELine1; } set { fCELine1 = value; } }
+        public bool CaiUnequalLength { get { return caiUnequalLength; } set { caiUnequalLength = value; } }
         //构成CAI	VISIO\Corel Draw\word，表格，批注，页眉和页脚，以及标题长度相等。	TRUE
-        public bool VODM470107 { get { return fCELine2; } set { fCELine2 = value; } }
+        public bool CaiEqualLength { get { return caiEqualLength; } set { caiEqualLength = value; } }
         //构成CAI	VISIO\Corel Draw，原始内容相同。	TRUE
-        public bool VODM113807 { get { return fCELine3; } set { fCELine3 = value; } }
+        public bool CaiSameOriginal { get { return caiSameOriginal; } set { caiSameOriginal = value; } }
         //构成CAI	VISIO\Corel Draw，原始内容不同。	TRUE
-        public bool VODM362957 { get { return fCELine4; } set { fCELine4 = value; } }
+        public bool CaiDifferentOriginal { get { return caiDifferentOriginal; } set { caiDifferentOriginal = value; } }
         //构成CAI	word，原始内容相同，表格长度不相等。	TRUE
-        public bool VODM728304 { get { return fCELine5; } set { fCELine5 = value; } }
+        public bool CaiWordSameOriginal { get { return caiWordSameOriginal; } set { caiWordSameOriginal = value; } }
         //以下颜色为文字背景色	不构成CAI	柔和背景色	FFE1FF	FFE1FF	
-        public int VODM694518 { get { return fCELine6; } set { fCELine6 = value; } }
+        public int SoftBackColor { get { return softBackColor; } set { softBackColor = value; } }
         //以下颜色用来标识需要进行行内\行间检索	软件背景色	AAAAAA	AAAAAA
-        public int VODM027807 { get { return fCELine7; } set { fCELine7 = value; } }
+        public int SoftwareBackColor { get { return softwareBackColor; } set { softwareBackColor = value; } }
         //以下颜色用来标识被检索到（符合缓存篇数限制）	被检索到的颜色	BACB54	BACB54
-        public int VODM716075 { get { return fCELine8; } set { fCELine8 = value; } }
+        public int FoundColor { get { return foundColor; } set { foundColor = value; } }
         //构成CAI 通用文字	通用文字时间框	54D190	54D190
         public long VODM592375 { get { return fCELine9; } set { fCELine9 = value; } }
 
@@ -224,43 +224,43 @@ namespace VODM967994
 
         /// <summary>
         /// The five rule flags start as true. The int and long colour fields stay 0 and the strings
-        /// stay null until VODM588688 copies them in.
+        /// stay null until CopySettingsFrom copies them in.
         /// </summary>
-        public VODM289533()
+        public CaiSettings()
         {
-            fCELine1 = true;
-            fCELine2 = true;
-            fCELine3 = true;
-            fCELine4 = true;
-            fCELine5 = true;
-            VODM434510 = null;
+            caiUnequalLength = true;
+            caiEqualLength = true;
+            caiSameOriginal = true;
+            caiDifferentOriginal = true;
+            caiWordSameOriginal = true;
+            fullName = null;
         }
 
         /// <summary>
         /// Chaining to this() applies the flag defaults first; then only the full name is set.
         /// </summary>
-        public VODM289533(string strFullName)
+        public CaiSettings(string strFullName)
             : this()
         {
-            VODM434510 = strFullName;
+            fullName = strFullName;
         }
 
         /// <summary>
         /// This overwrites every rule flag, colour, text value and the date with the values from
-        /// vmh. VODM434510 is not copied and keeps its value. A null vmh throws
+        /// vmh. fullName is not copied and keeps its value. A null vmh throws
         /// NullReferenceException on the first read.
         /// </summary>
-        public void VODM588688(VODM998263 vmh)
+        public void CopySettingsFrom(DocumentHeader vmh)
         {
 
-            this.fCELine1 = vmh.VODM245929;
-            this.fCELine2 = vmh.VODM095992;
-            this.fCELine3 = vmh.VODM197181;
-            this.fCELine4 = vmh.VODM118802;
-            this.fCELine5 = vmh.VODM776144;
-            this.fCELine6 = vmh.VODM165347;
-            this.fCELine7 = vmh.VODM496962;
-            this.fCELine8 = vmh.VODM762180;
+            this.caiUnequalLength = vmh.m_bCaiUnequalLength;
+            this.caiEqualLength = vmh.m_bCaiEqualLength;
+            this.caiSameOriginal = vmh.m_bCaiSameOriginal;
+            this.caiDifferentOriginal = vmh.m_bCaiDifferentOriginal;
+            this.caiWordSameOriginal = vmh.m_bCaiWordSameOriginal;
+            this.softBackColor = vmh.m_nSoftBackColor;
+            this.softwareBackColor = vmh.m_nSoftwareBackColor;
+            this.foundColor = vmh.m_nFoundColor;
             this.fCELine9 = vmh.VODM105451;
 
             this.textValue1 = vmh.VODM133586;
@@ -287,7 +287,7 @@ namespace VODM967994.VMCLib
     {
         private bool thereIsOnlyOneModel;
         private VODM537065 thisFilterEntry;
-        private List<VODM647616> lstCaiSelected;
+        private List<Cai> lstCaiSelected;
 
         private bool CanApply()
         {
@@ -309,13 +309,13 @@ namespace VODM967994.VMCLib
 
         }
 
-        public VODM647616 VODM209501(bool bReview)
+        public Cai VODM209501(bool bReview)
         {
             return null;
         }
 
 
-        private void ApplyCai(VODM647616 cai)
+        private void ApplyCai(Cai cai)
         {
 
         }
@@ -326,7 +326,7 @@ namespace VODM967994.VMCLib
 
         }
 
-        public static void VODM034218(List<VODM647616> lstCaiWithinHeaderLine, String strCaiGuid)
+        public static void VODM034218(List<Cai> lstCaiWithinHeaderLine, String strCaiGuid)
         {
 
 
@@ -400,7 +400,7 @@ namespace VODM967994.VMCLib
 
         }
 
-        public VODM784464(VODM647616 cai)
+        public VODM784464(Cai cai)
             : base()
         {
 

@@ -2,7 +2,7 @@ namespace VODM967994
 {
     public class VODM201839
     {
-        public string VODM561102(bool bCreate)
+        public string GetFolderFullPath(bool bCreate)
         {
             return null;
         }

@@ -3,6 +3,6 @@ namespace VODM967994
     public class VODM642076
     {
         //基础文件夹
-        public string VODM646641;
+        public string m_strBaseFolder;
     }
 }

@@ -2,6 +2,6 @@ namespace VODM967994
 {
     public class VODM928355
     {
-        public VODM029593 VODM549733;
+        public DocumentItem VODM549733;
     }
 }

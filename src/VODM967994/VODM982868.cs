@@ -2,7 +2,7 @@ namespace VODM967994
 {
     public class VODM982868
     {
-        public string VODM586398(VODM998263 vmh)
+        public string VODM586398(DocumentHeader vmh)
         {
             return "";
         }

@@ -2,7 +2,7 @@ using System.IO;
 
 namespace VODM967994
 {
-    public static class VODM296407
+    public static class FileOrFolder
     {
         //文件或文件夹是否存在
         public static bool Exists(string strPath)

@@ -1,7 +1,7 @@
 namespace VODM967994
 {
     //文件类型信息
-    public class VODM157608
+    public class FileTypeInfo
     {
     }
 }

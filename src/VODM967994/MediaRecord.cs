@@ -3,12 +3,12 @@ namespace VODM967994
     /// <summary>
     /// 媒体记录
     /// </summary>
-    public class VODM280926
+    public class MediaRecord
     {
         /// <summary>
         /// 录入数据库用的值
         /// </summary>
-        public string VODM970264 { get; set; }
+        public string DatabaseValue { get; set; }
 
         /// <summary>
         /// 媒体库文件名
@@ -18,12 +18,12 @@ namespace VODM967994
         /// <summary>
         /// 媒体文件数据
         /// </summary>
-        public byte[] VODM358307;
+        public byte[] dbsMediaData;
 
         /// <summary>
         /// 获取数据库的媒体名,去掉了媒体库文件路径
         /// </summary>
-        public string VODM834385
+        public string DatabaseMediaName
         {
             // As written, this getter returns null, so callers must check for null before using
             // the name.
@@ -36,7 +36,7 @@ namespace VODM967994
         /// <summary>
         /// 获取扩展名
         /// </summary>
-        public string VODM108701
+        public string Extension
         {
             // As written, this getter returns null for every record, whatever the file name.
             get
@@ -53,37 +53,37 @@ namespace VODM967994
         /// <summary>
         /// 媒体名称
         /// </summary>
-        public string VODM525579;
+        public string strMediaTitle;
 
         /// <summary>
         /// 文件类型信息
         /// </summary>
-        public VODM157608 VODM157608;
+        public FileTypeInfo FileTypeInfo;
 
         /// <summary>
         /// 文件名称
         /// </summary>
-        public string VODM231951;
+        public string strMediaFileName;
 
         /// <summary>
         /// 媒体文件字节长度
         /// </summary>
-        public int VODM634075;
+        public int nMediaByteLength;
 
         /// <summary>
         /// 媒体录入在媒体库中的目录名,如果是默认目录,则该值是""
         /// </summary>
-        public string VODM356727;
+        public string strLibraryFolderName;
 
         /// <summary>
         /// 媒体相对长度,以百分秒为单位
         /// </summary>
-        public int VODM194207;
+        public int nHundredthsDuration;
 
         /// <summary>
         /// 创建一个实例
         /// </summary>
-        public VODM280926()
+        public MediaRecord()
         {
         }
 
@@ -94,7 +94,7 @@ namespace VODM967994
         /// <param name="strMediaName">媒体名称</param>
         /// <param name="strLink">媒体链接地址</param>
         /// <param name="emt">文件类型</param>
-        public VODM280926(byte[] dbs, string strMediaName, string strLink, VODM157608 emt)
+        public MediaRecord(byte[] dbs, string strMediaName, string strLink, FileTypeInfo emt)
         {
         }
 
@@ -104,7 +104,7 @@ namespace VODM967994
         /// <param name="strMediaName">媒体名称</param>
         /// <param name="strLink">媒体链接地址</param>
         /// <param name="emt">文件类型</param>
-        public VODM280926(string strMediaName, string strLink, VODM157608 emt)
+        public MediaRecord(string strMediaName, string strLink, FileTypeInfo emt)
         {
         }
 
@@ -114,7 +114,7 @@ namespace VODM967994
         /// <param name="strMediaName">媒体库中的名称</param>
         /// <param name="dbs">媒体二进制数据</param>
         /// <param name="emt">文件类型</param>
-        public VODM280926(string strMediaName, byte[] dbs, VODM157608 emt,
+        public MediaRecord(string strMediaName, byte[] dbs, FileTypeInfo emt,
             string strLink, int nVmcHeadItem, string strCommentGuid,
             string strEncrypt, int n100TimesMediaSecondsDuration, string strVhiGuid)
         {

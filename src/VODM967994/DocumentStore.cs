@@ -5,23 +5,23 @@ using VODM835131;
 namespace VODM967994
 {
     //文档的存储：条目、文件头和读写
-    public class VODM059221
+    public class DocumentStore
     {
-        private VODM440896 m_vmc;
+        private MediaDocument m_vmc;
         //读到的文件头
-        private VODM227738 m_vhc = new VODM227738();
+        private FileHeader m_vhc = new FileHeader();
         //最后写的文档
         private byte[] m_dbsVmc = new byte[0];
 
         //条目
-        public Dictionary<int, VODM029593> VODM031356 = new Dictionary<int, VODM029593>();
+        public Dictionary<int, DocumentItem> m_dicItems = new Dictionary<int, DocumentItem>();
         public VODM982868 VODM982868 = new VODM982868();
         public VODM642076 VODM642076 = new VODM642076();
-        public VODM609974 VODM609974 = new VODM609974();
+        public LayoutSettings LayoutSettings = new LayoutSettings();
         //条目读到第 256 字节起（条目最多 2048 字节）
-        public byte[][] VODM725307 = new byte[][] { new byte[256 + 2048] };
+        public byte[][] m_dbsBuffers = new byte[][] { new byte[256 + 2048] };
 
-        public VODM059221(VODM440896 vmc)
+        public DocumentStore(MediaDocument vmc)
         {
             this.m_vmc = vmc;
         }
@@ -31,35 +31,35 @@ namespace VODM967994
             return false;
         }
 
-        public void VODM310674(string strVmcFullPathName, bool bFastLoad)
+        public void OpenFile(string strVmcFullPathName, bool bFastLoad)
         {
-            this.m_vmc.VODM552500(strVmcFullPathName);
+            this.m_vmc.LoadDocument(strVmcFullPathName);
         }
 
         public void VODM251119()
         {
         }
 
-        public VODM029593 VODM365606()
+        public DocumentItem NewItem()
         {
-            return new VODM029593();
+            return new DocumentItem();
         }
 
         //清空条目和文件头
-        public void VODM652677()
+        public void ClearDocument()
         {
-            this.VODM031356.Clear();
-            this.m_vhc = new VODM227738();
+            this.m_dicItems.Clear();
+            this.m_vhc = new FileHeader();
         }
 
-        public bool VODM651345(Stream stream)
+        public bool ReadDocument(Stream stream)
         {
             long lFileSize;
-            return this.VODM651345(stream, out lFileSize);
+            return this.ReadDocument(stream, out lFileSize);
         }
 
-        //读文件头的条目表，再把每个条目读到 VODM725307[0] 的第 256 字节起
-        public bool VODM651345(Stream stream, out long lFileSize)
+        //读文件头的条目表，再把每个条目读到 m_dbsBuffers[0] 的第 256 字节起
+        public bool ReadDocument(Stream stream, out long lFileSize)
         {
             lFileSize = stream.Length;
             BinaryReader reader = new BinaryReader(stream);
@@ -68,19 +68,19 @@ namespace VODM967994
                 return false;
             for (int i = 0; i < nCount; i++)
             {
-                this.m_vhc.VODM760665.m_lstEntry.Add(new VODM530394(reader.ReadInt32(), reader.ReadInt32()));
+                this.m_vhc.EntryTable.m_lstEntry.Add(new HeaderEntry(reader.ReadInt32(), reader.ReadInt32()));
             }
             for (int i = 0; i < nCount; i++)
             {
-                stream.Seek(this.m_vhc.G2KDmsukWbJ(i), SeekOrigin.Begin);
-                stream.Read(this.VODM725307[0], 256, this.m_vhc.LaGDmkgCe0(i));
-                this.VODM031356.Add(i, new VODM029593(this.VODM725307[0], 256, this.m_vhc.LaGDmkgCe0(i)));
+                stream.Seek(this.m_vhc.GetEntryOffset(i), SeekOrigin.Begin);
+                stream.Read(this.m_dbsBuffers[0], 256, this.m_vhc.GetEntryLength(i));
+                this.m_dicItems.Add(i, new DocumentItem(this.m_dbsBuffers[0], 256, this.m_vhc.GetEntryLength(i)));
             }
             return true;
         }
 
         //写一个条目的文档：条目数 1，偏移 12（4 + 8 字节的文件头），长度，条目
-        public void VODM431014(byte[] dbs, int nLength, string strFullPathName)
+        public void WriteDocument(byte[] dbs, int nLength, string strFullPathName)
         {
             MemoryStream stream = new MemoryStream();
             BinaryWriter writer = new BinaryWriter(stream);
@@ -92,7 +92,7 @@ namespace VODM967994
             File.WriteAllBytes(strFullPathName, this.m_dbsVmc);
         }
 
-        public byte[] VODM894634()
+        public byte[] GetDocumentBytes()
         {
             return this.m_dbsVmc;
         }
@@ -103,14 +103,14 @@ namespace VODM967994
             return lVmcSize > 0;
         }
 
-        public VODM227738 VODM730608()
+        public FileHeader GetFileHeader()
         {
             return this.m_vhc;
         }
 
-        public Dictionary<int, VODM029593> VODM234399()
+        public Dictionary<int, DocumentItem> GetItems()
         {
-            return this.VODM031356;
+            return this.m_dicItems;
         }
 
         public byte[] VODM113218()
@@ -162,36 +162,36 @@ namespace VODM967994
             return false;
         }
 
-        public void VODM056723(List<VODM647616> lst, bool bRepeat, bool bAutoplay, bool bAutoScroll)
+        public void VODM056723(List<Cai> lst, bool bRepeat, bool bAutoplay, bool bAutoScroll)
         {
         }
 
-        public bool VODM251371(VODM029593 vmhItem)
-        {
-            return false;
-        }
-
-        public bool VODM251371(VODM029593 vmhItem, string strTargetFullPathName)
+        public bool VODM251371(DocumentItem vmhItem)
         {
             return false;
         }
 
-        public bool VODM936040(VODM029593 vmhItem)
+        public bool VODM251371(DocumentItem vmhItem, string strTargetFullPathName)
         {
             return false;
         }
 
-        public bool VODM324334(VODM029593 vmhItem)
+        public bool VODM936040(DocumentItem vmhItem)
         {
             return false;
         }
 
-        public string VODM230891(VODM029593 vmhItem, string strPath)
+        public bool VODM324334(DocumentItem vmhItem)
+        {
+            return false;
+        }
+
+        public string VODM230891(DocumentItem vmhItem, string strPath)
         {
             return null;
         }
 
-        public List<string> VODM166644(List<VODM647616> lstCai)
+        public List<string> VODM166644(List<Cai> lstCai)
         {
             return null;
         }

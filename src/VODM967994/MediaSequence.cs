@@ -5,7 +5,7 @@ namespace VODM967994
     /// <summary>
     /// 媒体序列
     /// </summary>
-    public class VODM491533
+    public class MediaSequence
     {
         #region 成员变量及属性
         /// <summary>
@@ -17,12 +17,12 @@ namespace VODM967994
         /// <summary>
         /// 媒体序中的实例列表
         /// </summary>
-        private List<VODM440896> lstMediaFiles;
+        private List<MediaDocument> lstMediaFiles;
 
         /// <summary>
         /// 媒体内容是否合法
         /// </summary>
-        public bool VODM147759;
+        public bool bContentValid;
         /// <summary>
         /// 一个播放周波的长度
         /// </summary>
@@ -32,7 +32,7 @@ namespace VODM967994
         /// Undocumented accessor. As written, it returns null, so callers must handle a null
         /// result.
         /// </summary>
-        public VODM440896 VODM913429
+        public MediaDocument VODM913429
         {
             get
             {
@@ -43,7 +43,7 @@ namespace VODM967994
         /// <summary>
         /// 子媒体文件个数
         /// </summary>
-        public int VODM408867
+        public int SubMediaCount
         {
             get
             {
@@ -54,7 +54,7 @@ namespace VODM967994
         /// <summary>
         /// 子媒体的长度
         /// </summary>
-        public double VODM180119
+        public double SubMediaLength
         {
             get
             {
@@ -65,7 +65,7 @@ namespace VODM967994
         /// <summary>
         /// 子媒体已经播放的周波数
         /// </summary>
-        public int VODM268190
+        public int PlayedCycleCount
         {
             get
             {
@@ -76,7 +76,7 @@ namespace VODM967994
         /// <summary>
         /// 子媒体已播放的周波总长度
         /// </summary>
-        public double VODM835718
+        public double PlayedCyclesLength
         {
             get
             {
@@ -87,7 +87,7 @@ namespace VODM967994
         /// <summary>
         /// 子媒体当前播放周波已播放的长度
         /// </summary>
-        public double VODM200940
+        public double CurrentCyclePlayedLength
         {
             get
             {
@@ -98,7 +98,7 @@ namespace VODM967994
         /// <summary>
         /// 子媒体正播放的周波长度
         /// </summary>
-        public double VODM203907
+        public double CurrentCycleLength
         {
             get
             {
@@ -109,7 +109,7 @@ namespace VODM967994
         /// <summary>
         /// 子媒体文件在播放周期序列号
         /// </summary>
-        public int VODM782690
+        public int CycleSequenceNumber
         {
             get
             {
@@ -120,7 +120,7 @@ namespace VODM967994
         /// <summary>
         /// 子媒体文件在媒体序中的记录号
         /// </summary>
-        public int VODM351035
+        public int RecordNumber
         {
             get
             {
@@ -131,7 +131,7 @@ namespace VODM967994
         /// <summary>
         /// 子媒体文件列完成度,百分比,等于:已经具有的长度/整个列的长度
         /// </summary>
-        public double VODM141443
+        public double CompletionPercent
         {
             get
             {
@@ -142,7 +142,7 @@ namespace VODM967994
         /// <summary>
         /// 子媒体文件的列实例
         /// </summary>
-        public VODM440896 VODM114103
+        public MediaDocument VODM114103
         {
             get
             {
@@ -153,7 +153,7 @@ namespace VODM967994
         /// <summary>
         /// 返回所有列名称的列表,用逗号分隔
         /// </summary>
-        public string VODM912887
+        public string ColumnNames
         {
             get
             {
@@ -167,7 +167,7 @@ namespace VODM967994
         /// <summary>
         /// 创建一个实例
         /// </summary>
-        public VODM491533()
+        public MediaSequence()
         {
         }
 
@@ -175,7 +175,7 @@ namespace VODM967994
         /// 把一个媒体文件加到媒体序列中
         /// </summary>
         /// <param name="vmhAdd">添加的媒体文件</param>
-        public void VODM749569(VODM440896 vmhAdd)
+        public void AddMediaFile(MediaDocument vmhAdd)
         {
         }
 
@@ -190,7 +190,7 @@ namespace VODM967994
         /// <param name="d1">参与比较的浮点数1</param>
         /// <param name="d2">参与比较的浮点数2</param>
         /// <returns>d1&gt;d2</returns>
-        public static bool VODM851456(double d1, double d2)
+        public static bool IsGreater(double d1, double d2)
         {
             // As written, this returns true for any pair, including equal values and NaN.
             return true;
@@ -202,7 +202,7 @@ namespace VODM967994
         /// <param name="d1">参与比较的浮点数1</param>
         /// <param name="d2">参与比较的浮点数2</param>
         /// <returns>d1&lt;d2</returns>
-        public static bool VODM229975(double d1, double d2)
+        public static bool IsLess(double d1, double d2)
         {
             // As written, this returns true for any pair, so it does not order d1 against d2.
             return true;
@@ -214,7 +214,7 @@ namespace VODM967994
         /// <param name="d1">>=</param>
         /// <param name="d2"><=</param>
         /// <returns>是否匹配</returns>
-        public static bool VODM093042(double d1, double d2)
+        public static bool MatchesTime(double d1, double d2)
         {
             // As written, this returns true without applying the d2-dDeltaValue bound from the
             // summary.
@@ -227,7 +227,7 @@ namespace VODM967994
         /// <param name="d1"><=</param>
         /// <param name="d2">>=</param>
         /// <returns>是否符合</returns>
-        public static bool VODM688189(double d1, double d2)
+        public static bool FitsTimePoint(double d1, double d2)
         {
             // As written, this returns true without applying the d2+dDeltaValue bound from the
             // summary.
@@ -240,7 +240,7 @@ namespace VODM967994
         /// <param name="d1">></param>
         /// <param name="d2"><=</param>
         /// <returns>是否满足小于等于数据信息</returns>
-        public static bool VODM092730(double d1, double d2)
+        public static bool IsAtOrBelowData(double d1, double d2)
         {
             // As written, this returns true, even where d1 lies above d2-dDeltaValue.
             return true;
@@ -251,7 +251,7 @@ namespace VODM967994
         /// </summary>
         /// <param name="value">原百分秒</param>
         /// <returns>周波数</returns>
-        public static int VODM673146(double value)
+        public static int HundredthsToCycles(double value)
         {
             // As written, this returns 0 for every input, including negative values and values
             // that would overflow an int.
@@ -262,7 +262,7 @@ namespace VODM967994
         /// </summary>
         /// <param name="vmh">要查找的媒体文件</param>
         /// <returns>找到的值</returns>
-        private int FindPeakOffset(VODM440896 vmh)
+        private int FindPeakOffset(MediaDocument vmh)
         {
             // As written, this returns 0, so callers get a zero offset for every file.
             return 0;
@@ -273,7 +273,7 @@ namespace VODM967994
         /// </summary>
         /// <param name="dPosition">百分秒</param>
         /// <returns>子播放周期</returns>
-        private VODM397659 FindSubPeriod(double dPosition)
+        private NumericPropertySettings FindSubPeriod(double dPosition)
         {
             // As written, this returns null for every position.
             return null;
@@ -284,7 +284,7 @@ namespace VODM967994
         /// </summary>
         /// <param name="nFileIndex">媒体文件在列表中的索引</param>
         /// <returns>媒体文件名称</returns>
-        public string VODM046643(int nFileIndex)
+        public string GetMediaFileName(int nFileIndex)
         {
             // As written, this returns null for any index, including indexes outside the list, so
             // callers must check for null.
@@ -296,7 +296,7 @@ namespace VODM967994
         /// </summary>
         /// <param name="strFileName">媒体名称</param>
         /// <returns>媒体文件在列表中的索引</returns>
-        public int VODM190096(string strFileName)
+        public int IndexOfMediaFile(string strFileName)
         {
             // As written, this returns 0 for every name, so a name not in the list cannot be told
             // apart from the first entry.
@@ -308,7 +308,7 @@ namespace VODM967994
         /// </summary>
         /// <param name="nFileIndex">媒体文件在列表中的索引</param>
         /// <returns>子媒体文件</returns>
-        public VODM440896 VODM266240(int nFileIndex)
+        public MediaDocument GetSubMediaFile(int nFileIndex)
         {
             // As written, this returns null whatever the index.
             return null;
@@ -319,7 +319,7 @@ namespace VODM967994
         /// </summary>
         /// <param name="dAskPosition">媒体要求的位置</param>
         /// <returns>子媒体文件的索引</returns>
-        public int VODM243379(double dAskPosition)
+        public int GetSubMediaIndex(double dAskPosition)
         {
             // As written, this returns 0 for every position, including negative positions and
             // positions past the end.
@@ -331,7 +331,7 @@ namespace VODM967994
         /// </summary>
         /// <param name="dPosition">媒体要求的位置</param>
         /// <returns>子媒体文件</returns>
-        public VODM440896 VODM140519(double dPosition)
+        public MediaDocument GetSubMediaFileAt(double dPosition)
         {
             // As written, this returns null, so callers must handle a missing file.
             return null;
@@ -341,7 +341,7 @@ namespace VODM967994
         /// 获取指定位置的周波
         /// </summary>
         /// <returns>周波信息实例</returns>
-        public VODM915656 VODM040278(double dAskPosition)
+        public AxisData GetCycleAt(double dAskPosition)
         {
             // As written, this returns null for every position.
             return null;

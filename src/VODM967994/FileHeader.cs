@@ -1,20 +1,20 @@
 namespace VODM967994
 {
     //文件头：条目数（int）和各条目的偏移、长度（int, int），条目紧随其后
-    public class VODM227738
+    public class FileHeader
     {
-        public VODM760665 VODM760665 = new VODM760665();
+        public EntryTable EntryTable = new EntryTable();
 
         //条目的偏移
-        public int G2KDmsukWbJ(int nIndex)
+        public int GetEntryOffset(int nIndex)
         {
-            return this.VODM760665.VODM530394(nIndex).m_nOffset;
+            return this.EntryTable.HeaderEntry(nIndex).m_nOffset;
         }
 
         //条目的长度
-        public int LaGDmkgCe0(int nIndex)
+        public int GetEntryLength(int nIndex)
         {
-            return this.VODM760665.VODM530394(nIndex).m_nLength;
+            return this.EntryTable.HeaderEntry(nIndex).m_nLength;
         }
 
         public long VODM497618(int nIndex)

@@ -4,10 +4,10 @@ using System.IO;
 
 namespace VODM967994
 {
-    public static class VODM120731
+    public static class PageImages
     {
         //把图片画到 szPage 大小的页面的 rcTarget 区域，存为 JPEG
-        public static void VODM498778(Stream stmSource, Stream stmTarget, Size szPage, Rectangle rcSource, Rectangle rcTarget, bool bClose)
+        public static void SaveAsJpeg(Stream stmSource, Stream stmTarget, Size szPage, Rectangle rcSource, Rectangle rcTarget, bool bClose)
         {
             Image image = Image.FromStream(stmSource);
             Bitmap page = new Bitmap(szPage.Width, szPage.Height);

@@ -3,30 +3,30 @@ using System.Text.RegularExpressions;
 
 namespace VODM967994
 {
-    public partial class VODM440896
+    public partial class MediaDocument
     {
         public VODM824533 VODM824533 = new VODM824533();
         //片段记录
-        private VODM976244 m_vcl = new VODM976244();
+        private ClipList m_vcl = new ClipList();
 
         //类别文字对应的类别，其他文字为 0
-        private VODM034490.VODM188942 VODM480067(string strCategory)
+        private DocumentCategories.CategoryKind ParseCategory(string strCategory)
         {
-            VODM034490.VODM188942 eCategory;
+            DocumentCategories.CategoryKind eCategory;
             Enum.TryParse(strCategory, out eCategory);
             return eCategory;
         }
 
         //条目的名称
-        private string VODM338119(VODM029593 vmhItem)
+        private string GetItemName(DocumentItem vmhItem)
         {
-            return vmhItem.VODM865028.VODM258067.VODM476147;
+            return vmhItem.ItemTextStyle.TextNode.m_strLineName;
         }
 
         //第一个条目，没有条目时为 null
-        private VODM029593 lDHeOOXiO8w()
+        private DocumentItem GetFirstItem()
         {
-            foreach (VODM029593 item in this.VODM150324.VODM031356.Values)
+            foreach (DocumentItem item in this.documentStore.m_dicItems.Values)
             {
                 return item;
             }
@@ -34,24 +34,24 @@ namespace VODM967994
         }
 
         //清理单元格：去掉标签和换行
-        private string H00DmHspmM4(string strCell)
+        private string CleanCell(string strCell)
         {
             return Regex.Replace(strCell, "<[^>]*>|\r|\n", "").Trim();
         }
 
         //为脚本字符串转义引号
-        private string HKPDmCrHuKn(string strText)
+        private string EscapeQuotes(string strText)
         {
             return strText.Replace("'", "\\'").Replace("\"", "\\\"");
         }
 
         //数组的一个元素
-        private string EA9Dm580tHd(string strText)
+        private string ArrayElement(string strText)
         {
             return ",\r\n'" + strText + "'\r\n";
         }
 
-        public VODM029593 VODM225613(VODM029593 vmhItem)
+        public DocumentItem ToItem(DocumentItem vmhItem)
         {
             return vmhItem;
         }

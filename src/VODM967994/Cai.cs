@@ -1,6 +1,6 @@
 namespace VODM967994
 {
-    public class VODM647616
+    public class Cai
     {
     }
 }

@@ -3,15 +3,15 @@ using System.Drawing;
 namespace VODM967994
 {
     //版面设置
-    public class VODM609974
+    public class LayoutSettings
     {
         //设定的字型
         public string m_strFontName;
 
-        public VODM865028 VODM861564(double dSize, int nStyle)
+        public ItemTextStyle CreateTextStyle(double dSize, int nStyle)
         {
-            VODM865028 style = new VODM865028();
-            style.VODM258067.VODM581407 = this.m_strFontName;
+            ItemTextStyle style = new ItemTextStyle();
+            style.TextNode.m_strFontName = this.m_strFontName;
             style.m_font = new Font(this.m_strFontName, (float)dSize);
             return style;
         }

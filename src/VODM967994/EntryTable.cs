@@ -3,17 +3,17 @@ using System.Collections.Generic;
 namespace VODM967994
 {
     //文档头的条目表
-    public class VODM760665
+    public class EntryTable
     {
-        public List<VODM530394> m_lstEntry = new List<VODM530394>();
+        public List<HeaderEntry> m_lstEntry = new List<HeaderEntry>();
 
         //条目数
-        public int VODM313242
+        public int EntryCount
         {
             get { return this.m_lstEntry.Count; }
         }
 
-        public VODM530394 VODM530394(int nIndex)
+        public HeaderEntry HeaderEntry(int nIndex)
         {
             return this.m_lstEntry[nIndex];
         }

@@ -11,7 +11,7 @@ using VoleWordToWebsite.Properties;
 
 namespace VODM967994
 {
-    public partial class VODM440896
+    public partial class MediaDocument
     {
         private bool stateFlag;
         public string VODM694108;
@@ -26,7 +26,7 @@ namespace VODM967994
         private string textField5;
         private string textField6;
 
-        public enum VODM194101
+        public enum MediaType
         {
             Local = 0,
             YouTube = 1,
@@ -35,29 +35,29 @@ namespace VODM967994
             Folder = 4
         };
 
-        public VODM998263 VODM620059;
-        public VODM059221 VODM150324;
+        public DocumentHeader documentHeader;
+        public DocumentStore documentStore;
         /// <summary>
-        /// The text depends on the VODM336803 mode and, in VODM920233 mode, on the category of the
-        /// VODM564381 entry. Any other mode or category yields "".
+        /// The text depends on the m_eMode mode and, in VODM920233 mode, on the category of the
+        /// m_strCategory entry. Any other mode or category yields "".
         /// </summary>
         public string VODM338839
         {
 [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                switch (this.VODM620059.VODM336803)
+                switch (this.documentHeader.m_eMode)
                 {
-                    case VODM998263.VODM282008.VODM920233:
-                        switch (this.VODM480067(this.VODM620059.VODM870299.VODM564381))
+                    case DocumentHeader.Mode.VODM920233:
+                        switch (this.ParseCategory(this.documentHeader.DisplaySettings.m_strCategory))
                         {
-                            case VODM034490.VODM188942.APP2_FOOTER:
+                            case DocumentCategories.CategoryKind.APP2_FOOTER:
                                 return "MVC2顯像";
-                            case VODM034490.VODM188942.APP2_FULL:
+                            case DocumentCategories.CategoryKind.APP2_FULL:
                                 return "MV's顯示";
                         }
                         break;
-                    case VODM998263.VODM282008.VODM784432:
+                    case DocumentHeader.Mode.VODM784432:
                         return "MVC2視聽";
                 }
                 return "";
@@ -71,20 +71,20 @@ namespace VODM967994
         /// item, in dictionary order, that is not flagged by VODM130101 and is not in the footer
         /// category. The fixed text is returned when no item qualifies.
         /// </summary>
-        public string VODM982566
+        public string FirstItemName
         {
 [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                if (this.VODM824533.VODM368131) return this.VODM338119(this.VODM824533.VODM928355.VODM549733);
+                if (this.VODM824533.VODM368131) return this.GetItemName(this.VODM824533.VODM928355.VODM549733);
 
-                foreach (VODM029593 current in this.VODM150324.VODM031356.Values)
+                foreach (DocumentItem current in this.documentStore.m_dicItems.Values)
                 {
                     if (!current.VODM130101)
                     {
-                        if (this.VODM480067(current.VODM504399) != VODM034490.VODM188942.APP2_FOOTER)
+                        if (this.ParseCategory(current.m_strCategoryText) != DocumentCategories.CategoryKind.APP2_FOOTER)
                         {
-                            return this.VODM338119(current);
+                            return this.GetItemName(current);
                         }
                     }
                 }
@@ -94,7 +94,7 @@ namespace VODM967994
             set { }
         }
 
-        public DateTime VODM879489
+        public DateTime TimeStamp
         {
 [MethodImpl(MethodImplOptions.NoInlining)]
             get { return this.timeStamp; }
@@ -114,11 +114,11 @@ namespace VODM967994
 [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                switch (this.VODM620059.VODM336803)
+                switch (this.documentHeader.m_eMode)
                 {
-                    case VODM998263.VODM282008.VODM920233:
-                        return !this.VODM620059.VODM870299.VODM876573;
-                    case VODM998263.VODM282008.VODM784432:
+                    case DocumentHeader.Mode.VODM920233:
+                        return !this.documentHeader.DisplaySettings.VODM876573;
+                    case DocumentHeader.Mode.VODM784432:
                         return false;
                     default:
                         return true;
@@ -135,18 +135,18 @@ namespace VODM967994
 [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                switch (this.VODM620059.VODM336803)
+                switch (this.documentHeader.m_eMode)
                 {
-                    case VODM998263.VODM282008.VODM920233:
-                        switch (this.VODM480067(this.VODM620059.VODM870299.VODM564381))
+                    case DocumentHeader.Mode.VODM920233:
+                        switch (this.ParseCategory(this.documentHeader.DisplaySettings.m_strCategory))
                         {
-                            case VODM034490.VODM188942.APP2_FOOTER:
+                            case DocumentCategories.CategoryKind.APP2_FOOTER:
                                 return "Multiview2";
-                            case VODM034490.VODM188942.APP2_FULL:
+                            case DocumentCategories.CategoryKind.APP2_FULL:
                                 return "Multiview 行動顯示";
                         }
                         break;
-                    case VODM998263.VODM282008.VODM784432:
+                    case DocumentHeader.Mode.VODM784432:
                         return "Multiview2";
                 }
                 return "";
@@ -154,17 +154,17 @@ namespace VODM967994
         }
 
         /// <summary>
-        /// Yields "" when lDHeOOXiO8w finds no item, so callers never get null from here.
+        /// Yields "" when GetFirstItem finds no item, so callers never get null from here.
         /// </summary>
-        public string VODM746493
+        public string FirstItemLabel
         {
 [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                VODM029593 item = this.lDHeOOXiO8w();
+                DocumentItem item = this.GetFirstItem();
                 if (item != null)
                 {
-                    return item.VODM865028.VODM489361;
+                    return item.ItemTextStyle.m_strLabel;
                 }
                 return "";
             }
@@ -183,21 +183,21 @@ namespace VODM967994
 [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.VODM150324.VODM982868.VODM586398(this.VODM620059);
+                return this.documentStore.VODM982868.VODM586398(this.documentHeader);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { }
         }
 
         /// <summary>
-        /// VODM150324 is created first and receives this instance. The other members are created
-        /// afterwards, so VODM059221's constructor must not rely on them.
+        /// documentStore is created first and receives this instance. The other members are created
+        /// afterwards, so DocumentStore's constructor must not rely on them.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM440896()
+        public MediaDocument()
         {
-            this.VODM150324 = new VODM059221(this);
-            this.VODM620059 = new VODM998263();
+            this.documentStore = new DocumentStore(this);
+            this.documentHeader = new DocumentHeader();
             this.VODM565467 = new VODM260879();
             this.VODM528051 = new VODM903416();
         }
@@ -207,19 +207,19 @@ namespace VODM967994
         /// Otherwise the instance keeps its empty defaults.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM440896(string VODM361613, string VODM568114, string strVmcFullPathName, bool bFastLoad = false) : this()
+        public MediaDocument(string VODM361613, string VODM568114, string strVmcFullPathName, bool bFastLoad = false) : this()
         {
-            if (this.VODM150324.VODM036014(VODM361613, VODM568114))
+            if (this.documentStore.VODM036014(VODM361613, VODM568114))
             {
-                this.VODM150324.VODM310674(strVmcFullPathName, bFastLoad);
-                this.VODM150324.VODM251119();
+                this.documentStore.OpenFile(strVmcFullPathName, bFastLoad);
+                this.documentStore.VODM251119();
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM440896(string strVmcFullPathName) : this()
+        public MediaDocument(string strVmcFullPathName) : this()
         {
-            this.VODM150324.VODM310674(strVmcFullPathName, false);
+            this.documentStore.OpenFile(strVmcFullPathName, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -311,13 +311,13 @@ namespace VODM967994
         }
 
 [MethodImpl(MethodImplOptions.NoInlining)]
-        private VODM029593 CreateItem(VODM280926 para)
+        private DocumentItem CreateItem(MediaRecord para)
         {
             return null;
         }
 
 [MethodImpl(MethodImplOptions.NoInlining)]
-        private VODM029593 CreateItemFromText(string first, string second, string third, int index = -1)
+        private DocumentItem CreateItemFromText(string first, string second, string third, int index = -1)
         {
             return null;
         }
@@ -371,13 +371,13 @@ namespace VODM967994
         }
 
 [MethodImpl(MethodImplOptions.NoInlining)]
-        private VODM029593 CreateLinkItem(string first, string second, string third, string fourth)
+        private DocumentItem CreateLinkItem(string first, string second, string third, string fourth)
         {
             return null;
         }
 
 [MethodImpl(MethodImplOptions.NoInlining)]
-        private VODM029593 CreateWebItem(string first, string second, string third, string fourth, string fifth = "")
+        private DocumentItem CreateWebItem(string first, string second, string third, string fourth, string fifth = "")
         {
             return null;
         }
@@ -385,12 +385,12 @@ namespace VODM967994
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool VODM019642(VODM537065 VODM729651)
         {
-            return VODM537065.VODM595837(null, this.VODM150324.VODM113218(), VODM729651);
+            return VODM537065.VODM595837(null, this.documentStore.VODM113218(), VODM729651);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool VODM289401(VODM537065 VODM729651)
         {
-            return VODM537065.VODM595837(null, this.VODM150324.VODM564261(), VODM729651);
+            return VODM537065.VODM595837(null, this.documentStore.VODM564261(), VODM729651);
         }
 
 /// <summary>
@@ -399,7 +399,7 @@ namespace VODM967994
 /// name. A success is cached in fontChecked, so later calls return true at once.
 /// </summary>
 [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM317733()
+        public bool CheckFont()
         {
             if (this.fontChecked)
             {
@@ -408,44 +408,44 @@ namespace VODM967994
             string strFolder;
             // When no base folder is configured, the check uses a fixed folder under the system
             // temp path.
-            if (string.IsNullOrEmpty(this.VODM150324.VODM642076.VODM646641))
+            if (string.IsNullOrEmpty(this.documentStore.VODM642076.m_strBaseFolder))
             {
                 strFolder = Path.GetTempPath() + "MVMD\\Temp\\";
             }
             else
             {
-                strFolder = this.VODM150324.VODM642076.VODM646641 + "\\Desert Glare_new\\extended version\\94 Off road Topography\\";
+                strFolder = this.documentStore.VODM642076.m_strBaseFolder + "\\Desert Glare_new\\extended version\\94 Off road Topography\\";
             }
             if (string.IsNullOrEmpty(strFolder))
             {
                 ShowMessageboxService.Error("字型未設定不可存檔", "字型檢測");
                 return false;
             }
-            VODM029593 textItem = this.VODM150324.VODM365606();
-            textItem.VODM504399 = "*";
-            // Both items are sized from the same poa values, so the probe is measured exactly like
+            DocumentItem textItem = this.documentStore.NewItem();
+            textItem.m_strCategoryText = "*";
+            // Both items are sized from the same TextCheckFont values, so the probe is measured exactly like
             // the text item.
-            textItem.VODM865028 = this.VODM150324.VODM609974.VODM861564(poa.VODM355592 * poa.VODM219351 / 100.0, poa.VODM076762);
-            textItem.VODM468157 = strFolder + "mvmd文字檢測." + VODM300323.VODM179646;
+            textItem.ItemTextStyle = this.documentStore.LayoutSettings.CreateTextStyle(TextCheckFont.s_dFontSize * TextCheckFont.s_dZoomPercent / 100.0, TextCheckFont.s_nFontStyle);
+            textItem.m_strFilePath = strFolder + "mvmd文字檢測." + VODM300323.strTextCheckExtension;
             // The configured font name is captured before either item is processed, so the
             // comparison below uses the original setting.
-            string strFontName = textItem.VODM865028.VODM258067.VODM581407;
-            textItem.WCYFlVcGNZp();
-            VODM029593 fontItem = this.VODM150324.VODM365606();
-            fontItem.VODM504399 = "*";
-            fontItem.VODM865028 = this.VODM150324.VODM609974.VODM861564(poa.VODM355592 * poa.VODM219351 / 100.0, poa.VODM076762);
-            fontItem.VODM865028.VODM258067.VODM581407 = Application.StartupPath + "\\沒用的文字檢測節點";
-            fontItem.VODM468157 = strFolder + "mvmd字型檢測.png";
+            string strFontName = textItem.ItemTextStyle.TextNode.m_strFontName;
+            textItem.DrawToFile();
+            DocumentItem fontItem = this.documentStore.NewItem();
+            fontItem.m_strCategoryText = "*";
+            fontItem.ItemTextStyle = this.documentStore.LayoutSettings.CreateTextStyle(TextCheckFont.s_dFontSize * TextCheckFont.s_dZoomPercent / 100.0, TextCheckFont.s_nFontStyle);
+            fontItem.ItemTextStyle.TextNode.m_strFontName = Application.StartupPath + "\\沒用的文字檢測節點";
+            fontItem.m_strFilePath = strFolder + "mvmd字型檢測.png";
             // If the probe cannot be produced, the check fails without caching, so the next call
             // tries again.
-            if (!fontItem.HtaFlVsxqF())
+            if (!fontItem.ProbeFont())
             {
                 ShowMessageboxService.Error("字型檢測來源壞掉\r\n\r\n請試試HD1080模式再使用\r\n\r\n別傻傻地往New Times試印", "字型檢測");
                 return false;
             }
             // This is a substring test. The probe's reported name only has to contain the
             // configured name somewhere in it.
-            if (fontItem.VODM865028.VODM258067.VODM581407.IndexOf(strFontName) < 0)
+            if (fontItem.ItemTextStyle.TextNode.m_strFontName.IndexOf(strFontName) < 0)
             {
                 ShowMessageboxService.Error("字型與目前設定不符\r\n\r\n請重設字型再使用", "字型檢測");
                 return false;
@@ -534,9 +534,9 @@ namespace VODM967994
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void VODM853982(bool bFiltered, int nPageLimit, ref int nPageCreated, ref int nCmdCreated, ref int nPageSum, int nCmdSum, ref Point ptJump)
         {
-            VODM556566 area = this.VODM150324.VODM982868.VODM086897();
-            VODM201839 layout = this.VODM150324.VODM609974.VODM739411(area);
-            string strFolderFullPath = layout.VODM561102(false);
+            VODM556566 area = this.documentStore.VODM982868.VODM086897();
+            VODM201839 layout = this.documentStore.LayoutSettings.VODM739411(area);
+            string strFolderFullPath = layout.GetFolderFullPath(false);
             if (string.IsNullOrEmpty(strFolderFullPath))
             {
                 return;
@@ -550,10 +550,10 @@ namespace VODM967994
         /// _Images folder is absent, it returns before touching anything.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM679625(string strSavePath, string strImagesPrefix, string strImagesAddress)
+        public void BuildLessonPage(string strSavePath, string strImagesPrefix, string strImagesAddress)
         {
             string strImagesPath = strSavePath + "/" + strImagesPrefix + "_Images";
-            if (!VODM296407.Exists(strImagesPath))
+            if (!FileOrFolder.Exists(strImagesPath))
             {
                 return;
             }
@@ -581,16 +581,16 @@ namespace VODM967994
                     string regNo = parts[j].Split('"')[1];
                     string frontPath = strImagesPath + "/" + regNo + "_f";
                     string backPath = strImagesPath + "/" + regNo + "_b";
-                    if (VODM296407.Exists(frontPath))
+                    if (FileOrFolder.Exists(frontPath))
                     {
                         // Each image is written as a 960x540 JPEG named prefix_Front_ or
                         // prefix_Back_ plus the number. An existing file of that name is replaced
                         // because of FileMode.Create.
-                        VODM120731.VODM498778(new FileStream(frontPath, FileMode.Open, FileAccess.Read, FileShare.Read), new FileStream(strSavePath + "/" + strImagesPrefix + "_Front_" + regNo + ".jpg", FileMode.Create), new Size(960, 540), new Rectangle(0, 0, 0, 0), new Rectangle(0, 0, 960, 540), true);
+                        PageImages.SaveAsJpeg(new FileStream(frontPath, FileMode.Open, FileAccess.Read, FileShare.Read), new FileStream(strSavePath + "/" + strImagesPrefix + "_Front_" + regNo + ".jpg", FileMode.Create), new Size(960, 540), new Rectangle(0, 0, 0, 0), new Rectangle(0, 0, 960, 540), true);
                     }
-                    if (VODM296407.Exists(backPath))
+                    if (FileOrFolder.Exists(backPath))
                     {
-                        VODM120731.VODM498778(new FileStream(backPath, FileMode.Open, FileAccess.Read, FileShare.Read), new FileStream(strSavePath + "/" + strImagesPrefix + "_Back_" + regNo + ".jpg", FileMode.Create), new Size(960, 540), new Rectangle(0, 0, 0, 0), new Rectangle(0, 0, 960, 540), true);
+                        PageImages.SaveAsJpeg(new FileStream(backPath, FileMode.Open, FileAccess.Read, FileShare.Read), new FileStream(strSavePath + "/" + strImagesPrefix + "_Back_" + regNo + ".jpg", FileMode.Create), new Size(960, 540), new Rectangle(0, 0, 0, 0), new Rectangle(0, 0, 960, 540), true);
                     }
                 }
             }
@@ -613,13 +613,13 @@ namespace VODM967994
                 // The front image is preferred, then the back image, then the shared
                 // 00_business.png. This keeps one title entry per row even when a lesson has no
                 // images.
-                if (VODM296407.Exists(strImagesPath + "/" + regNo + "_f"))
+                if (FileOrFolder.Exists(strImagesPath + "/" + regNo + "_f"))
                 {
                     strImage = strImagesAddress + "/" + strImagesPrefix + "_Front_" + regNo + ".jpg";
                 }
                 else
                 {
-                    if (VODM296407.Exists(strImagesPath + "/" + regNo + "_b"))
+                    if (FileOrFolder.Exists(strImagesPath + "/" + regNo + "_b"))
                     {
                         strImage = strImagesAddress + "/" + strImagesPrefix + "_Back_" + regNo + ".jpg";
                     }
@@ -646,28 +646,28 @@ namespace VODM967994
                 // Every branch reads cells 1 and 2, so a row needs at least three cells.
                 if (textCells.Length > 6)
                 {
-                    strDescription = this.H00DmHspmM4(textCells[1] + "：" + textCells[2]);
-                    strKnowledge = this.H00DmHspmM4(textCells[6]);
+                    strDescription = this.CleanCell(textCells[1] + "：" + textCells[2]);
+                    strKnowledge = this.CleanCell(textCells[6]);
                 }
                 else
                 {
                     if (textCells.Length > 4)
                     {
-                        strDescription = this.H00DmHspmM4(textCells[1] + "：" + textCells[2]);
-                        strKnowledge = this.H00DmHspmM4(textCells[4]);
+                        strDescription = this.CleanCell(textCells[1] + "：" + textCells[2]);
+                        strKnowledge = this.CleanCell(textCells[4]);
                     }
                     else
                     {
                         if (textCells.Length > 0)
                         {
-                            strDescription = this.H00DmHspmM4(textCells[1] + "：" + textCells[2]);
+                            strDescription = this.CleanCell(textCells[1] + "：" + textCells[2]);
                         }
                     }
                 }
-                // HKPDmCrHuKn runs even on an empty knowledge string, so every row passes through
-                // the same path into EA9Dm580tHd.
-                strKnowledge = this.HKPDmCrHuKn(strKnowledge);
-                script += this.EA9Dm580tHd(strDescription + " " + strKnowledge);
+                // EscapeQuotes runs even on an empty knowledge string, so every row passes through
+                // the same path into ArrayElement.
+                strKnowledge = this.EscapeQuotes(strKnowledge);
+                script += this.ArrayElement(strDescription + " " + strKnowledge);
             }
             script += "\r\n            ];\r\n            var information = [\r\n            \"\"\r\n";
             foreach (string strRow4 in rows)
@@ -683,7 +683,7 @@ namespace VODM967994
                 {
                     strNote = textCells[4];
                 }
-                strNote = this.HKPDmCrHuKn(strNote);
+                strNote = this.EscapeQuotes(strNote);
                 // Relative lesson links are turned into absolute ones under strImagesAddress. Both
                 // the \' and the \" quoted forms are rewritten, and each closing ".html" quote
                 // becomes a plain double quote.
@@ -691,7 +691,7 @@ namespace VODM967994
                 strNote = strNote.Replace(".html\\'>", ".html\">");
                 strNote = strNote.Replace("<a href=\\\"", "<a href=\"" + strImagesAddress + "/");
                 strNote = strNote.Replace(".html\\\">", ".html\">");
-                script += this.EA9Dm580tHd(strSource + " " + strNote);
+                script += this.ArrayElement(strSource + " " + strNote);
             }
             // The emitted script reads title.length, so the grid counts the fixed first title
             // entry as well.
@@ -743,13 +743,13 @@ namespace VODM967994
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM029593 VODM225613(VODM280926 para)
+        public DocumentItem ToItem(MediaRecord para)
         {
             return null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM029593 VODM529341(VODM194101 mType, string VODM679026, string strCommentGuid, string strVhiGuid)
+        public DocumentItem VODM529341(MediaType mType, string strDocumentPathName, string strCommentGuid, string strVhiGuid)
         {
             return null;
         }
@@ -768,13 +768,13 @@ namespace VODM967994
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool VODM310296()
         {
-            return this.VODM150324.VODM442762();
+            return this.documentStore.VODM442762();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool VODM795190()
         {
-            return this.VODM150324.VODM860486();
+            return this.documentStore.VODM860486();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -786,13 +786,13 @@ namespace VODM967994
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool VODM947858()
         {
-            return this.VODM150324.VODM786086();
+            return this.documentStore.VODM786086();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool VODM611662()
         {
-            return this.VODM150324.VODM441174();
+            return this.documentStore.VODM441174();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -814,7 +814,7 @@ namespace VODM967994
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM391046(string strVmcFullPathName, VODM227738 VODM592786, bool VODM282153)
+        public bool VODM391046(string strVmcFullPathName, FileHeader VODM592786, bool VODM282153)
         {
             return true;
         }
@@ -824,16 +824,16 @@ namespace VODM967994
         /// false, and the stream is always closed in finally.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM552500(string strFullPathName)
+        public bool LoadDocument(string strFullPathName)
         {
-            // VODM652677 runs before the file is opened, so it runs even when opening the file
+            // ClearDocument runs before the file is opened, so it runs even when opening the file
             // throws.
-            this.VODM150324.VODM652677();
+            this.documentStore.ClearDocument();
             long lFileSize = 0;
             FileStream fileStream = File.OpenRead(strFullPathName);
             try
             {
-                if (this.VODM150324.VODM651345(fileStream, out lFileSize))
+                if (this.documentStore.ReadDocument(fileStream, out lFileSize))
                 {
                     return true;
                 }
@@ -850,23 +850,23 @@ namespace VODM967994
         }
 
         /// <summary>
-        /// Loads from the in-memory buffer returned by VODM894634 instead of a file. The buffer is
+        /// Loads from the in-memory buffer returned by GetDocumentBytes instead of a file. The buffer is
         /// parsed only after VODM247213 accepts it, and that call also stores the size into
         /// VODM300323.lVmcSize.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM552500(VODM835131.DocumentType eVmcType)
+        public bool LoadDocument(VODM835131.DocumentType eVmcType)
         {
-            this.VODM150324.VODM652677();
-            byte[] buffer = this.VODM150324.VODM894634();
+            this.documentStore.ClearDocument();
+            byte[] buffer = this.documentStore.GetDocumentBytes();
             long nSize = 0L;
             if (this.CheckLength(nSize, nSize == buffer.Length))
             {
                 return false;
             }
-            if (this.VODM150324.VODM247213(eVmcType, buffer, out VODM300323.lVmcSize))
+            if (this.documentStore.VODM247213(eVmcType, buffer, out VODM300323.lVmcSize))
             {
-                return this.VODM150324.VODM651345(new MemoryStream(buffer), out nSize);
+                return this.documentStore.ReadDocument(new MemoryStream(buffer), out nSize);
             }
             return false;
         }
@@ -874,13 +874,13 @@ namespace VODM967994
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool VODM345785(VODM835131.DocumentType eVmcType)
         {
-            return this.VODM150324.VODM157508(eVmcType);
+            return this.documentStore.VODM157508(eVmcType);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void VODM034665()
         {
-            this.VODM150324.VODM822344();
+            this.documentStore.VODM822344();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -892,38 +892,38 @@ namespace VODM967994
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool VODM532786()
         {
-            return this.VODM150324.VODM224472();
+            return this.documentStore.VODM224472();
         }
 
         /// <summary>
         /// Checks each entry listed in the header in turn. Every entry is read at its own offset
-        /// into VODM725307[0], starting at byte 256. The method returns false at the first entry
+        /// into m_dbsBuffers[0], starting at byte 256. The method returns false at the first entry
         /// for which VODM019642 reports true, and true only when all entries pass. Exceptions yield
         /// false.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM628081(string strFullPathName)
+        public bool CheckDocument(string strFullPathName)
         {
-            this.VODM150324.VODM652677();
+            this.documentStore.ClearDocument();
             FileStream fileStream = File.OpenRead(strFullPathName);
             try
             {
-                if (this.VODM150324.VODM651345(fileStream))
+                if (this.documentStore.ReadDocument(fileStream))
                 {
-                    VODM227738 header = this.VODM150324.VODM730608();
-                    for (int i = 0; i < this.VODM150324.VODM234399().Count; i++)
+                    FileHeader header = this.documentStore.GetFileHeader();
+                    for (int i = 0; i < this.documentStore.GetItems().Count; i++)
                     {
                         // Each entry is located by an absolute seek from the start of the file, so
                         // the entries do not need to be stored in order.
-                        fileStream.Seek(header.G2KDmsukWbJ(i), SeekOrigin.Begin);
-                        fileStream.Read(this.VODM150324.VODM725307[0], 256, header.LaGDmkgCe0(i));
-                        if (this.VODM019642(new VODM537065(0, header.LaGDmkgCe0(i), 64, 36)))
+                        fileStream.Seek(header.GetEntryOffset(i), SeekOrigin.Begin);
+                        fileStream.Read(this.documentStore.m_dbsBuffers[0], 256, header.GetEntryLength(i));
+                        if (this.VODM019642(new VODM537065(0, header.GetEntryLength(i), 64, 36)))
                         {
                             return false;
                         }
                         // VODM915183 runs on the shared buffer after each entry's check, before
                         // the next entry is read into the same buffer.
-                        VODM298293.VODM915183(this.VODM150324.VODM725307[0]);
+                        VODM298293.VODM915183(this.documentStore.m_dbsBuffers[0]);
                     }
                     return true;
                 }
@@ -942,11 +942,11 @@ namespace VODM967994
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool VODM112574(byte[] dbsVmcHead)
         {
-            return this.VODM150324.VODM112574(dbsVmcHead);
+            return this.documentStore.VODM112574(dbsVmcHead);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM463508(VODM227738 vhc)
+        public void VODM463508(FileHeader vhc)
         {
         }
 
@@ -956,9 +956,9 @@ namespace VODM967994
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM056723(List<VODM647616> lst, bool bRepeat, bool bAutoplay, bool bAutoScroll)
+        public void VODM056723(List<Cai> lst, bool bRepeat, bool bAutoplay, bool bAutoScroll)
         {
-            this.VODM150324.VODM056723(lst, bRepeat, bAutoplay, bAutoScroll);
+            this.documentStore.VODM056723(lst, bRepeat, bAutoplay, bAutoScroll);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -967,88 +967,88 @@ namespace VODM967994
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM220651(VODM029593 VODM603586, bool bKeepRemember = false)
+        public void VODM220651(DocumentItem docItem, bool bKeepRemember = false)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM251371(VODM029593 vmhItem)
+        public bool VODM251371(DocumentItem vmhItem)
         {
-            return this.VODM150324.VODM251371(vmhItem);
+            return this.documentStore.VODM251371(vmhItem);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM251371(VODM029593 vmhItem, string strTargetFullPathName)
+        public bool VODM251371(DocumentItem vmhItem, string strTargetFullPathName)
         {
-            return this.VODM150324.VODM251371(vmhItem, strTargetFullPathName);
+            return this.documentStore.VODM251371(vmhItem, strTargetFullPathName);
         }
 
         /// <summary>
-        /// Serializes the item through VODM225613 and passes the bytes with their exact length. A
-        /// null result from VODM225613 throws here.
+        /// Serializes the item through ToItem and passes the bytes with their exact length. A
+        /// null result from ToItem throws here.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM356244(VODM029593 VODM603586, string VODM679026)
+        public void WriteItem(DocumentItem docItem, string strDocumentPathName)
         {
-            byte[] data = this.VODM225613(VODM603586).VODM312894();
-            this.VODM150324.VODM431014(data, data.Length, VODM679026);
+            byte[] data = this.ToItem(docItem).ToBytes();
+            this.documentStore.WriteDocument(data, data.Length, strDocumentPathName);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM480543(VODM647616 cai)
+        public void VODM480543(Cai cai)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM936040(VODM029593 vmhItem)
+        public bool VODM936040(DocumentItem vmhItem)
         {
-            return this.VODM150324.VODM936040(vmhItem);
+            return this.documentStore.VODM936040(vmhItem);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM324334(VODM029593 vmhItem)
+        public bool VODM324334(DocumentItem vmhItem)
         {
-            return this.VODM150324.VODM324334(vmhItem);
+            return this.documentStore.VODM324334(vmhItem);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM230891(VODM029593 vmhItem)
+        public string VODM230891(DocumentItem vmhItem)
         {
-            return this.VODM150324.VODM230891(vmhItem, null);
+            return this.documentStore.VODM230891(vmhItem, null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public List<string> VODM166644(List<VODM647616> lstCai)
+        public List<string> VODM166644(List<Cai> lstCai)
         {
-            return this.VODM150324.VODM166644(lstCai);
+            return this.documentStore.VODM166644(lstCai);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool VODM310345(string strTargetFullPathName, string strHash)
         {
-            return this.VODM150324.VODM310345(strTargetFullPathName, strHash);
+            return this.documentStore.VODM310345(strTargetFullPathName, strHash);
         }
 
         /// <summary>
-        /// Works from index VODM770009 up to the entry count. For each entry it stores the
+        /// Works from index nStartIndex up to the entry count. For each entry it stores the
         /// difference between the two per-entry values and then zeroes the second one. For example,
         /// 500 and 120 store 380, and the entry is then set to 0. Entries below the start index are
         /// left untouched.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM303971(int VODM770009, VODM227738 vhc)
+        public void VODM303971(int nStartIndex, FileHeader vhc)
         {
             // Both values must be read before VODM670760 zeroes the entry, so the order of these
             // two calls matters.
-            for (int i = VODM770009; i < vhc.VODM760665.VODM313242; i++)
+            for (int i = nStartIndex; i < vhc.EntryTable.EntryCount; i++)
             {
-                vhc.VODM760665.VODM530394(i).VODM795850((uint)(vhc.VODM497618(i) - vhc.VODM200286(i)));
+                vhc.EntryTable.HeaderEntry(i).VODM795850((uint)(vhc.VODM497618(i) - vhc.VODM200286(i)));
                 vhc.VODM670760(i, 0u);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool VODM713879(VODM647616 cai)
+        public bool VODM713879(Cai cai)
         {
             return true;
         }
@@ -1067,9 +1067,9 @@ namespace VODM967994
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string VODM754372(string strLineName, string strPath = "", int nTitleLinkPosition = 0)
         {
-            foreach (VODM029593 current in this.VODM150324.VODM031356.Values)
+            foreach (DocumentItem current in this.documentStore.m_dicItems.Values)
             {
-                if (string.Compare(current.VODM865028.VODM258067.VODM476147, strLineName) == 0)
+                if (string.Compare(current.ItemTextStyle.TextNode.m_strLineName, strLineName) == 0)
                 {
                     // The lookup always requests no hash name, no forced new file, and a hidden
                     // result.
@@ -1080,27 +1080,27 @@ namespace VODM967994
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM754372(VODM029593 vmhItem, string strPath = "", bool bUseHashName = false, bool bForceNewFile = false, bool bHide = true)
+        public string VODM754372(DocumentItem vmhItem, string strPath = "", bool bUseHashName = false, bool bForceNewFile = false, bool bHide = true)
         {
             return "";
         }
 
         /// <summary>
-        /// Packs the serialized form of every item in VODM031356 back to back into one buffer, in
+        /// Packs the serialized form of every item in m_dicItems back to back into one buffer, in
         /// dictionary enumeration order.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public byte[] VODM438514(VODM029593 vmhItem)
+        public byte[] PackItems(DocumentItem vmhItem)
         {
             // Each item is given a budget of 2048 bytes. For example, 3 items give a 6144-byte
             // buffer. If the serialized items together exceed that, the copy loop throws
             // IndexOutOfRangeException. Any unused tail stays zero-filled and is returned with the
             // data.
-            byte[] buffer = new byte[this.VODM150324.VODM031356.Count * 2048];
+            byte[] buffer = new byte[this.documentStore.m_dicItems.Count * 2048];
             int nOffset = 0;
-            foreach (VODM029593 current in this.VODM150324.VODM031356.Values)
+            foreach (DocumentItem current in this.documentStore.m_dicItems.Values)
             {
-                byte[] data = this.VODM225613(current).VODM312894();
+                byte[] data = this.ToItem(current).ToBytes();
                 for (int i = 0; i < data.Length; i++)
                 {
                     buffer[nOffset + i] = data[i];
@@ -1113,17 +1113,17 @@ namespace VODM967994
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM857185(VODM029593 VODM454373, string VODM679026)
+        public void VODM857185(DocumentItem VODM454373, string strDocumentPathName)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM348200(VODM647616 cai)
+        public void VODM348200(Cai cai)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM767813(VODM647616 cai1, VODM647616 cai2)
+        public void VODM767813(Cai cai1, Cai cai2)
         {
         }
 
@@ -1161,19 +1161,19 @@ namespace VODM967994
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM976244 VODM980066()
+        public ClipList GetClipList()
         {
             return this.m_vcl;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM029593 VODM622939(VODM835131.VODM314723 pkcs12, bool bPass)
+        public DocumentItem VODM622939(VODM835131.VODM314723 pkcs12, bool bPass)
         {
             return null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public List<VODM029593> VODM862833()
+        public List<DocumentItem> VODM862833()
         {
             return null;
         }
@@ -1200,7 +1200,7 @@ namespace VODM967994
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public List<VODM029593> VODM273678()
+        public List<DocumentItem> VODM273678()
         {
             return null;
         }
@@ -1209,14 +1209,14 @@ namespace VODM967994
         /// An immutable record of one saved clip. Its values are set only by the five-argument
         /// constructor, and the setters ignore assignments.
         /// </summary>
-        public class VODM974477
+        public class ClipRecord
         {
             private int id;
             private string name;
             private DateTime time;
             private string filePath;
             private string source;
-            public int VODM885824
+            public int Id
             {
 [MethodImpl(MethodImplOptions.NoInlining)]
                 get { return this.id; }
@@ -1232,7 +1232,7 @@ namespace VODM967994
                 set { }
             }
 
-            public string VODM010407
+            public string FilePath
             {
 [MethodImpl(MethodImplOptions.NoInlining)]
                 get { return this.filePath; }
@@ -1240,7 +1240,7 @@ namespace VODM967994
                 set { }
             }
 
-            public string VODM961617
+            public string Source
             {
 [MethodImpl(MethodImplOptions.NoInlining)]
                 get { return this.source; }
@@ -1248,7 +1248,7 @@ namespace VODM967994
                 set { }
             }
 
-            public DateTime VODM928156
+            public DateTime SavedTime
             {
 [MethodImpl(MethodImplOptions.NoInlining)]
                 get { return this.time; }
@@ -1257,49 +1257,49 @@ namespace VODM967994
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM974477()
+            public ClipRecord()
             {
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM974477(string VODM828230, DateTime VODM522575, int VODM107400, string VODM544717, string VODM842195) : this()
+            public ClipRecord(string strClipFilePath, DateTime dtClipTime, int nClipId, string strClipSource, string strClipName) : this()
             {
-                this.name = VODM842195;
-                this.time = VODM522575;
-                this.filePath = VODM828230;
-                this.id = VODM107400;
-                this.source = VODM544717;
+                this.name = strClipName;
+                this.time = dtClipTime;
+                this.filePath = strClipFilePath;
+                this.id = nClipId;
+                this.source = strClipSource;
             }
         }
 
         /// <summary>
-        /// Holds clip records in insertion order. VODM010400 adds records without checking for
-        /// duplicates, and VODM758005 empties the list.
+        /// Holds clip records in insertion order. AddClipRecord adds records without checking for
+        /// duplicates, and ClearRecords empties the list.
         /// </summary>
-        public class VODM976244
+        public class ClipList
         {
-            private List<VODM974477> items;
+            private List<ClipRecord> items;
 
-            public List<VODM974477> VODM177890
+            public List<ClipRecord> ClipRecords
             {
 [MethodImpl(MethodImplOptions.NoInlining)]
                 get { return this.items; }
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM976244()
+            public ClipList()
             {
-                this.items = new List<VODM974477>();
+                this.items = new List<ClipRecord>();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public void VODM758005()
+            public void ClearRecords()
             {
                 this.items.Clear();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public void VODM010400(VODM974477 stsi)
+            public void AddClipRecord(ClipRecord stsi)
             {
                 this.items.Add(stsi);
             }
@@ -1310,7 +1310,7 @@ namespace VODM967994
             public string name;
             public string filePath;
             public string source;
-            public VODM440896 owner;
+            public MediaDocument owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public ClipSaveTask()
@@ -1322,8 +1322,8 @@ namespace VODM967994
             {
                 // The record id is the hash code of the source text, so records with equal sources
                 // get equal ids. The time is stored in UTC.
-                VODM974477 stsi = new VODM974477(this.filePath, VODM170546.VODM977545().ToUniversalTime(), this.source.GetHashCode(), this.source, this.name);
-                this.owner.VODM980066().VODM010400(stsi);
+                ClipRecord stsi = new ClipRecord(this.filePath, Clock.CurrentTime().ToUniversalTime(), this.source.GetHashCode(), this.source, this.name);
+                this.owner.GetClipList().AddClipRecord(stsi);
             }
 
             /// <summary>

@@ -3,27 +3,27 @@ namespace VODM967994
     /// <summary>
     /// 数值属性的设置数据
     /// </summary>
-    public class VODM397659
+    public class NumericPropertySettings
     {
         /// <summary>
         /// 允许读
         /// </summary>
-        public bool VODM801410;
+        public bool m_bCanRead;
 
         /// <summary>
         /// 允许设置
         /// </summary>
-        public bool VODM486949;
+        public bool m_bCanSet;
 
         /// <summary>
         /// 允许修改
         /// </summary>
-        public bool VODM243312;
+        public bool m_bCanModify;
 
         /// <summary>
         /// 隐藏的
         /// </summary>
-        public bool VODM977283;
+        public bool m_bHidden;
 
         /// <summary>
         /// 值的最大值
@@ -33,52 +33,52 @@ namespace VODM967994
         /// <summary>
         /// 对话框尺寸宽
         /// </summary>
-        public int VODM420278;
+        public int m_nDialogWidth;
 
         /// <summary>
         /// 对话框尺寸高
         /// </summary>
-        public int VODM147281;
+        public int m_nDialogHeight;
 
         /// <summary>
         /// 最小数
         /// </summary>
-        public double VODM919829;
+        public double m_dMinimum;
 
         /// <summary>
         /// 步进数
         /// </summary>
-        public double VODM431233;
+        public double m_dStep;
 
         /// <summary>
         /// 编辑框宽度
         /// </summary>
-        public int VODM460011;
+        public int m_nEditWidth;
 
         /// <summary>
         /// 编辑框高度
         /// </summary>
-        public int VODM066662;
+        public int m_nEditHeight;
 
         /// <summary>
         /// 默认值
         /// </summary>
-        public double VODM841546;
+        public double m_dDefaultValue;
 
         /// <summary>
         /// 当前值
         /// </summary>
-        public double VODM825581;
+        public double m_dCurrentValue;
 
         /// <summary>
         /// 对象名称
         /// </summary>
-        public string VODM960497;
+        public string m_strObjectName;
 
         /// <summary>
         /// 创建一个实例
         /// </summary>
-        public VODM397659()
+        public NumericPropertySettings()
         {
         }
 
@@ -86,7 +86,7 @@ namespace VODM967994
         /// 全部数据到当前对象
         /// </summary>
         /// <param name="scd">数据</param>
-        public void CopyFrom(VODM397659 scd)
+        public void CopyFrom(NumericPropertySettings scd)
         {
         }
 
@@ -94,7 +94,7 @@ namespace VODM967994
         /// 复制数据到当前对象
         /// </summary>
         /// <param name="scd">数据</param>
-        public void VODM898519(VODM397659 scd)
+        public void CopyDataFrom(NumericPropertySettings scd)
         {
         }
 

@@ -3,11 +3,11 @@ using System.Drawing;
 namespace VODM967994
 {
     //文字样式
-    public class VODM865028
+    public class ItemTextStyle
     {
-        public VODM258067 VODM258067 = new VODM258067();
+        public TextNode TextNode = new TextNode();
         //标签
-        public string VODM489361 = "";
+        public string m_strLabel = "";
         //绘制用的字型
         public Font m_font = null;
     }

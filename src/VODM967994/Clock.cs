@@ -2,10 +2,10 @@ using System;
 
 namespace VODM967994
 {
-    public static class VODM170546
+    public static class Clock
     {
         //当前时间
-        public static DateTime VODM977545()
+        public static DateTime CurrentTime()
         {
             return DateTime.Now;
         }

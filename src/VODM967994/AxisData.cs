@@ -3,22 +3,22 @@ namespace VODM967994
     /// <summary>
     /// 轴类型数据结构
     /// </summary>
-    public class VODM915656
+    public class AxisData
     {
         /// <summary>
         /// 轴属性对象
         /// </summary>
-        public VODM397659 VODM393624;
+        public NumericPropertySettings VODM393624;
 
         /// <summary>
         /// 轴属性对象
         /// </summary>
-        public VODM397659 VODM339091;
+        public NumericPropertySettings VODM339091;
 
         /// <summary>
         /// 创建一个实例
         /// </summary>
-        public VODM915656()
+        public AxisData()
         {
         }
     }

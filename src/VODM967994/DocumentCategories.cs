@@ -1,9 +1,9 @@
 namespace VODM967994
 {
-    public class VODM034490
+    public class DocumentCategories
     {
         //类别（0 为其他类别）
-        public enum VODM188942
+        public enum CategoryKind
         {
             APP2_FOOTER = 1,
             APP2_FULL = 2
