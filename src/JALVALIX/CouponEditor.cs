@@ -13,7 +13,7 @@ namespace JALVALIX
         private ProductInfo m_product;
         private System.ComponentModel.IContainer components;
         private CouponControl couponControl;
-        private VODM778346 toolPanel;
+        private ToolBarStrip toolPanel;
         private VODM828421 toolBar;
         private ToolStripButton globalCouponButton;
         private ToolStripSeparator toolStripSeparator1;
@@ -64,7 +64,7 @@ namespace JALVALIX
         private void InitializeComponent()
         {
             this.couponControl = new CouponControl();
-            this.toolPanel = new VODM778346();
+            this.toolPanel = new ToolBarStrip();
             this.toolBar = new VODM828421();
             this.globalCouponButton = new ToolStripButton();
             this.toolStripSeparator1 = new ToolStripSeparator();

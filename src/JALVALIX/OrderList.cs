@@ -28,7 +28,7 @@ namespace JALVALIX
         private ToolStripMenuItem excelMenuItem;
         private ToolStripMenuItem refreshMenuItem;
         private ToolStripSeparator toolStripSeparator2;
-        private VODM778346 toolPanel;
+        private ToolBarStrip toolPanel;
         private VODM828421 toolBar;
         private VODM180990 toolContainer;
         private ToolStripButton copyButton;
@@ -145,7 +145,7 @@ namespace JALVALIX
             this.excelMenuItem = new ToolStripMenuItem();
             this.refreshMenuItem = new ToolStripMenuItem();
             this.toolStripSeparator2 = new ToolStripSeparator();
-            this.toolPanel = new VODM778346();
+            this.toolPanel = new ToolBarStrip();
             this.toolBar = new VODM828421();
             this.toolContainer = new VODM180990();
             this.copyButton = new ToolStripButton();

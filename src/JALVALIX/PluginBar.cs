@@ -22,7 +22,7 @@ namespace JALVALIX
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Timer timer3;
-        private TALVIVAN.VODM778346 statusStrip1;
+        private TALVIVAN.ToolBarStrip statusStrip1;
         private VODM388384.VODM581826 cinemaRepeater1;
         private VODM040850.VODM134384 mainBar;
         private VODM040850.VODM553549 menuItem1;
@@ -39,7 +39,7 @@ namespace JALVALIX
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private VODM388384.VODM180990 tabControl;
-        private TALVIVAN.VODM778346 toolStrip1;
+        private TALVIVAN.ToolBarStrip toolStrip1;
         private VODM388384.VODM072838.VODM828421 parentPanel1;
         private System.Windows.Forms.ToolStripLabel toolStripLabel2;
         private VODM388384.VODM072838.VODM828421 pnlHead;
@@ -397,7 +397,7 @@ namespace JALVALIX
         {
             this.components = new System.ComponentModel.Container();
             this.timer3 = new System.Windows.Forms.Timer(this.components);
-            this.statusStrip1 = new TALVIVAN.VODM778346();
+            this.statusStrip1 = new TALVIVAN.ToolBarStrip();
             this.cinemaRepeater1 = new VODM388384.VODM581826();
             this.mainBar = new VODM040850.VODM134384();
             this.menuItem1 = new VODM040850.VODM553549();
@@ -414,7 +414,7 @@ namespace JALVALIX
             this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.tabControl = new VODM388384.VODM180990();
-            this.toolStrip1 = new TALVIVAN.VODM778346();
+            this.toolStrip1 = new TALVIVAN.ToolBarStrip();
             this.parentPanel1 = new VODM388384.VODM072838.VODM828421();
             this.toolStripLabel2 = new System.Windows.Forms.ToolStripLabel();
             this.pnlHead = new VODM388384.VODM072838.VODM828421();

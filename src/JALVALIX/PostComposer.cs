@@ -20,7 +20,7 @@ namespace JALVALIX
 
         private System.ComponentModel.IContainer components;
         private TemplateManager templateManager;
-        private VODM778346 toolPanel;
+        private ToolBarStrip toolPanel;
         private VODM828421 toolBar;
         private VODM180990 toolContainer;
         private ComposerEditor editor;
@@ -113,7 +113,7 @@ namespace JALVALIX
         {
             this.components = new System.ComponentModel.Container();
             this.templateManager = new TemplateManager();
-            this.toolPanel = new VODM778346();
+            this.toolPanel = new ToolBarStrip();
             this.toolBar = new VODM828421();
             this.toolContainer = new VODM180990();
             this.editor = new ComposerEditor();

@@ -18,7 +18,7 @@ namespace JALVALIX
         private VODM553549 column7;
         private VODM553549 column8;
         private Label titleLabel;
-        private TALVIVAN.VODM778346 toolbar;
+        private TALVIVAN.ToolBarStrip toolbar;
         private VODM388384.VODM180990 headerControl;
         private ToolStripButton toolButton1;
         private ToolStripButton toolButton2;

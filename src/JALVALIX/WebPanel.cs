@@ -17,7 +17,7 @@ namespace JALVALIX
         private System.Windows.Forms.ToolStripButton btnBack;
         private System.Windows.Forms.ToolStripButton btnForward;
         private System.Windows.Forms.ToolStripButton btnHome;
-        private TALVIVAN.VODM993969 lstModel;
+        private TALVIVAN.ModelListBox lstModel;
         private VODM318662.VODM241433 ucContent;
         private System.Windows.Forms.PictureBox picLeft;
         private VODM215760.VODM335752.VODM301311 treeSites;
@@ -321,7 +321,7 @@ namespace JALVALIX
             this.btnBack = new System.Windows.Forms.ToolStripButton("后退", null, this.btnBack_Click, "btnBack");
             this.btnForward = new System.Windows.Forms.ToolStripButton("前进", null, this.btnForward_Click, "btnForward");
             this.btnHome = new System.Windows.Forms.ToolStripButton("主页", null, delegate { this.NavigateHome(); }, "btnHome");
-            this.lstModel = new TALVIVAN.VODM993969();
+            this.lstModel = new TALVIVAN.ModelListBox();
             this.ucContent = new VODM318662.VODM241433();
             this.picLeft = new System.Windows.Forms.PictureBox();
             this.treeSites = new VODM215760.VODM335752.VODM301311();

@@ -9,8 +9,8 @@ namespace TALVIVAN
 		/// <summary>
 		/// Day count of a common year, kept as a constant for callers sizing ranges.
 		/// </summary>
-		public const int VODM989429 = 365;
-		public List<DateTime> VODM118006;
+		public const int DaysPerYear = 365;
+		public List<DateTime> m_lstDates;
 		/// <summary>
 		/// Tests a single date, presumably against the occurrence list held here.
 		/// </summary>

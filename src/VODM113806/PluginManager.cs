@@ -24,7 +24,7 @@ namespace VODM113806
                 m_lstPids = new List<PluginId>();
                 JALVALIX.MenuTree tree = new JALVALIX.MenuTree();
                 AddMenu("菜单", tree);
-                AddMenu("幻灯片", new TALVIVAN.VODM827017.VODM351246());
+                AddMenu("幻灯片", new TALVIVAN.Slides.SlideshowControl());
                 AddMenu("图片浏览器", new VODM801828.VODM025986());
                 AddMenu("网页", new JALVALIX.WebPanel());
                 AddMenu("描述编辑器", new JALVALIX.DescriptionEditor());

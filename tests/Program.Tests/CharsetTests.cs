@@ -1,5 +1,5 @@
 using System.Text;
-using TALVIVAN.VODM195097;
+using TALVIVAN.CharsetDetection;
 using ProbingState = Ude.Core.ProbingState;
 using Xunit;
 

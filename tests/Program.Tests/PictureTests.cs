@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using TALVIVAN.VODM827017;
+using TALVIVAN.Slides;
 using VODM113806;
 using VODM801828;
 using VODM801828.SvmMediaPlayCtrl;
@@ -18,7 +18,7 @@ namespace Program.Tests
         readonly Form m_frm = new Form();
 
         // A slideshow whose mouse can be moved in by the test.
-        class Slideshow : VODM351246
+        class Slideshow : SlideshowControl
         {
             public void Hover() { OnMouseEnter(EventArgs.Empty); }
             public void LeftClick() { OnMouseClick(new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)); }
@@ -62,7 +62,7 @@ namespace Program.Tests
             return done();
         }
 
-        Slideshow ShowSlides(VODM495403 effect, int nDelay, int nTransition, params Color[] colors)
+        Slideshow ShowSlides(SlideTransitionEffect effect, int nDelay, int nTransition, params Color[] colors)
         {
             Slideshow show = new Slideshow();
             foreach (Color c in colors) show.Images.Add(Solid(c));
@@ -87,7 +87,7 @@ namespace Program.Tests
         public void PluginListHoldsSlideshowAndViewer()
         {
             List<PluginId> lst = ProgramContext.GetMenuPlugins();
-            PluginId show = lst.Single(p => p.m_pidConfigObj is VODM351246);
+            PluginId show = lst.Single(p => p.m_pidConfigObj is SlideshowControl);
             PluginId viewer = lst.Single(p => p.m_pidConfigObj is VODM025986);
             Assert.Equal(ProgramContext.MenuPluginType, show.m_strType);
             Assert.Equal(ProgramContext.MenuPluginType, viewer.m_strType);
@@ -97,7 +97,7 @@ namespace Program.Tests
         [Fact]
         public void SlideshowAdvancesInTurnAndRaisesItsEvents()
         {
-            Slideshow show = ShowSlides(VODM495403.Fall, 100, 100, Color.Red, Color.Lime, Color.Blue);
+            Slideshow show = ShowSlides(SlideTransitionEffect.Fall, 100, 100, Color.Red, Color.Lime, Color.Blue);
             int nStarted = 0, nStopped = 0;
             show.TransitionsStarted += delegate { nStarted++; };
             show.TransitionsStopped += delegate { nStopped++; };
@@ -123,7 +123,7 @@ namespace Program.Tests
         [Fact]
         public void SlideshowPausesUnderTheMouseAndGoesOnWithAClick()
         {
-            Slideshow show = ShowSlides(VODM495403.Fall, 200, 100, Color.Red, Color.Lime);
+            Slideshow show = ShowSlides(SlideTransitionEffect.Fall, 200, 100, Color.Red, Color.Lime);
             m_frm.Show();
             Assert.True(Pump(() => Middle(show).ToArgb() == Color.Red.ToArgb(), 2000));
 
@@ -135,16 +135,16 @@ namespace Program.Tests
         }
 
         [Theory]
-        [InlineData(VODM495403.Fall)]
-        [InlineData(VODM495403.Star)]
-        [InlineData(VODM495403.Round)]
-        [InlineData(VODM495403.Diamond)]
-        [InlineData(VODM495403.Curtain)]
-        [InlineData(VODM495403.Window)]
-        [InlineData(VODM495403.Vertical)]
-        [InlineData(VODM495403.Horizontal)]
-        [InlineData(VODM495403.Blind)]
-        public void EachTransitionDrawsAMixedFrame(VODM495403 effect)
+        [InlineData(SlideTransitionEffect.Fall)]
+        [InlineData(SlideTransitionEffect.Star)]
+        [InlineData(SlideTransitionEffect.Round)]
+        [InlineData(SlideTransitionEffect.Diamond)]
+        [InlineData(SlideTransitionEffect.Curtain)]
+        [InlineData(SlideTransitionEffect.Window)]
+        [InlineData(SlideTransitionEffect.Vertical)]
+        [InlineData(SlideTransitionEffect.Horizontal)]
+        [InlineData(SlideTransitionEffect.Blind)]
+        public void EachTransitionDrawsAMixedFrame(SlideTransitionEffect effect)
         {
             // One frame a second over four seconds: the third frame drawn is half way.
             Slideshow show = ShowSlides(effect, 50, 4000, Color.Red, Color.Lime);

@@ -226,7 +226,7 @@ namespace Program.Tests
                 };
                 timer.Start();
                 frmEditor.Show();
-                Ui.Find<TALVIVAN.VODM778346>(frmEditor).Items["globalCouponButton"].PerformClick();
+                Ui.Find<TALVIVAN.ToolBarStrip>(frmEditor).Items["globalCouponButton"].PerformClick();
             }
             Assert.Same(product, shown);
         }

@@ -1,7 +1,7 @@
 namespace TALVIVAN
 {
     //日期重复方式
-    public enum VODM310454
+    public enum DateRepeatMode
     {
     }
 }

@@ -1,6 +1,6 @@
 using Ude.Core;
 
-namespace TALVIVAN.VODM195097
+namespace TALVIVAN.CharsetDetection
 {
 	/// <summary>
 	/// 子探测器的共同部分：检测交给 Ude.NetStandard (Ude.Core) 的同名探测器

@@ -1,28 +1,28 @@
 using System.Drawing;
 
-namespace TALVIVAN.VODM827017
+namespace TALVIVAN.Slides
 {
     //幻灯片图片项
-    public class VODM831931
+    public class SlideImage
     {
         //图片
         Bitmap m_bmpImage = null;
 
-        public VODM831931(Bitmap bmp)
+        public SlideImage(Bitmap bmp)
         {
             m_bmpImage = bmp;
         }
 
         //取得图片
-        public Bitmap rcX8WgM3Jm9wzm2ryiY()
+        public Bitmap ToBitmap()
         {
             return m_bmpImage;
         }
 
         //图片直接作为图片项
-        public static implicit operator VODM831931(Bitmap bmp)
+        public static implicit operator SlideImage(Bitmap bmp)
         {
-            return new VODM831931(bmp);
+            return new SlideImage(bmp);
         }
     }
 }

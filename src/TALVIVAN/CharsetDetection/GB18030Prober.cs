@@ -1,4 +1,4 @@
-namespace TALVIVAN.VODM195097
+namespace TALVIVAN.CharsetDetection
 {
 	public class GB18030Prober : UdeProber
 	{

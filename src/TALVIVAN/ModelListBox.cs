@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace TALVIVAN
 {
     //型号列表
-    public class VODM993969 : ListBox
+    public class ModelListBox : ListBox
     {
     }
 }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Ude.Core;
 
-namespace TALVIVAN.VODM195097
+namespace TALVIVAN.CharsetDetection
 {
 	public class MBCSGroupProber : CharsetProber
 	{

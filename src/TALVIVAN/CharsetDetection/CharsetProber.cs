@@ -1,6 +1,6 @@
 using Ude.Core;
 
-namespace TALVIVAN.VODM195097
+namespace TALVIVAN.CharsetDetection
 {
 	public abstract class CharsetProber
 	{

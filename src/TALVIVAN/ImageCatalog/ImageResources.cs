@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 using System.Runtime.CompilerServices;
 
-namespace TALVIVAN.VODM691585 {
+namespace TALVIVAN.ImageCatalog {
     /// <summary>
     /// Static catalogue of image, icon and cursor lookups. In this build every lookup returns null
     /// and every loading or releasing hook returns at once, so callers must handle a null result

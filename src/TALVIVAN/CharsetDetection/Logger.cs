@@ -1,6 +1,6 @@
 using System.Diagnostics;
 
-namespace TALVIVAN.VODM195097
+namespace TALVIVAN.CharsetDetection
 {
 	public class Logger
 	{

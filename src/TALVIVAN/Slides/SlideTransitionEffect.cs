@@ -1,7 +1,7 @@
-namespace TALVIVAN.VODM827017
+namespace TALVIVAN.Slides
 {
     //幻灯片切换效果
-    public enum VODM495403
+    public enum SlideTransitionEffect
     {
         Random,
         FadeToGray,

@@ -1,4 +1,4 @@
-namespace TALVIVAN.VODM827017 {
+namespace TALVIVAN.Slides {
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;
@@ -13,7 +13,7 @@ namespace TALVIVAN.VODM827017 {
 	/// with a randomly chosen or fixed effect. It also acts as its own type descriptor, so property
 	/// and event lists can be filtered by name.
 	/// </summary>
-	public class VODM351246 : UserControl, ICustomTypeDescriptor {
+	public class SlideshowControl : UserControl, ICustomTypeDescriptor {
 		private static Random random = new Random();
 		private int currentIndex = 0;
 		private DateTime lastChange = DateTime.Now;
@@ -24,11 +24,11 @@ namespace TALVIVAN.VODM827017 {
 		internal int transitionStep;
 		internal object transitionState = null;
 		
-		List<VODM831931> images = new List<VODM831931>();
-		VODM831931 defaultBitmap = null;
+		List<SlideImage> images = new List<SlideImage>();
+		SlideImage defaultBitmap = null;
 		ContentAlignment imageAlignment = ContentAlignment.MiddleCenter;
-		VODM495403 transitionEffect = VODM495403.Random;
-		VODM495403 currentEffect = VODM495403.FadeToGray;
+		SlideTransitionEffect transitionEffect = SlideTransitionEffect.Random;
+		SlideTransitionEffect currentEffect = SlideTransitionEffect.FadeToGray;
 		bool randomOrder = false;
 		int framesPerSecond = 25;
 		int delayTime = 3000;
@@ -52,7 +52,7 @@ namespace TALVIVAN.VODM827017 {
 		
 		private static Random SharedRandom { get { return random; } }
 		
-		public VODM351246() {
+		public SlideshowControl() {
 			InitializeComponent();
 			ApplyStyles();
 			InitializeHandlers();
@@ -61,7 +61,7 @@ namespace TALVIVAN.VODM827017 {
 		[ Category( "" ) ]
 		[ DesignerSerializationVisibility( DesignerSerializationVisibility.Content ) ]
 		[ Description( "" ) ]
-		public List<VODM831931> Images => images;
+		public List<SlideImage> Images => images;
 
 		private bool ShouldSerializeImages() { return true; }
 		private void ResetImages() { images.Clear(); }
@@ -69,7 +69,7 @@ namespace TALVIVAN.VODM827017 {
 		[ Category( "" ) ]
 		[ DesignerSerializationVisibility( DesignerSerializationVisibility.Content ) ]
 		[ Description( "" ) ]
-		public VODM831931 DefaultBitmap => defaultBitmap;
+		public SlideImage DefaultBitmap => defaultBitmap;
 		
 		private bool ShouldSerializeDefaultBitmap() { return true; }
 		private void ResetDefaultBitmap() { defaultBitmap = null; }
@@ -79,11 +79,11 @@ namespace TALVIVAN.VODM827017 {
 		public ContentAlignment ImageAlignment { get => imageAlignment; set => imageAlignment = value; }
 		
 		[ Category( "" ) ]
-		[ DefaultValue( VODM495403.Random ) ]
-		public VODM495403 TransitionEffect { get => transitionEffect; set => transitionEffect = value; }
+		[ DefaultValue( SlideTransitionEffect.Random ) ]
+		public SlideTransitionEffect TransitionEffect { get => transitionEffect; set => transitionEffect = value; }
 
 		[ Browsable( false ) ]
-		public VODM495403 CurrentEffect => currentEffect;
+		public SlideTransitionEffect CurrentEffect => currentEffect;
 
 		[ Category( "" ) ]
 		[ Description( "" ) ]
@@ -180,7 +180,7 @@ namespace TALVIVAN.VODM827017 {
 				}
 			
 			// Resetting to FadeToGray means the next random pick is free to choose any effect.
-			currentEffect = VODM495403.FadeToGray;
+			currentEffect = SlideTransitionEffect.FadeToGray;
 			
 			Invalidate();
 			
@@ -219,16 +219,16 @@ namespace TALVIVAN.VODM827017 {
 			// zero step.
 			transitionStep = Math.Max( 1, 1000 / Math.Max( 1, framesPerSecond ) );
 			
-			if ( transitionEffect == VODM495403.Random ) {
-				VODM495403[] effects = {
-					VODM495403.Fall, VODM495403.Star, VODM495403.Round,
-					VODM495403.Diamond, VODM495403.Curtain, VODM495403.Window,
-					VODM495403.Vertical, VODM495403.Horizontal, VODM495403.Blind
+			if ( transitionEffect == SlideTransitionEffect.Random ) {
+				SlideTransitionEffect[] effects = {
+					SlideTransitionEffect.Fall, SlideTransitionEffect.Star, SlideTransitionEffect.Round,
+					SlideTransitionEffect.Diamond, SlideTransitionEffect.Curtain, SlideTransitionEffect.Window,
+					SlideTransitionEffect.Vertical, SlideTransitionEffect.Horizontal, SlideTransitionEffect.Blind
 					};
 				// The initial FadeToGray is not in the list, so the first random pick is always
 				// accepted. After that, the retry loop below never repeats the previous effect
 				// twice in a row.
-				VODM495403 previous = currentEffect;
+				SlideTransitionEffect previous = currentEffect;
 				
 				currentEffect = effects[ random.Next( effects.Length ) ];
 				
@@ -327,7 +327,7 @@ namespace TALVIVAN.VODM827017 {
 			// The incoming image becomes the current one only once the effect is over, so OnPaint
 			// keeps drawing the effect until then. The outgoing bitmap is released unless it is one
 			// of the Images themselves, which GetImage hands back for an empty client area.
-			if ( currentImage != null && !images.Any( i => i != null && i.rcX8WgM3Jm9wzm2ryiY() == currentImage ) ) currentImage.Dispose();
+			if ( currentImage != null && !images.Any( i => i != null && i.ToBitmap() == currentImage ) ) currentImage.Dispose();
 			currentImage = nextImage;
 			lastChange = DateTime.Now;
 			
@@ -418,7 +418,7 @@ namespace TALVIVAN.VODM827017 {
 				// resize finish first, so GetImage reads the final ClientSize. The old one is released
 				// when no effect still draws it and it is not one of the Images themselves.
 				BeginInvoke( new MethodInvoker( () => {
-					if ( transition == null && currentImage != null && !images.Any( i => i != null && i.rcX8WgM3Jm9wzm2ryiY() == currentImage ) ) currentImage.Dispose();
+					if ( transition == null && currentImage != null && !images.Any( i => i != null && i.ToBitmap() == currentImage ) ) currentImage.Dispose();
 					currentImage = GetImage( currentIndex );
 					
 					Invalidate();
@@ -428,9 +428,9 @@ namespace TALVIVAN.VODM827017 {
 		
 		private void OnImagePropertyChanged( object sender, PropertyChangedEventArgs e ) { if ( e.PropertyName == "Image" ) BeginInvoke( new MethodInvoker( () => { Invalidate(); } ) ); }
 		
-		public VODM351246( IEnumerable<Bitmap> Images ) : this() { images = new List<VODM831931>( Images.Select( ToImageItem ) ); }
+		public SlideshowControl( IEnumerable<Bitmap> Images ) : this() { images = new List<SlideImage>( Images.Select( ToImageItem ) ); }
 		
-		private static VODM831931 ToImageItem( Bitmap a ) { return a; }
+		private static SlideImage ToImageItem( Bitmap a ) { return a; }
 		
 		private void OnControlLoad( object sender, EventArgs e ) {
 			if ( DesignMode ) return;
@@ -439,7 +439,7 @@ namespace TALVIVAN.VODM827017 {
 				if ( images.Any() ) {
 					// The default bitmap is used only for the first frame. The slideshow then
 					// continues from index 0 through the list.
-					currentImage = defaultBitmap == null ? GetImage( 0 ) : defaultBitmap.rcX8WgM3Jm9wzm2ryiY();
+					currentImage = defaultBitmap == null ? GetImage( 0 ) : defaultBitmap.ToBitmap();
 					
 					currentIndex = 0;
 					
@@ -456,7 +456,7 @@ namespace TALVIVAN.VODM827017 {
 			// treats that as "no image" and swaps without an effect.
 			if ( index < 0 || index >= images.Count || images[ index ] == null ) return null;
 			
-			Bitmap source = images[ index ].rcX8WgM3Jm9wzm2ryiY();
+			Bitmap source = images[ index ].ToBitmap();
 			
 			// With a zero-sized client area, the source is returned as it is instead of creating a
 			// 0×0 bitmap.
@@ -514,7 +514,7 @@ namespace TALVIVAN.VODM827017 {
 			//
 			this.timer1.Interval = 500;
 			//
-			// VODM351246
+			// SlideshowControl
 			//
 			this.BackColor = System.Drawing.Color.Black;
 			this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
@@ -542,33 +542,33 @@ namespace TALVIVAN.VODM827017 {
 			public abstract void Draw( Graphics a );
 			public abstract void ReplaceImages( Bitmap a, Bitmap b );
 			
-			public static Transition Create( VODM495403 effect, Bitmap newImage, Bitmap oldImage, int duration, int step ) {
+			public static Transition Create( SlideTransitionEffect effect, Bitmap newImage, Bitmap oldImage, int duration, int step ) {
 				switch ( effect ) {
-					case VODM495403.Fall:
+					case SlideTransitionEffect.Fall:
 						return new FadeTransition( newImage, oldImage, duration, step );
 					
-					case VODM495403.Star:
+					case SlideTransitionEffect.Star:
 						return new StarTransition( newImage, oldImage, duration, step );
 					
-					case VODM495403.Round:
+					case SlideTransitionEffect.Round:
 						return new RoundTransition( newImage, oldImage, duration, step );
 					
-					case VODM495403.Diamond:
+					case SlideTransitionEffect.Diamond:
 						return new DiamondTransition( newImage, oldImage, duration, step );
 					
-					case VODM495403.Curtain:
+					case SlideTransitionEffect.Curtain:
 						return new CurtainTransition( newImage, oldImage, duration, step );
 					
-					case VODM495403.Window:
+					case SlideTransitionEffect.Window:
 						return new WindowTransition( newImage, oldImage, duration, step );
 					
-					case VODM495403.Vertical:
+					case SlideTransitionEffect.Vertical:
 						return new VerticalTransition( newImage, oldImage, duration, step );
 					
-					case VODM495403.Horizontal:
+					case SlideTransitionEffect.Horizontal:
 						return new HorizontalTransition( newImage, oldImage, duration, step );
 					
-					case VODM495403.Blind:
+					case SlideTransitionEffect.Blind:
 						return new BlindTransition( newImage, oldImage, duration, step );
 					}
 				

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace TALVIVAN
 {
-	public partial class VODM982848
+	public partial class ScheduledTask
 	{
 		/// <summary>
 		/// Backing store for the task's numeric settings, kept apart from the named long and date
@@ -308,7 +308,7 @@ namespace TALVIVAN
 		/// Builds the occurrence list between start and end, stepping by interval under the given
 		/// mode; reference anchors where counting begins.
 		/// </summary>
-		private List<DateTime> GetDates(DateTime reference, DateTime start, DateTime end, int interval, VODM310454 mode)
+		private List<DateTime> GetDates(DateTime reference, DateTime start, DateTime end, int interval, DateRepeatMode mode)
 		{
 			return default(List<DateTime>);
 		}
