@@ -63,9 +63,9 @@ namespace Coupons
         /// DateTime comparisons ignore Kind. If local and UTC values are mixed, the StartTime to
         /// EndTime window shifts by the UTC offset.
         /// </summary>
-        public DateTime StartTime { [MethodImpl(MethodImplOptions.NoInlining)] get { return (Defaults.fieldimpl7); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public DateTime EndTime { [MethodImpl(MethodImplOptions.NoInlining)] get { return (Defaults.fieldimpl7); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public DateTime CreatedAt { [MethodImpl(MethodImplOptions.NoInlining)] get { return (Defaults.fieldimpl7); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public DateTime StartTime { [MethodImpl(MethodImplOptions.NoInlining)] get { return (Defaults.DefaultDate); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public DateTime EndTime { [MethodImpl(MethodImplOptions.NoInlining)] get { return (Defaults.DefaultDate); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public DateTime CreatedAt { [MethodImpl(MethodImplOptions.NoInlining)] get { return (Defaults.DefaultDate); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
         public Int32 Status { [MethodImpl(MethodImplOptions.NoInlining)] get { return (0); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 
 namespace Coupons
 {
-    public class PolicyBase : VODM912353.HandlerBase
+    public class PolicyBase : BaseClasses.HandlerBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Start()

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 
 namespace Coupons
 {
-    public class ProcessorBase : VODM912353.HandlerBase
+    public class ProcessorBase : BaseClasses.HandlerBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Start()

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 
 namespace Coupons
 {
-    public class RuleBase : VODM912353.HandlerBase
+    public class RuleBase : BaseClasses.HandlerBase
     {
 
         [MethodImpl(MethodImplOptions.NoInlining)]

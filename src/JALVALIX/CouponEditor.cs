@@ -3,8 +3,8 @@ using System.Windows.Forms;
 using VODM113806;
 
 using TALVIVAN;
-using VODM388384.VODM072838;
-using VODM388384;
+using BarControls.Panels;
+using BarControls;
 
 namespace JALVALIX
 {
@@ -14,10 +14,10 @@ namespace JALVALIX
         private System.ComponentModel.IContainer components;
         private CouponControl couponControl;
         private ToolBarStrip toolPanel;
-        private VODM828421 toolBar;
+        private ContainerPanel toolBar;
         private ToolStripButton globalCouponButton;
         private ToolStripSeparator toolStripSeparator1;
-        private VODM180990 toolContainer;
+        private TabView toolContainer;
         private Label label1;
         private Button okButton;
         private NumericUpDown nudValue;
@@ -65,10 +65,10 @@ namespace JALVALIX
         {
             this.couponControl = new CouponControl();
             this.toolPanel = new ToolBarStrip();
-            this.toolBar = new VODM828421();
+            this.toolBar = new ContainerPanel();
             this.globalCouponButton = new ToolStripButton();
             this.toolStripSeparator1 = new ToolStripSeparator();
-            this.toolContainer = new VODM180990();
+            this.toolContainer = new TabView();
             this.label1 = new Label();
             this.okButton = new Button();
             this.nudValue = new NumericUpDown();

@@ -9,7 +9,7 @@ namespace JALVALIX
     public class DescriptionEditor : UserControl
     {
         private IContainer components;
-        private VODM835664.VODM042602 editor;
+        private WebBrowsing.BrowserView editor;
 
         public DescriptionEditor()
         {
@@ -49,7 +49,7 @@ namespace JALVALIX
         [DebuggerNonUserCode]
         private void InitializeComponent()
         {
-            editor = new VODM835664.VODM042602();
+            editor = new WebBrowsing.BrowserView();
             SuspendLayout();
             editor.Dock = DockStyle.Fill;
             editor.Font = new Font("굴림", 12F, FontStyle.Regular, GraphicsUnit.Pixel, 129);

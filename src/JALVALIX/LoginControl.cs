@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using VODM040850;
 using VODM113806;
-using VODM322832;
-using VODM561819;
+using ScreenLock;
+using Upgrade;
 
 namespace JALVALIX
 {
@@ -15,15 +15,15 @@ namespace JALVALIX
         VODM113806.VODM862475 m_infoPerson = null;
 
         private System.ComponentModel.IContainer components = null;
-        private VODM040850.VODM134384 mainBar;
+        private VODM040850.ListBar mainBar;
         private System.Windows.Forms.Timer timer1;
-        private VODM040850.VODM553549 txtAccount;
-        private VODM040850.VODM553549 barItem1;
-        private VODM040850.VODM553549 barItem2;
-        private VODM040850.VODM553549 barItem3;
-        private VODM040850.VODM553549 barItem4;
-        private VODM040850.VODM553549 barItem5;
-        private VODM040850.VODM553549 barItem6;
+        private VODM040850.ListBarItem txtAccount;
+        private VODM040850.ListBarItem barItem1;
+        private VODM040850.ListBarItem barItem2;
+        private VODM040850.ListBarItem barItem3;
+        private VODM040850.ListBarItem barItem4;
+        private VODM040850.ListBarItem barItem5;
+        private VODM040850.ListBarItem barItem6;
         /// <summary>
         /// Both stamps are set at construction and not read here.
         /// </summary>
@@ -42,11 +42,11 @@ namespace JALVALIX
         //系统参数调整
         private void btnSetup_Click(object sender, EventArgs e)
         {
-            VODM321635.VODM635097 frmSetup = new VODM321635.VODM635097();
+            Setup.SetupForm frmSetup = new Setup.SetupForm();
             if (frmSetup.ShowDialog() == DialogResult.OK)
             {
                 //登录界面锁定
-                VODM074494.VODM263747(this);
+                ScreenLocker.Lock(this);
             }
         }
         #endregion
@@ -231,16 +231,16 @@ namespace JALVALIX
         }
 
         //成功登录后触发的代码
-        void OnLoginFinished(object sender, VODM040850.VODM154568 e)
+        void OnLoginFinished(object sender, VODM040850.LoginFinishedEventArgs e)
         {
             //检查是否升级
-            if (e.VODM844125)
+            if (e.m_bCheckUpgrade)
             {
                 //升级提示
-                if (VODM113806.ProgramContext.IsNewerVersion(e.VODM172140, e.VODM062157))
+                if (VODM113806.ProgramContext.IsNewerVersion(e.m_strCurrentVersion, e.m_strNewestVersion))
                 {
                     //有最新版
-                    VODM067081.VODM081921(e.VODM090473, e.VODM550172(e.VODM360699), "升级提示");
+                    UpgradeNotice.ShowNotice(e.m_strUpgradeNote, e.GetDownloadUrlText(e.m_strDownloadUrl), "升级提示");
                 }
             }
         }
@@ -259,15 +259,15 @@ namespace JALVALIX
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.mainBar = new VODM040850.VODM134384();
+            this.mainBar = new VODM040850.ListBar();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
-            this.txtAccount = new VODM040850.VODM553549();
-            this.barItem1 = new VODM040850.VODM553549();
-            this.barItem2 = new VODM040850.VODM553549();
-            this.barItem3 = new VODM040850.VODM553549();
-            this.barItem4 = new VODM040850.VODM553549();
-            this.barItem5 = new VODM040850.VODM553549();
-            this.barItem6 = new VODM040850.VODM553549();
+            this.txtAccount = new VODM040850.ListBarItem();
+            this.barItem1 = new VODM040850.ListBarItem();
+            this.barItem2 = new VODM040850.ListBarItem();
+            this.barItem3 = new VODM040850.ListBarItem();
+            this.barItem4 = new VODM040850.ListBarItem();
+            this.barItem5 = new VODM040850.ListBarItem();
+            this.barItem6 = new VODM040850.ListBarItem();
             this.mainBar.SuspendLayout();
             this.SuspendLayout();
             // 

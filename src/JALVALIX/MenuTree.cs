@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
-using VODM215760.VODM335752;
+using TreeControls.TreeList;
 using VODM113806;
 
 namespace JALVALIX
 {
-    public partial class MenuTree : VODM320166
+    public partial class MenuTree : MultiSelectTreeView
     {
         /// <summary>
         /// Public flag with no use in this class.
@@ -27,7 +27,7 @@ namespace JALVALIX
 
         #region --排序代码--
         //判断成员关系
-        public bool IsChildOf(VODM641725 tnChild, VODM641725 tnParent)
+        public bool IsChildOf(TreeListNode tnChild, TreeListNode tnParent)
         {
 
             // Always reports membership, whatever nodes are passed.
@@ -39,9 +39,9 @@ namespace JALVALIX
         /// 得到选择项
         /// </summary>
         /// <returns></returns>
-        public VODM641725 GetSelectedNode()
+        public TreeListNode GetSelectedNode()
         {
-            VODM641725 tnNode = null;
+            TreeListNode tnNode = null;
             // Returns the first selected node or null; the three similar getters behave the same
             // way.
             if (base.SelectedNodes.Count > 0)
@@ -55,9 +55,9 @@ namespace JALVALIX
         /// 得到选择项
         /// </summary>
         /// <returns></returns>
-        public VODM641725 GetSelectedItem()
+        public TreeListNode GetSelectedItem()
         {
-            VODM641725 tnNode = null;
+            TreeListNode tnNode = null;
             if (base.SelectedNodes.Count > 0)
             {
                 tnNode = base.SelectedNodes[0];
@@ -69,9 +69,9 @@ namespace JALVALIX
         /// 得到父节点
         /// </summary>
         /// <returns></returns>
-        public VODM641725 GetParentNode()
+        public TreeListNode GetParentNode()
         {
-            VODM641725 tnNode = null;
+            TreeListNode tnNode = null;
             if (base.SelectedNodes.Count > 0)
             {
                 tnNode = base.SelectedNodes[0];
@@ -80,14 +80,14 @@ namespace JALVALIX
         }
 
         //完成新建/修改/删除等数据处理后刷新界面
-        public List<VODM641725> RefreshNodes()
+        public List<TreeListNode> RefreshNodes()
         {
             //按插件管理的菜单重建节点
             base.SelectedNodes.Clear();
             base.Nodes.Clear();
             foreach (VODM843074 pid in ProgramContext.GetPluginManager().GetPluginMenus())
             {
-                VODM641725 tnNode = new VODM641725();
+                TreeListNode tnNode = new TreeListNode();
                 tnNode.Text = pid.m_strPidSUID;
                 tnNode.Tag = pid;
                 base.Nodes.Add(tnNode);
@@ -98,14 +98,14 @@ namespace JALVALIX
         /// <summary>
         /// 复原选择节点
         /// </summary>
-        public List<VODM641725> ResetSelectedNodes()
+        public List<TreeListNode> ResetSelectedNodes()
         {
             // Takes a copy first because deselecting changes SelectedNodes while it is being
             // walked.
-            List<VODM641725> lstSelect = new List<VODM641725>(base.SelectedNodes);
-            foreach (VODM641725 tnNode in lstSelect)
+            List<TreeListNode> lstSelect = new List<TreeListNode>(base.SelectedNodes);
+            foreach (TreeListNode tnNode in lstSelect)
             {
-                base.VODM232067(tnNode, false, true);
+                base.SelectNode(tnNode, false, true);
             }
 
             return (lstSelect);
@@ -134,9 +134,9 @@ namespace JALVALIX
         /// 获取节点清单
         /// </summary>
         /// <returns></returns>
-        public List<VODM641725> GetNodeList()
+        public List<TreeListNode> GetNodeList()
         {
-            List<VODM641725> lstnode = new List<VODM641725>();
+            List<TreeListNode> lstnode = new List<TreeListNode>();
             GetNodes(this.Nodes, lstnode);
             return (lstnode);
         }
@@ -145,9 +145,9 @@ namespace JALVALIX
         /// 得到选择项
         /// </summary>
         /// <returns></returns>
-        public VODM641725 GetSelection()
+        public TreeListNode GetSelection()
         {
-            VODM641725 tnNode = null;
+            TreeListNode tnNode = null;
             if (base.SelectedNodes.Count > 0)
             {
                 tnNode = base.SelectedNodes[0];
@@ -159,10 +159,10 @@ namespace JALVALIX
         /// 得到选择项(一组选择项)
         /// </summary>
         /// <returns></returns>
-        public List<VODM641725> GetSelectedNodes()
+        public List<TreeListNode> GetSelectedNodes()
         {
-            List<VODM641725> lstSelect = new List<VODM641725>();
-            foreach (VODM641725 tnNode in base.SelectedNodes)
+            List<TreeListNode> lstSelect = new List<TreeListNode>();
+            foreach (TreeListNode tnNode in base.SelectedNodes)
             {
                 // Nodes whose Tag is not this id type make the as-cast null and throw here;
                 // untagged nodes are skipped.
@@ -227,9 +227,9 @@ namespace JALVALIX
         public void ClearSelection()
         {
             // Walks top-level nodes only; children keep their state.
-            foreach (VODM641725 tnNode in base.Nodes)
+            foreach (TreeListNode tnNode in base.Nodes)
             {
-                base.VODM232067(tnNode, false, true);
+                base.SelectNode(tnNode, false, true);
             }
         }
 
@@ -238,9 +238,9 @@ namespace JALVALIX
         /// </summary>
         public void OpenAll()
         {
-            foreach (VODM641725 tnNode in base.Nodes)
+            foreach (TreeListNode tnNode in base.Nodes)
             {
-                VODM332945(tnNode);
+                ExpandSubtree(tnNode);
             }
         }
 
@@ -249,11 +249,11 @@ namespace JALVALIX
         /// </summary>
         /// <param name="suid"></param>
         /// <returns></returns>
-        public VODM641725 FindNodeBySuid(string suid)
+        public TreeListNode FindNodeBySuid(string suid)
         {
             // Searches top-level nodes only and returns the first match on the id; duplicates
             // after it are not found.
-            foreach (VODM641725 tnNode in base.Nodes)
+            foreach (TreeListNode tnNode in base.Nodes)
             {
                 if (tnNode.Tag != null)
                 {
@@ -273,12 +273,12 @@ namespace JALVALIX
         public List<String> CollapseExpandedForms(String strSuid)
         {
             List<String> lst = new List<string>();
-            VODM641725 nodeFind = this.FindNodeBySuid(strSuid);
+            TreeListNode nodeFind = this.FindNodeBySuid(strSuid);
             if (nodeFind != null)
             {
                 // Collapses every expanded top-level node except the match and returns their names
                 // so they can be reopened; an unknown id gives an empty list.
-                foreach (VODM641725 tnNode in base.Nodes)
+                foreach (TreeListNode tnNode in base.Nodes)
                 {
                     if (tnNode.Tag != null && tnNode != nodeFind)
                     {

@@ -4,24 +4,24 @@ using VODM040850;
 using VODM835131;
 using VODM113806;
 using TALVIVAN;
-using VODM388384.VODM072838;
-using VODM388384;
+using BarControls.Panels;
+using BarControls;
 
 namespace JALVALIX
 {
     public class OrderList : UserControl
     {
         private System.ComponentModel.IContainer components;
-        private VODM553549 columnHeader1;
-        private VODM553549 columnHeader2;
-        public VODM134384 lstItems;
+        private ListBarItem columnHeader1;
+        private ListBarItem columnHeader2;
+        public ListBar lstItems;
         private ImageList imageList1;
-        private VODM553549 columnHeader3;
-        private VODM553549 columnHeader4;
-        private VODM553549 columnHeader5;
-        private VODM553549 columnHeader6;
+        private ListBarItem columnHeader3;
+        private ListBarItem columnHeader4;
+        private ListBarItem columnHeader5;
+        private ListBarItem columnHeader6;
         private System.Windows.Forms.Timer refreshTimer;
-        private VODM553549 columnHeader7;
+        private ListBarItem columnHeader7;
         private ContextMenuStrip contextMenu;
         private ToolStripMenuItem copyOrderMenuItem;
         private ToolStripSeparator toolStripSeparator1;
@@ -29,11 +29,11 @@ namespace JALVALIX
         private ToolStripMenuItem refreshMenuItem;
         private ToolStripSeparator toolStripSeparator2;
         private ToolBarStrip toolPanel;
-        private VODM828421 toolBar;
-        private VODM180990 toolContainer;
+        private ContainerPanel toolBar;
+        private TabView toolContainer;
         private ToolStripButton copyButton;
         private ToolStripSeparator toolStripSeparator3;
-        private VODM553549 columnHeader8;
+        private ListBarItem columnHeader8;
 
         private DateTime m_dtFrom;
         private DateTime m_dtTo;
@@ -129,16 +129,16 @@ namespace JALVALIX
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.columnHeader1 = new VODM553549();
-            this.columnHeader2 = new VODM553549();
-            this.lstItems = new VODM134384();
+            this.columnHeader1 = new ListBarItem();
+            this.columnHeader2 = new ListBarItem();
+            this.lstItems = new ListBar();
             this.imageList1 = new ImageList(this.components);
-            this.columnHeader3 = new VODM553549();
-            this.columnHeader4 = new VODM553549();
-            this.columnHeader5 = new VODM553549();
-            this.columnHeader6 = new VODM553549();
+            this.columnHeader3 = new ListBarItem();
+            this.columnHeader4 = new ListBarItem();
+            this.columnHeader5 = new ListBarItem();
+            this.columnHeader6 = new ListBarItem();
             this.refreshTimer = new System.Windows.Forms.Timer(this.components);
-            this.columnHeader7 = new VODM553549();
+            this.columnHeader7 = new ListBarItem();
             this.contextMenu = new ContextMenuStrip(this.components);
             this.copyOrderMenuItem = new ToolStripMenuItem();
             this.toolStripSeparator1 = new ToolStripSeparator();
@@ -146,11 +146,11 @@ namespace JALVALIX
             this.refreshMenuItem = new ToolStripMenuItem();
             this.toolStripSeparator2 = new ToolStripSeparator();
             this.toolPanel = new ToolBarStrip();
-            this.toolBar = new VODM828421();
-            this.toolContainer = new VODM180990();
+            this.toolBar = new ContainerPanel();
+            this.toolContainer = new TabView();
             this.copyButton = new ToolStripButton();
             this.toolStripSeparator3 = new ToolStripSeparator();
-            this.columnHeader8 = new VODM553549();
+            this.columnHeader8 = new ListBarItem();
             this.contextMenu.SuspendLayout();
             this.SuspendLayout();
             this.refreshTimer.Tick += new EventHandler(this.refreshTimer_Tick);

@@ -23,31 +23,31 @@ namespace JALVALIX
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Timer timer3;
         private TALVIVAN.ToolBarStrip statusStrip1;
-        private VODM388384.VODM581826 cinemaRepeater1;
-        private VODM040850.VODM134384 mainBar;
-        private VODM040850.VODM553549 menuItem1;
-        private VODM040850.VODM553549 menuItem2;
-        private VODM040850.VODM553549 menuItem3;
-        private VODM040850.VODM553549 menuItem4;
-        private VODM040850.VODM553549 menuItem5;
-        private VODM040850.VODM553549 menuItem6;
-        private VODM040850.VODM553549 menuItem7;
-        private VODM040850.VODM553549 menuItem8;
-        private VODM040850.VODM553549 autoHideItem;
-        private VODM040850.VODM553549 menuItem9;
-        private VODM040850.VODM553549 menuItem10;
+        private BarControls.MenuRepeater cinemaRepeater1;
+        private VODM040850.ListBar mainBar;
+        private VODM040850.ListBarItem menuItem1;
+        private VODM040850.ListBarItem menuItem2;
+        private VODM040850.ListBarItem menuItem3;
+        private VODM040850.ListBarItem menuItem4;
+        private VODM040850.ListBarItem menuItem5;
+        private VODM040850.ListBarItem menuItem6;
+        private VODM040850.ListBarItem menuItem7;
+        private VODM040850.ListBarItem menuItem8;
+        private VODM040850.ListBarItem autoHideItem;
+        private VODM040850.ListBarItem menuItem9;
+        private VODM040850.ListBarItem menuItem10;
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private VODM388384.VODM180990 tabControl;
+        private BarControls.TabView tabControl;
         private TALVIVAN.ToolBarStrip toolStrip1;
-        private VODM388384.VODM072838.VODM828421 parentPanel1;
+        private BarControls.Panels.ContainerPanel parentPanel1;
         private System.Windows.Forms.ToolStripLabel toolStripLabel2;
-        private VODM388384.VODM072838.VODM828421 pnlHead;
+        private BarControls.Panels.ContainerPanel pnlHead;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem topMostMenuItem;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private VODM040850.VODM553549 topMostItem;
+        private VODM040850.ListBarItem topMostItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
         #endregion
@@ -238,11 +238,11 @@ namespace JALVALIX
         private void timer3_Tick(object sender, EventArgs e)
         {
             //1.处理自动显示
-            if (autoHideItem.VODM182794)
+            if (autoHideItem.m_bChecked)
             {
                 // While pinned and auto-hiding, the bar opens on hover and closes when the mouse
                 // leaves.
-                if (autoHideItem.VODM387088)
+                if (autoHideItem.m_bDocked)
                 {
                     //1.1获取当前鼠标位置
                     Point mousePosition = System.Windows.Forms.Control.MousePosition;
@@ -356,7 +356,7 @@ namespace JALVALIX
                 // not exist.
                 System.IO.File.Delete(strToolStrips + VODM113806.ProgramContext.m_strConfigFileName);
                 VODM113806.ProgramContext.ConfigFile.RemoveSetting("ep0k1U0i2Yr3pOxl4Xt5");
-                VODM523162.VODM096097.VODM117414.VODM711185("您的配置已经清理，请退出《" + VODM113806.ProgramContext.m_strProgramName + "》重新启动程序完成清理！", "清理提示");
+                Prompts.InfoMessages.InfoBox.ShowInfo("您的配置已经清理，请退出《" + VODM113806.ProgramContext.m_strProgramName + "》重新启动程序完成清理！", "清理提示");
             }
         }
 
@@ -398,31 +398,31 @@ namespace JALVALIX
             this.components = new System.ComponentModel.Container();
             this.timer3 = new System.Windows.Forms.Timer(this.components);
             this.statusStrip1 = new TALVIVAN.ToolBarStrip();
-            this.cinemaRepeater1 = new VODM388384.VODM581826();
-            this.mainBar = new VODM040850.VODM134384();
-            this.menuItem1 = new VODM040850.VODM553549();
-            this.menuItem2 = new VODM040850.VODM553549();
-            this.menuItem3 = new VODM040850.VODM553549();
-            this.menuItem4 = new VODM040850.VODM553549();
-            this.menuItem5 = new VODM040850.VODM553549();
-            this.menuItem6 = new VODM040850.VODM553549();
-            this.menuItem7 = new VODM040850.VODM553549();
-            this.menuItem8 = new VODM040850.VODM553549();
-            this.autoHideItem = new VODM040850.VODM553549();
-            this.menuItem9 = new VODM040850.VODM553549();
-            this.menuItem10 = new VODM040850.VODM553549();
+            this.cinemaRepeater1 = new BarControls.MenuRepeater();
+            this.mainBar = new VODM040850.ListBar();
+            this.menuItem1 = new VODM040850.ListBarItem();
+            this.menuItem2 = new VODM040850.ListBarItem();
+            this.menuItem3 = new VODM040850.ListBarItem();
+            this.menuItem4 = new VODM040850.ListBarItem();
+            this.menuItem5 = new VODM040850.ListBarItem();
+            this.menuItem6 = new VODM040850.ListBarItem();
+            this.menuItem7 = new VODM040850.ListBarItem();
+            this.menuItem8 = new VODM040850.ListBarItem();
+            this.autoHideItem = new VODM040850.ListBarItem();
+            this.menuItem9 = new VODM040850.ListBarItem();
+            this.menuItem10 = new VODM040850.ListBarItem();
             this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.tabControl = new VODM388384.VODM180990();
+            this.tabControl = new BarControls.TabView();
             this.toolStrip1 = new TALVIVAN.ToolBarStrip();
-            this.parentPanel1 = new VODM388384.VODM072838.VODM828421();
+            this.parentPanel1 = new BarControls.Panels.ContainerPanel();
             this.toolStripLabel2 = new System.Windows.Forms.ToolStripLabel();
-            this.pnlHead = new VODM388384.VODM072838.VODM828421();
+            this.pnlHead = new BarControls.Panels.ContainerPanel();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.topMostMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.topMostItem = new VODM040850.VODM553549();
+            this.topMostItem = new VODM040850.ListBarItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
             this.statusStrip1.SuspendLayout();
@@ -503,8 +503,8 @@ namespace JALVALIX
             // 
             // autoHideItem
             // 
-            this.autoHideItem.VODM182794 = true;
-            this.autoHideItem.VODM387088 = true;
+            this.autoHideItem.m_bChecked = true;
+            this.autoHideItem.m_bDocked = true;
             // 
             // contextMenuStrip1
             // 

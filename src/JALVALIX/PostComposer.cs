@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using VODM113806;
 using TALVIVAN;
-using VODM388384.VODM072838;
-using VODM388384;
+using BarControls.Panels;
+using BarControls;
 
 namespace JALVALIX
 {
@@ -21,8 +21,8 @@ namespace JALVALIX
         private System.ComponentModel.IContainer components;
         private TemplateManager templateManager;
         private ToolBarStrip toolPanel;
-        private VODM828421 toolBar;
-        private VODM180990 toolContainer;
+        private ContainerPanel toolBar;
+        private TabView toolContainer;
         private ComposerEditor editor;
         private System.Windows.Forms.Timer saveMemoTimer;
         private Label label1;
@@ -114,8 +114,8 @@ namespace JALVALIX
             this.components = new System.ComponentModel.Container();
             this.templateManager = new TemplateManager();
             this.toolPanel = new ToolBarStrip();
-            this.toolBar = new VODM828421();
-            this.toolContainer = new VODM180990();
+            this.toolBar = new ContainerPanel();
+            this.toolContainer = new TabView();
             this.editor = new ComposerEditor();
             this.saveMemoTimer = new System.Windows.Forms.Timer(this.components);
             this.label1 = new Label();

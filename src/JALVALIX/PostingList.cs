@@ -12,16 +12,16 @@ namespace JALVALIX
     public partial class PostingList : UserControl
     {
         private IContainer components;
-        private VODM134384 postListView;
-        private VODM553549 mainColumn;
-        private VODM553549 column1;
-        private VODM553549 column2;
-        private VODM553549 dateColumn;
-        private VODM553549 progressColumn;
-        private VODM553549 rangeColumn;
-        private VODM553549 viewCountColumn;
-        private VODM553549 loadTimeColumn;
-        private VODM553549 goodViewCountColumn;
+        private ListBar postListView;
+        private ListBarItem mainColumn;
+        private ListBarItem column1;
+        private ListBarItem column2;
+        private ListBarItem dateColumn;
+        private ListBarItem progressColumn;
+        private ListBarItem rangeColumn;
+        private ListBarItem viewCountColumn;
+        private ListBarItem loadTimeColumn;
+        private ListBarItem goodViewCountColumn;
         private ContextMenuStrip contextMenu;
         private ToolStripMenuItem menuItem1;
         private ToolStripMenuItem menuItem2;
@@ -51,16 +51,16 @@ namespace JALVALIX
         private void InitializeComponent()
         {
             this.components = new Container();
-            this.postListView = new VODM134384();
-            this.mainColumn = new VODM553549();
-            this.column1 = new VODM553549();
-            this.column2 = new VODM553549();
-            this.dateColumn = new VODM553549();
-            this.progressColumn = new VODM553549();
-            this.rangeColumn = new VODM553549();
-            this.viewCountColumn = new VODM553549();
-            this.loadTimeColumn = new VODM553549();
-            this.goodViewCountColumn = new VODM553549();
+            this.postListView = new ListBar();
+            this.mainColumn = new ListBarItem();
+            this.column1 = new ListBarItem();
+            this.column2 = new ListBarItem();
+            this.dateColumn = new ListBarItem();
+            this.progressColumn = new ListBarItem();
+            this.rangeColumn = new ListBarItem();
+            this.viewCountColumn = new ListBarItem();
+            this.loadTimeColumn = new ListBarItem();
+            this.goodViewCountColumn = new ListBarItem();
             this.contextMenu = new ContextMenuStrip(this.components);
             this.menuItem1 = new ToolStripMenuItem();
             this.menuItem2 = new ToolStripMenuItem();
@@ -86,7 +86,7 @@ namespace JALVALIX
                 this.viewCountColumn,
                 this.loadTimeColumn,
                 this.goodViewCountColumn });
-            foreach (VODM553549 column in this.postListView.Items)
+            foreach (ListBarItem column in this.postListView.Items)
             {
                 column.AutoSize = false;
                 column.Size = new Size(90, 22);
@@ -194,7 +194,7 @@ namespace JALVALIX
             // One timestamp is taken for the whole run, so the post rows, the header rows and the
             // final message all carry the same send time.
             DateTime sendTime = DateTime.Now;
-            foreach (VODM232038.VODM870949 onePost in posting.BeginPosting())
+            foreach (Posts.PostEntry onePost in posting.BeginPosting())
             {
                 onePost.dSendDateTime = sendTime;
                 onePost.nMessengerAppNo = nMessengerAppNo;
@@ -208,7 +208,7 @@ namespace JALVALIX
                 // post sent on the 1st expires on the 81st day after.
                 pubCsc.deletetime = DateTime.Now.AddDays(80);
 
-                SqlMapper.ISqlMapper sqmMap = VODM294482.VODM252155.VODM993131("SqlMap");
+                SqlMapper.ISqlMapper sqmMap = DataAccess.Mappers.GetMapper("SqlMap");
 
                 // Each post has its own transaction, so a failure rolls back only that post and
                 // the loop moves on to the next one.
@@ -286,17 +286,17 @@ namespace JALVALIX
         private void PostingChanged(object sender, PostingChangedEventArgs e)
         {
             postListView.VODM291724();
-            dateColumn.VODM338205(((StorePosting)sender).PostingDate.ToString("yyyy년 MM월 dd일"));
+            dateColumn.SetText(((StorePosting)sender).PostingDate.ToString("yyyy년 MM월 dd일"));
             switch (((StorePosting)sender).PostingStatus)
             {
-                case StorePosting.enumPostingStatus.Scheduled: dateColumn.VODM957237 = Color.Gray; break;
-                case StorePosting.enumPostingStatus.Posting: dateColumn.VODM937836 = Color.Goldenrod; break;
-                case StorePosting.enumPostingStatus.Posted: dateColumn.VODM937836 = Color.Blue; break;
+                case StorePosting.enumPostingStatus.Scheduled: dateColumn.TextBackColor = Color.Gray; break;
+                case StorePosting.enumPostingStatus.Posting: dateColumn.TextForeColor = Color.Goldenrod; break;
+                case StorePosting.enumPostingStatus.Posted: dateColumn.TextForeColor = Color.Blue; break;
             }
             // Progress reads as "posting [done/total]", for example "포스팅 [3/10]".
-            progressColumn.VODM338205("포스팅 [" + ((StorePosting)sender).PostedCount + "/" + ((StorePosting)sender).TotalCount + "]");
-            rangeColumn.VODM338205(((StorePosting)sender).nMessengerAppNo + "/" + ((StorePosting)sender).nPostingRange);
-            viewCountColumn.VODM338205(((StorePosting)sender).iViewCount.ToString());
+            progressColumn.SetText("포스팅 [" + ((StorePosting)sender).PostedCount + "/" + ((StorePosting)sender).TotalCount + "]");
+            rangeColumn.SetText(((StorePosting)sender).nMessengerAppNo + "/" + ((StorePosting)sender).nPostingRange);
+            viewCountColumn.SetText(((StorePosting)sender).iViewCount.ToString());
             string strLoadTime = ((StorePosting)sender).iViewAvgLoadTime + "ms";
             // An average of zero means no load time has been measured yet, so a dash is shown
             // instead of "0ms".
@@ -304,8 +304,8 @@ namespace JALVALIX
             {
                 strLoadTime = "--";
             }
-            loadTimeColumn.VODM338205(strLoadTime);
-            goodViewCountColumn.VODM338205(((StorePosting)sender).iGoodProductViewCount.ToString());
+            loadTimeColumn.SetText(strLoadTime);
+            goodViewCountColumn.SetText(((StorePosting)sender).iGoodProductViewCount.ToString());
         }
 
         /// <summary>
@@ -322,7 +322,7 @@ namespace JALVALIX
             pubCsc = GetPostings()[0];
             pubCsc.StopPosting();
             pubCsc.DeletePosting();
-            VODM664060.VODM660048.VODM331711();
+            WindowRefresh.OpenWindows.RefreshAll();
         }
 
         private void DeleteAllMenuClick(object sender, EventArgs e)
@@ -330,7 +330,7 @@ namespace JALVALIX
             if (MessageBox.Show("등록된 포스팅 가운데 진행중(또는 등록예정)인 포스팅을 중단하고 삭제하시겠습니까?", "작업중단", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
             StorePosting.StopAndDeleteAll();
-            VODM664060.VODM660048.VODM331711();
+            WindowRefresh.OpenWindows.RefreshAll();
         }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace JALVALIX
 
             pubCsc = GetPostings()[0];
             pubCsc.CancelPosting();
-            VODM664060.VODM660048.VODM331711();
+            WindowRefresh.OpenWindows.RefreshAll();
         }
 
         private void RetryMenuClick(object sender, EventArgs e)
@@ -358,7 +358,7 @@ namespace JALVALIX
                 if (pubCsc.PostedCount != pubCsc.TotalCount)
                     pubCsc.RetryPosting();
             }
-            VODM664060.VODM660048.VODM331711();
+            WindowRefresh.OpenWindows.RefreshAll();
         }
 
         /// <summary>
@@ -389,12 +389,12 @@ namespace JALVALIX
             if (e.Button != MouseButtons.Right)
                 return;
             // A return of -1 means the click missed every row, and in that case nothing follows.
-            nIndex = mainColumn.VODM698918(e.Location);
+            nIndex = mainColumn.IndexAt(e.Location);
             if (nIndex != -1)
                 ShowMenuAtCursor();
         }
 
-        internal class PostItemRenderer : VODM040850.VODM907489
+        internal class PostItemRenderer : VODM040850.ItemRenderer
         {
             internal System.Drawing.Pen borderPen;
             internal System.Drawing.Brush textBrush;
@@ -412,7 +412,7 @@ namespace JALVALIX
             {
                 SizeF pLocation = new SizeF(bounds.X + 5, bounds.Y + 3);
                 using (Brush brush = new SolidBrush(Color.White))
-                    DrawFittedText(graphics, ((VODM040850.VODM134014)e.Item.SubItems[0].Tag).VODM749193, (int)pLocation.Width, (int)pLocation.Height, bounds.Right - (int)pLocation.Width, e.Item.Font, brush);
+                    DrawFittedText(graphics, ((VODM040850.ListRow)e.Item.SubItems[0].Tag).m_strRowText, (int)pLocation.Width, (int)pLocation.Height, bounds.Right - (int)pLocation.Width, e.Item.Font, brush);
                 return true;
             }
 
@@ -443,14 +443,14 @@ namespace JALVALIX
             /// Fills a gradient and draws a border only for rows other than the one VODM948766
             /// refers to. It first calls VODM134618(1, "") on the row.
             /// </summary>
-            public void DrawSelection(Graphics graphics, Rectangle bounds, object rowObject, VODM040850.VODM134384 listView, VODM040850.VODM134030 column)
+            public void DrawSelection(Graphics graphics, Rectangle bounds, object rowObject, VODM040850.ListBar listView, VODM040850.ListColumn column)
             {
-                VODM040850.VODM134014 pItem;
+                VODM040850.ListRow pItem;
                 GraphicsPath pPath;
                 System.Drawing.Rectangle cFillRec;
                 // The "as" cast yields null for any other row type, and the call on the next line
                 // would then throw.
-                pItem = rowObject as VODM040850.VODM134014;
+                pItem = rowObject as VODM040850.ListRow;
                 pItem.VODM134618(1, "");
                 if (listView.VODM791239.VODM948766 != pItem)
                 {

@@ -12,12 +12,12 @@ namespace JALVALIX
         private System.ComponentModel.IContainer components;
         private ImageList imageList1;
         private System.Windows.Forms.Timer refreshTimer;
-        private VODM553549 columnHeader1;
-        private VODM553549 columnHeader2;
-        private VODM553549 columnHeader3;
-        public VODM134384 lstItems;
-        private VODM553549 columnHeader4;
-        private VODM553549 columnHeader5;
+        private ListBarItem columnHeader1;
+        private ListBarItem columnHeader2;
+        private ListBarItem columnHeader3;
+        public ListBar lstItems;
+        private ListBarItem columnHeader4;
+        private ListBarItem columnHeader5;
         private ContextMenuStrip contextMenu;
         private ToolStripMenuItem menuItem1;
 
@@ -155,12 +155,12 @@ namespace JALVALIX
             this.components = new System.ComponentModel.Container();
             this.imageList1 = new ImageList(this.components);
             this.refreshTimer = new System.Windows.Forms.Timer(this.components);
-            this.columnHeader1 = new VODM553549();
-            this.columnHeader2 = new VODM553549();
-            this.columnHeader3 = new VODM553549();
-            this.lstItems = new VODM134384();
-            this.columnHeader4 = new VODM553549();
-            this.columnHeader5 = new VODM553549();
+            this.columnHeader1 = new ListBarItem();
+            this.columnHeader2 = new ListBarItem();
+            this.columnHeader3 = new ListBarItem();
+            this.lstItems = new ListBar();
+            this.columnHeader4 = new ListBarItem();
+            this.columnHeader5 = new ListBarItem();
             this.contextMenu = new ContextMenuStrip(this.components);
             this.menuItem1 = new ToolStripMenuItem();
             this.contextMenu.SuspendLayout();

@@ -11,7 +11,7 @@ namespace JALVALIX
         //保存到数据映射器
         public void Save()
         {
-            VODM294482.VODM252155.VODM993131("SqlMap").Insert("RecipeData", this);
+            DataAccess.Mappers.GetMapper("SqlMap").Insert("RecipeData", this);
         }
     }
 }

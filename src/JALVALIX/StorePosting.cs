@@ -14,7 +14,7 @@ namespace JALVALIX
         public static event EventHandler<PostingChangedEventArgs> Changed;
 
         StoreInfo m_store;
-        List<VODM232038.VODM870949> m_lstPost = new List<VODM232038.VODM870949>();
+        List<Posts.PostEntry> m_lstPost = new List<Posts.PostEntry>();
         enumPostingStatus m_status = enumPostingStatus.Scheduled;
         DateTime m_dtDate = DateTime.Now;
         int m_nPosted = 0;
@@ -37,11 +37,11 @@ namespace JALVALIX
         public void SetStore(StoreInfo store)
         {
             m_store = store;
-            m_lstPost.Add(new VODM232038.VODM870949());
+            m_lstPost.Add(new Posts.PostEntry());
         }
 
         //올릴 글들 (포스팅 시작)
-        public List<VODM232038.VODM870949> BeginPosting()
+        public List<Posts.PostEntry> BeginPosting()
         {
             SetStatus(enumPostingStatus.Posting);
             return m_lstPost;

@@ -8,23 +8,23 @@ namespace JALVALIX
     public class VODM071330 : UserControl
     {
         private IContainer components;
-        private VODM134384 listView;
-        private VODM553549 column1;
-        private VODM553549 column2;
-        private VODM553549 column3;
-        private VODM553549 column4;
-        private VODM553549 column5;
-        private VODM553549 column6;
-        private VODM553549 column7;
-        private VODM553549 column8;
+        private ListBar listView;
+        private ListBarItem column1;
+        private ListBarItem column2;
+        private ListBarItem column3;
+        private ListBarItem column4;
+        private ListBarItem column5;
+        private ListBarItem column6;
+        private ListBarItem column7;
+        private ListBarItem column8;
         private Label titleLabel;
         private TALVIVAN.ToolBarStrip toolbar;
-        private VODM388384.VODM180990 headerControl;
+        private BarControls.TabView headerControl;
         private ToolStripButton toolButton1;
         private ToolStripButton toolButton2;
-        private VODM553549 column9;
+        private ListBarItem column9;
         private ToolStripButton toolButton3;
-        private VODM553549 column10;
+        private ListBarItem column10;
         private Timer refreshTimer;
         private Panel optionPanel;
         /// <summary>
@@ -33,15 +33,15 @@ namespace JALVALIX
         private RadioButton radioButton1;
         private RadioButton radioButton2;
         private Label optionLabel;
-        private VODM553549 column11;
-        private VODM553549 column12;
+        private ListBarItem column11;
+        private ListBarItem column12;
         private ToolStripSeparator toolSeparator1;
         private ToolStripDropDownButton dropDownButton;
         private ToolStripMenuItem dropDownItem1;
         private ToolStripMenuItem dropDownItem2;
         private ToolStripButton toolButton4;
         private ToolStripSeparator toolSeparator2;
-        private VODM553549 column13;
+        private ListBarItem column13;
         /// <summary>
         /// Time of the last list refresh, checked against the refresh timer.
         /// </summary>

@@ -8,8 +8,8 @@ namespace JALVALIX
     public class VODM746483 : UserControl
     {
         private IContainer components;
-        private VODM553549 titleColumn;
-        public VODM134384 lstItems;
+        private ListBarItem titleColumn;
+        public ListBar lstItems;
         private ImageList imageList;
         private Timer timer1;
         private ContextMenuStrip contextMenu;

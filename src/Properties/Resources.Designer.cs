@@ -20,11 +20,11 @@ namespace VoleWordToWebsite.Properties
         }
 
         //课程页模板
-        internal static byte[] VODM340512
+        internal static byte[] LessonPageTemplate
         {
             get
             {
-                return (byte[])ResourceManager.GetObject("VODM340512");
+                return (byte[])ResourceManager.GetObject("LessonPageTemplate");
             }
         }
     }

@@ -88,12 +88,12 @@ namespace VODM113806
         }
 
         /// <summary>
-        /// Always returns DefaultValues.fieldimpl7, not the private timestamp field.
+        /// Always returns DefaultValues.DefaultDate, not the private timestamp field.
         /// </summary>
         public DateTime VODM075250
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get{ return DefaultValues.fieldimpl7; }
+            get{ return DefaultValues.DefaultDate; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set{}
         }

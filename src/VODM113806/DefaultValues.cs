@@ -5,9 +5,9 @@ namespace VODM113806
     //默认值（与 Coupons.Defaults 是同一个值）
     public static class DefaultValues
     {
-        public static DateTime fieldimpl7
+        public static DateTime DefaultDate
         {
-            get { return Coupons.Defaults.fieldimpl7; }
+            get { return Coupons.Defaults.DefaultDate; }
         }
     }
 }

@@ -3,7 +3,7 @@ namespace VODM113806
     /// <summary>
     /// summary description for VODMarketplaceInnerList
     /// </summary>
-    public class MarketplaceInnerList : VODM912353.VODM181525
+    public class MarketplaceInnerList : BaseClasses.ModelBase
     {
         /// <summary>
         /// Empty body; calling it changes no state.

@@ -3,7 +3,7 @@ namespace VODM113806
     /// <summary>
     /// inner list item for organization of marketplace choices
     /// </summary>
-    public class MarketplaceInnerListItem : VODM912353.VODM181525
+    public class MarketplaceInnerListItem : BaseClasses.ModelBase
     {
         /// <summary>
         /// Empty body; calling it changes no state.

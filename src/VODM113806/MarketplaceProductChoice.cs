@@ -128,24 +128,24 @@ namespace VODM113806
 		}
 
 		/// <summary>
-		/// Always returns the shared value DefaultValues.fieldimpl7; the setter discards what it is given.
+		/// Always returns the shared value DefaultValues.DefaultDate; the setter discards what it is given.
 		/// </summary>
 		public DateTime VODM367533
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get{ return DefaultValues.fieldimpl7; }
+            get{ return DefaultValues.DefaultDate; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set{}
 		}
 
 		/// <summary>
-		/// Reads the same DefaultValues.fieldimpl7 as the other date property, so the two always compare
+		/// Reads the same DefaultValues.DefaultDate as the other date property, so the two always compare
 		/// equal.
 		/// </summary>
 		public DateTime VODM663037
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get{ return DefaultValues.fieldimpl7; }
+            get{ return DefaultValues.DefaultDate; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set{}
 		}

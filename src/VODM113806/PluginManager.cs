@@ -25,7 +25,7 @@ namespace VODM113806
                 JALVALIX.MenuTree tree = new JALVALIX.MenuTree();
                 AddMenu("菜单", tree);
                 AddMenu("幻灯片", new TALVIVAN.Slides.SlideshowControl());
-                AddMenu("图片浏览器", new VODM801828.VODM025986());
+                AddMenu("图片浏览器", new ImageViewer.ImageViewerForm());
                 AddMenu("网页", new JALVALIX.WebPanel());
                 AddMenu("描述编辑器", new JALVALIX.DescriptionEditor());
                 AddMenu("포스팅", new JALVALIX.PostingList());
@@ -85,7 +85,7 @@ namespace VODM113806
 
         #region --事件定义--
         //登录完成
-        public event EventHandler<VODM154568> LoginCompleted;
+        public event EventHandler<LoginFinishedEventArgs> LoginCompleted;
 
         /// <summary>
         /// 登录完成后通知（升级信息取自配置，没有升级服务器）
@@ -93,11 +93,11 @@ namespace VODM113806
         public void LoginFinished()
         {
             Dictionary<String, String> dic = ProgramContext.ConfigFile.Values();
-            VODM154568 e = new VODM154568();
-            e.VODM172140 = typeof(PluginManager).Assembly.GetName().Version.ToString();
-            e.VODM062157 = dic.ContainsKey("newestVersion") ? dic["newestVersion"] : e.VODM172140;
-            e.VODM090473 = dic.ContainsKey("upgradeNote") ? dic["upgradeNote"] : "";
-            e.VODM360699 = dic.ContainsKey("upgradeUrl") ? dic["upgradeUrl"] : "";
+            LoginFinishedEventArgs e = new LoginFinishedEventArgs();
+            e.m_strCurrentVersion = typeof(PluginManager).Assembly.GetName().Version.ToString();
+            e.m_strNewestVersion = dic.ContainsKey("newestVersion") ? dic["newestVersion"] : e.m_strCurrentVersion;
+            e.m_strUpgradeNote = dic.ContainsKey("upgradeNote") ? dic["upgradeNote"] : "";
+            e.m_strDownloadUrl = dic.ContainsKey("upgradeUrl") ? dic["upgradeUrl"] : "";
             if (LoginCompleted != null)
             {
                 LoginCompleted(this, e);

@@ -1,12 +1,12 @@
 using System.Runtime.CompilerServices;
-using VODM912353;
+using BaseClasses;
 
 namespace VODM113806
 {
     /// <summary>
-    /// Derives from VODM181525 and adds two methods with no parameters.
+    /// Derives from ModelBase and adds two methods with no parameters.
     /// </summary>
-    public class VODM309910 : VODM181525
+    public class VODM309910 : ModelBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void VODM025422()

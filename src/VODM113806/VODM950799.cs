@@ -4,7 +4,7 @@ namespace VODM113806
     /// marketplace choice
     /// combines review with marketplace choice
     /// </summary>
-    public class VODM950799 : VODM912353.VODM181525
+    public class VODM950799 : BaseClasses.ModelBase
     {
         /// <summary>
         /// Empty body; calling it changes no state.

@@ -79,12 +79,12 @@ namespace VODM113806
         }
 
         /// <summary>
-        /// The three date properties all return DefaultValues.fieldimpl7 and ignore assignments.
+        /// The three date properties all return DefaultValues.DefaultDate and ignore assignments.
         /// </summary>
         public DateTime VODM390162
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get{ return DefaultValues.fieldimpl7; }
+            get{ return DefaultValues.DefaultDate; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set{}
         }
@@ -92,7 +92,7 @@ namespace VODM113806
         public DateTime VODM040647
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get{ return DefaultValues.fieldimpl7; }
+            get{ return DefaultValues.DefaultDate; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set{}
         }
@@ -100,7 +100,7 @@ namespace VODM113806
         public DateTime VODM830249
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get{ return DefaultValues.fieldimpl7; }
+            get{ return DefaultValues.DefaultDate; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set{}
         }

@@ -3,7 +3,7 @@ namespace VODM113806
     /// <summary>
     /// base of a marketplace choice
     /// </summary>
-    public class MarketplaceChoiceBase : VODM912353.VODM181525
+    public class MarketplaceChoiceBase : BaseClasses.ModelBase
     {
         /// <summary>
         /// Empty body; derived classes calling it get no base behavior.
@@ -25,7 +25,7 @@ namespace VODM113806
     /// <summary>
     /// Adds no members of its own; everything comes from the base class.
     /// </summary>
-    public class VODM180430 : VODM912353.VODM181525
+    public class VODM180430 : BaseClasses.ModelBase
     {
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using VODM215760.VODM335752;
+using TreeControls.TreeList;
 
 namespace VODM532049
 {

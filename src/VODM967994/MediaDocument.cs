@@ -594,7 +594,7 @@ namespace VODM967994
                     }
                 }
             }
-            string template = Encoding.UTF8.GetString(Resources.VODM340512);
+            string template = Encoding.UTF8.GetString(Resources.LessonPageTemplate);
             // Each of the three JavaScript arrays begins with one fixed entry: the business image,
             // the banner line, and an empty string. Every loop below then appends exactly one
             // entry per row, so index i+1 refers to the same lesson in all three arrays.

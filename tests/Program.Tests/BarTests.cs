@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using JALVALIX;
 using VODM040850;
 using VODM113806;
-using VODM215760.VODM335752;
-using VODM388384;
+using TreeControls.TreeList;
+using BarControls;
 using Xunit;
 
 namespace Program.Tests
@@ -23,7 +23,7 @@ namespace Program.Tests
             m_frmLogin = JALVALIX.Program.CreateLoginWindow();
             m_frmLogin.Show();
             Application.DoEvents();
-            ToolStrip bar = Ui.Find<VODM134384>(m_frmLogin);
+            ToolStrip bar = Ui.Find<ListBar>(m_frmLogin);
             bar.Items["txtAccount"].Text = "13800000002";
             Ui.Dialogs(() => bar.Items["barItem1"].PerformClick());
             m_ucBar = Ui.Find<PluginBar>(ProgramContext.m_frmBarWindow);
@@ -75,7 +75,7 @@ namespace Program.Tests
         public void HoverListsPluginsWithCountAndChoosingOneShowsIt()
         {
             Hover();
-            VODM581826 repeater = Ui.Find<VODM581826>(m_ucBar);
+            MenuRepeater repeater = Ui.Find<MenuRepeater>(m_ucBar);
             int nCount = ProgramContext.GetPluginCount();
             Assert.True(nCount > 0);
             Assert.Equal(nCount, repeater.Items.Count);
@@ -96,7 +96,7 @@ namespace Program.Tests
         public void HoverBindsThePluginsOnce()
         {
             Hover();
-            VODM581826 repeater = Ui.Find<VODM581826>(m_ucBar);
+            MenuRepeater repeater = Ui.Find<MenuRepeater>(m_ucBar);
             ToolStripItem itemFirst = repeater.Items[0];
             Pump(2500);
             Assert.Same(itemFirst, repeater.Items[0]);
@@ -110,7 +110,7 @@ namespace Program.Tests
             try
             {
                 Hover();
-                Assert.Empty(Ui.Find<VODM581826>(m_ucBar).Items);
+                Assert.Empty(Ui.Find<MenuRepeater>(m_ucBar).Items);
                 Assert.Contains("没有可用插件！", StripText(m_ucBar));
             }
             finally
@@ -143,7 +143,7 @@ namespace Program.Tests
         public void UpdateReloadsTheMenuAndRestartMakesNewPlugins()
         {
             Hover();
-            VODM581826 repeater = Ui.Find<VODM581826>(m_ucBar);
+            MenuRepeater repeater = Ui.Find<MenuRepeater>(m_ucBar);
             Control hostOld = (Control)repeater.Items[0].Tag;
             repeater.ClearRepeater();
             Menu().Items["menuItem2"].PerformClick();
@@ -175,21 +175,21 @@ namespace Program.Tests
         public void MenuTreeCollapsesTheOthersAndClearsItsSelection()
         {
             MenuTree tree = Tree();
-            VODM641725 other = new VODM641725();
+            TreeListNode other = new TreeListNode();
             other.Tag = new VODM843074() { m_strPidSUID = "其他", m_bVisible = false };
-            other.Nodes.Add(new VODM641725());
+            other.Nodes.Add(new TreeListNode());
             tree.Nodes.Add(other);
-            VODM641725 tool = new VODM641725();
+            TreeListNode tool = new TreeListNode();
             tool.Tag = new VODM843074() { m_strPidSUID = "工具", m_strToolbarName = "ImageToolbar" };
-            tool.Nodes.Add(new VODM641725());
+            tool.Nodes.Add(new TreeListNode());
             tree.Nodes.Add(tool);
             other.Expand();
             tool.Expand();
             Assert.Equal(new[] { "其他", "ImageMenubar" }, tree.CollapseExpandedForms("菜单").ToArray());
             Assert.False(other.IsExpanded);
 
-            tree.VODM232067(other, true, true);
-            tree.VODM232067((VODM641725)tree.Nodes[0], true, true);
+            tree.SelectNode(other, true, true);
+            tree.SelectNode((TreeListNode)tree.Nodes[0], true, true);
             Assert.Same(other, tree.GetSelectedNode());
             Assert.Equal(new[] { tree.Nodes[0] }, tree.GetSelectedNodes().ToArray());
             Assert.Equal(2, tree.ResetSelectedNodes().Count);

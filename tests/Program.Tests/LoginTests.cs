@@ -33,7 +33,7 @@ namespace Program.Tests
 
         System.Collections.Generic.List<string> Login(string strAccount, DialogResult answer = DialogResult.OK)
         {
-            ToolStrip bar = Ui.Find<VODM134384>(m_ucLogin);
+            ToolStrip bar = Ui.Find<ListBar>(m_ucLogin);
             bar.Items["txtAccount"].Text = strAccount;
             return Ui.Dialogs(() => bar.Items["barItem1"].PerformClick(), answer);
         }
@@ -94,7 +94,7 @@ namespace Program.Tests
         [Fact]
         public void SetupOkLocksLoginCancelDoesNot()
         {
-            ToolStrip bar = Ui.Find<VODM134384>(m_ucLogin);
+            ToolStrip bar = Ui.Find<ListBar>(m_ucLogin);
             Ui.Dialogs(() => bar.Items["barItem2"].PerformClick(), DialogResult.Cancel);
             Assert.True(m_ucLogin.Enabled);
             Assert.Contains(Ui.Dialogs(() => bar.Items["barItem2"].PerformClick()), t => t.StartsWith("系统参数|"));

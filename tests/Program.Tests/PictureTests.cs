@@ -6,8 +6,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using TALVIVAN.Slides;
 using VODM113806;
-using VODM801828;
-using VODM801828.SvmMediaPlayCtrl;
+using ImageViewer;
+using ImageViewer.SvmMediaPlayCtrl;
 using VODM967994;
 using Xunit;
 
@@ -88,7 +88,7 @@ namespace Program.Tests
         {
             List<PluginId> lst = ProgramContext.GetMenuPlugins();
             PluginId show = lst.Single(p => p.m_pidConfigObj is SlideshowControl);
-            PluginId viewer = lst.Single(p => p.m_pidConfigObj is VODM025986);
+            PluginId viewer = lst.Single(p => p.m_pidConfigObj is ImageViewerForm);
             Assert.Equal(ProgramContext.MenuPluginType, show.m_strType);
             Assert.Equal(ProgramContext.MenuPluginType, viewer.m_strType);
             Assert.False(((Form)viewer.m_pidConfigObj).TopLevel);
@@ -171,9 +171,9 @@ namespace Program.Tests
             }
         }
 
-        VODM025986 ShowViewer()
+        ImageViewerForm ShowViewer()
         {
-            VODM025986 viewer = new VODM025986();
+            ImageViewerForm viewer = new ImageViewerForm();
             viewer.StartPosition = FormStartPosition.Manual;
             viewer.Location = new Point(0, 0);
             viewer.Show();
@@ -190,10 +190,10 @@ namespace Program.Tests
         [InlineData(null, true)]
         public void ViewerTypeCheckAcceptsBmpGifPngOnly(string strExtension, bool bRefused)
         {
-            using (VODM025986 viewer = ShowViewer())
+            using (ImageViewerForm viewer = ShowViewer())
             {
                 // Nothing in the program sets the extension yet; the check reads it as it is.
-                typeof(VODM025986).GetField("fileExtension", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(viewer, strExtension);
+                typeof(ImageViewerForm).GetField("fileExtension", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(viewer, strExtension);
                 ToolStrip bar = Ui.Find<ToolStrip>(viewer);
                 List<string> texts = Ui.Dialogs(() => bar.Items["modeButton1"].PerformClick());
                 Assert.Equal(bRefused ? new[] { "图片浏览器|对不起 , 系统不支持该类型 !" } : new string[0], texts);
@@ -203,7 +203,7 @@ namespace Program.Tests
         [Fact]
         public void ViewerButtonGroupsActAsRadioButtonsAndClearBackground()
         {
-            using (VODM025986 viewer = ShowViewer())
+            using (ImageViewerForm viewer = ShowViewer())
             {
                 ToolStrip bar = Ui.Find<ToolStrip>(viewer);
                 Func<string, bool> on = s => ((ToolStripButton)bar.Items[s]).Checked;
@@ -227,14 +227,14 @@ namespace Program.Tests
         [Fact]
         public void ResourcesGivePlaceholderImages()
         {
-            Image img = VODM216716.VODM480188();
+            Image img = EmbeddedImage.ReadImage();
             Assert.NotNull(img);
             Assert.Equal(new Size(16, 16), img.Size);
 
             // SkinHelper is internal: its button skin draws a random RandomKit image onto the button.
             Button button = new Button();
             button.Size = new Size(40, 20);
-            typeof(VODM216716).Assembly.GetType("Skinning.SkinHelper").GetMethod("SetRandomButtonImage", new[] { typeof(Button) }).Invoke(null, new object[] { button });
+            typeof(EmbeddedImage).Assembly.GetType("Skinning.SkinHelper").GetMethod("SetRandomButtonImage", new[] { typeof(Button) }).Invoke(null, new object[] { button });
             Assert.Equal(button.Size, button.Image.Size);
         }
 
@@ -251,7 +251,7 @@ namespace Program.Tests
             m_frm.Show();
             Application.DoEvents();
 
-            typeof(VODM216716).Assembly.GetType("Skinning.SkinHelper").GetMethod("ApplyRandomTabSkin").Invoke(null, new object[] { tabs });
+            typeof(EmbeddedImage).Assembly.GetType("Skinning.SkinHelper").GetMethod("ApplyRandomTabSkin").Invoke(null, new object[] { tabs });
             // The tab shows the placeholder skin in place of its red image.
             Assert.NotEqual(Color.Red.ToArgb(), ((Bitmap)tabs.ImageList.Images[0]).GetPixel(8, 8).ToArgb());
         }

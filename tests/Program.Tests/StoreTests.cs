@@ -15,7 +15,7 @@ namespace Program.Tests
     public class StoreTests : IDisposable
     {
         readonly PostingList m_ucList = new PostingList();
-        readonly SqlMapper.MemoryMapper m_map = (SqlMapper.MemoryMapper)VODM294482.VODM252155.VODM993131("SqlMap");
+        readonly SqlMapper.MemoryMapper m_map = (SqlMapper.MemoryMapper)DataAccess.Mappers.GetMapper("SqlMap");
 
         public void Dispose()
         {
@@ -56,7 +56,7 @@ namespace Program.Tests
         {
             m_ucList.SetStore(new StoreInfo { m_nStoreId = 7 });
             int nHeads = Rows("PostingHeaderRow").Count, nRows = Rows("PostingProductRow").Count;
-            ToolStripItemCollection cells = Ui.Find<VODM134384>(m_ucList).Items;
+            ToolStripItemCollection cells = Ui.Find<ListBar>(m_ucList).Items;
             int nThread = 0;
             cells[4].TextChanged += delegate { nThread = Thread.CurrentThread.ManagedThreadId; };
             m_ucList.CreateControl();
@@ -128,9 +128,9 @@ namespace Program.Tests
         [Fact]
         public void RowTextIsDrawnCenteredInItsRow()
         {
-            VODM907489 renderer = (VODM907489)Activator.CreateInstance(typeof(PostingList).GetNestedType("PostItemRenderer", BindingFlags.NonPublic), true);
+            ItemRenderer renderer = (ItemRenderer)Activator.CreateInstance(typeof(PostingList).GetNestedType("PostItemRenderer", BindingFlags.NonPublic), true);
             ListViewItem item = new ListViewItem("");
-            item.SubItems[0].Tag = new VODM134014 { VODM749193 = "포스팅" };
+            item.SubItems[0].Tag = new ListRow { m_strRowText = "포스팅" };
             Rectangle bounds = new Rectangle(100, 30, 200, 30);
             List<Point> lstInk = new List<Point>();
             using (Bitmap bmp = new Bitmap(300, 60))
@@ -169,7 +169,7 @@ namespace Program.Tests
             {
                 frm.Controls.Add(m_ucList);
                 frm.Show();
-                ToolStripTextBox row = (ToolStripTextBox)Ui.Find<VODM134384>(m_ucList).Items[0];
+                ToolStripTextBox row = (ToolStripTextBox)Ui.Find<ListBar>(m_ucList).Items[0];
                 typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(row.TextBox, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
                 Assert.True(Menu().Visible);
                 Menu().Close();
@@ -243,7 +243,7 @@ namespace Program.Tests
                 {
                     frm.Controls.Add(host);
                     frm.Show();
-                    VODM134384 list = Ui.Find<VODM134384>(host);
+                    ListBar list = Ui.Find<ListBar>(host);
                     Assert.All(list.Items.Cast<ToolStripItem>(), cell => Assert.True(list.ClientRectangle.Contains(cell.Bounds), cell.Bounds.ToString()));
                 }
             }

@@ -29,9 +29,9 @@ namespace Program.Tests
             return (T)obj.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(obj);
         }
 
-        VODM835664.VODM042602 Browser()
+        WebBrowsing.BrowserView Browser()
         {
-            return Field<VODM835664.VODM042602>(m_ucPanel, "webBrowser");
+            return Field<WebBrowsing.BrowserView>(m_ucPanel, "webBrowser");
         }
 
         ToolStrip Strip()
@@ -55,7 +55,7 @@ namespace Program.Tests
             {
                 frmLogin.Show();
                 Application.DoEvents();
-                ToolStrip bar = Ui.Find<VODM134384>(frmLogin);
+                ToolStrip bar = Ui.Find<ListBar>(frmLogin);
                 bar.Items["txtAccount"].Text = "13800000001";
                 Ui.Dialogs(() => bar.Items["barItem1"].PerformClick());
                 PluginBar ucBar = Ui.Find<PluginBar>(ProgramContext.m_frmBarWindow);
@@ -63,14 +63,14 @@ namespace Program.Tests
                 Control host = null;
                 foreach (Type t in new[] { typeof(WebPanel), typeof(DescriptionEditor) })
                 {
-                    ToolStripItem item = Ui.Find<VODM388384.VODM581826>(ucBar).Items.Cast<ToolStripItem>().Single(i => t.IsInstanceOfType(i.Tag));
+                    ToolStripItem item = Ui.Find<BarControls.MenuRepeater>(ucBar).Items.Cast<ToolStripItem>().Single(i => t.IsInstanceOfType(i.Tag));
                     item.PerformClick();
                     Application.DoEvents();
                     host = (Control)item.Tag;
                     Assert.True(host.Visible);
                 }
                 // The editor's load has readied its browser control.
-                Assert.False(Ui.Find<VODM835664.VODM042602>(host).AllowDrop);
+                Assert.False(Ui.Find<WebBrowsing.BrowserView>(host).AllowDrop);
             }
             finally
             {
@@ -141,7 +141,7 @@ namespace Program.Tests
         public void EditorStoresTheTextAsAMapperRow()
         {
             new DescriptionEditor().SaveDescription(@"{\rtf1 描述}");
-            SqlMapper.MemoryMapper map = (SqlMapper.MemoryMapper)VODM294482.VODM252155.VODM993131("SqlMap");
+            SqlMapper.MemoryMapper map = (SqlMapper.MemoryMapper)DataAccess.Mappers.GetMapper("SqlMap");
             RecipeData row = (RecipeData)map.Rows["RecipeData"][map.Rows["RecipeData"].Count - 1];
             Assert.Equal(@"{\rtf1 描述}", row.msDescribe);
         }

@@ -1,0 +1,7 @@
+namespace BaseClasses
+{
+    //处理基类
+    public class HandlerBase
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace BaseClasses
+{
+    //模型基类
+    public class ModelBase
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ImageViewer
+{
+    //图片浏览器宿主
+    public class ImageViewerHost
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace TreeControls.TreeList
+{
+    public delegate void LabelControlEventHandler(object sender, System.EventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace TreeControls.TreeList
+{
+    public delegate void NodeEventHandler(object sender, System.EventArgs e);
+}

@@ -1,0 +1,7 @@
+namespace VODM040850
+{
+    public class ListColumn
+    {
+        public object VODM948766;
+    }
+}

@@ -1,4 +1,0 @@
-namespace VODM215760.VODM335752
-{
-    public delegate void LabelControlEventHandler(object sender, System.EventArgs e);
-}

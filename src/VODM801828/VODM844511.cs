@@ -1,7 +1,0 @@
-namespace VODM801828
-{
-    //图片浏览器宿主
-    public class VODM844511
-    {
-    }
-}
