@@ -647,9 +647,7 @@ namespace VODM835131
 			VODM964938.VODM961080 = VODM964938.VODM266881[1] * 1024;
 			// Slot 1 of VODM677186 is 1, so 1 * 1024 * 1024 = 1048576.
 			VODM964938.VODM413488 = VODM964938.VODM677186[1] * 1024 * 1024;
-			// This is a zero-sized rectangle at the origin. It has the same value as
-			// Rectangle.Empty.
-			VODM964938.VODM495645 = new Rectangle(0, 0, 0, 0);
+			VODM964938.VODM495645 = Rectangle.Empty;
 			VODM964938.VODM104036 = new List<int>
 			{
 				38,
