@@ -45,12 +45,12 @@ namespace VODM835131.VODM589959
         {
         }
 
-        private string BuildRenewUserString(int nIndex, System.Collections.Generic.List<VODM767680> lstRenewUserItem)
+        private string BuildRenewUserString(int nIndex, List<VODM767680> lstRenewUserItem)
         {
             return "";
         }
 
-        private string BuildRenewUsersString(System.Collections.Generic.List<int> lstMemberIndex, System.Collections.Generic.List<VODM767680> lstRenewUserItem)
+        private string BuildRenewUsersString(List<int> lstMemberIndex, List<VODM767680> lstRenewUserItem)
         {
             return "";
         }
