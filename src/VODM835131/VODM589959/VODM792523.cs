@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using VODM835131.VODM589959;
-
 namespace VODM835131.VODM589959
 {
     /// <summary>

@@ -4,9 +4,6 @@ using System.Text;
 
 using System.Management;
 
-
-using VODM835131.VODM589959;
-
 namespace VODM835131.VODM589959
 {
     /// <summary>
