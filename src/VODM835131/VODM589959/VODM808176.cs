@@ -76,7 +76,7 @@ namespace VODM835131.VODM589959
             return null;
         }
 
-        public static object VODM137572(byte[] bytes, Type strcutType)
+        public static object VODM137572(byte[] bytes, Type structType)
         {
 
             return null;
