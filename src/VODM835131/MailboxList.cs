@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using VODM835131.VODM589959;
+using VODM835131.Helpers;
 
 namespace VODM835131
 {
@@ -58,7 +58,7 @@ namespace VODM835131
         {
             // The first 16 characters hold the record format number; the fields below are read
             // only for formats 2 and 3, otherwise every field keeps its current value.
-            int nVersionID = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(0, 16)), 10);
+            int nVersionID = Convert.ToInt32(HexStringConverter.HexToDecimalString(strValue.Substring(0, 16)), 10);
             // The single | evaluates both comparisons, which is harmless here because neither has
             // side effects.
             if (nVersionID == 2| nVersionID ==3)
@@ -66,21 +66,21 @@ namespace VODM835131
                 // Five counters follow, each in an 8-character slot, so the mailbox text starts at
                 // offset 56.
                 int nIndex = 16;
-                m_nMain = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
+                m_nMain = Convert.ToInt32(HexStringConverter.HexToDecimalString(strValue.Substring(nIndex, 8)), 10);
                 nIndex += 8;
-                m_nRemoved = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
+                m_nRemoved = Convert.ToInt32(HexStringConverter.HexToDecimalString(strValue.Substring(nIndex, 8)), 10);
                 nIndex += 8;
-                m_nVerified = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
+                m_nVerified = Convert.ToInt32(HexStringConverter.HexToDecimalString(strValue.Substring(nIndex, 8)), 10);
                 nIndex += 8;
-                m_nPayPal = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
+                m_nPayPal = Convert.ToInt32(HexStringConverter.HexToDecimalString(strValue.Substring(nIndex, 8)), 10);
                 nIndex += 8;
-                m_nOnlyOneMark = Convert.ToInt32(VODM808176.VODM803858(strValue.Substring(nIndex, 8)), 10);
+                m_nOnlyOneMark = Convert.ToInt32(HexStringConverter.HexToDecimalString(strValue.Substring(nIndex, 8)), 10);
                 nIndex += 8;
 
                 // The mailbox occupies a fixed 280-character slot; padding NULs are stripped after
                 // conversion, so shorter addresses come back without filler.
                 int nMailLen = 280;
-                m_strMailAddress = VODM808176.VODM032541(strValue.Substring(nIndex, nMailLen));
+                m_strMailAddress = HexStringConverter.Utf8HexToString(strValue.Substring(nIndex, nMailLen));
                 m_strMailAddress = m_strMailAddress.Replace("\0", "");
                 nIndex += nMailLen;
 
@@ -89,7 +89,7 @@ namespace VODM835131
                 string strDateTime = strValue.Substring(nIndex, 20);
                 nIndex += 20;
 
-                m_dtTime = VODM998961.VODM796386(strDateTime, VODM998961.VODM190631.VODM685754);
+                m_dtTime = DateTimeText.ParseDateTime(strDateTime, DateTimeText.DateTextFormat.TenthSecond);
             }
         }
         /// <summary>
@@ -100,23 +100,23 @@ namespace VODM835131
             string value = "";
             // The format number is written first, filling its 16-character slot, so the reader can
             // tell which layout follows.
-            value += VODM808176.VODM185961(2.ToString()).PadLeft(16, '0');
-            value += VODM808176.VODM185961(m_nMain.ToString());
-            value += VODM808176.VODM185961(m_nRemoved.ToString());
-            value += VODM808176.VODM185961(m_nVerified.ToString());
-            value += VODM808176.VODM185961(m_nPayPal.ToString());
-            value += VODM808176.VODM185961(m_nOnlyOneMark.ToString());
+            value += HexStringConverter.IntToHex8(2.ToString()).PadLeft(16, '0');
+            value += HexStringConverter.IntToHex8(m_nMain.ToString());
+            value += HexStringConverter.IntToHex8(m_nRemoved.ToString());
+            value += HexStringConverter.IntToHex8(m_nVerified.ToString());
+            value += HexStringConverter.IntToHex8(m_nPayPal.ToString());
+            value += HexStringConverter.IntToHex8(m_nOnlyOneMark.ToString());
 
             int nMailLen = 280;
             // The mailbox is converted and sized to 280 characters to fill its slot; NULs are then
             // removed again.
-            string strTemp = VODM808176.VODM264866(VODM808176.VODM572752(m_strMailAddress), nMailLen);
+            string strTemp = HexStringConverter.FitToLength(HexStringConverter.StringToUtf8Hex(m_strMailAddress), nMailLen);
             strTemp = strTemp.Replace("\0", "");
 
             value += strTemp;
 
             // The timestamp uses the same date format that the parser reads it back with.
-            string strDateTime = VODM998961.VODM039439(m_dtTime, VODM998961.VODM190631.VODM685754);
+            string strDateTime = DateTimeText.FormatDateTime(m_dtTime, DateTimeText.DateTextFormat.TenthSecond);
             value += strDateTime;
 
 

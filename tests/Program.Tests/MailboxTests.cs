@@ -67,11 +67,11 @@ namespace Program.Tests
         [Fact]
         public void SettingsTablesStaticConstructorRunsOnWithoutDecoding()
         {
-            Assert.Equal(31, VODM964938.VODM864009.Count);
-            Assert.All(VODM964938.VODM864009, s => Assert.Equal("", s));
-            Assert.Equal(30, VODM964938.VODM112868);
-            Assert.Equal(33554432, VODM964938.VODM457789);
-            Assert.NotNull(VODM964938.VODM740142);
+            Assert.Equal(31, AppGlobals.VODM864009.Count);
+            Assert.All(AppGlobals.VODM864009, s => Assert.Equal("", s));
+            Assert.Equal(30, AppGlobals.VODM112868);
+            Assert.Equal(33554432, AppGlobals.VODM457789);
+            Assert.NotNull(AppGlobals.VODM740142);
         }
     }
 }

@@ -1,4 +1,4 @@
-namespace VODM835131.VODM589959
+namespace VODM835131.Helpers
 {
     public class VODM752035
     {

@@ -16,10 +16,10 @@ namespace VODM835131
 	/// Process-wide settings, limit tables, text tables, dates and shared handles live here as
 	/// static fields. The static constructor below gives them their starting values.
 	/// </summary>
-	public class VODM964938
+	public class AppGlobals
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		static VODM964938()
+		static AppGlobals()
 		{
 			// These runtime calls come before any field is set, because most of the values below
 			// are fetched through eBhOgB6HJWn and that depends on this setup.
@@ -31,18 +31,18 @@ namespace VODM835131
 			if (!vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.yDqOge2ICKW(1580)) return;
 			yygETsbTtHCc8HbxNY6.dZ4rqQbs1G0q6xZkCp5.vqfomGBzevhP8();
 			
-			VODM964938.s_bStateFlag = false;
+			AppGlobals.s_bStateFlag = false;
 			// Both mode fields start at the first member of their enum, which is numeric value 0.
-			VODM964938.s_productMode = VODM964938.VODM764895.VODM636124;
-			VODM964938.s_workMode = VODM964938.VODM691064.VODM961614;
-			VODM964938.s_bOptionFlag = false;
+			AppGlobals.s_productMode = AppGlobals.ProductMode.VODM636124;
+			AppGlobals.s_workMode = AppGlobals.WorkMode.VODM961614;
+			AppGlobals.s_bOptionFlag = false;
 			// s_nLimit starts at 500. VODM836710 below starts at 180 and is a separate field.
-			VODM964938.s_nLimit = 500;
-			VODM964938.s_strValue = string.Empty;
-			VODM964938.s_lstClipboard = new List<object>();
+			AppGlobals.s_nLimit = 500;
+			AppGlobals.s_strValue = string.Empty;
+			AppGlobals.s_lstClipboard = new List<object>();
 			// Each entry is fetched by its offset, and the list keeps that order. Code that reads
 			// these lists by index depends on the order, so insert new entries only at the end.
-			VODM964938.s_lstStrings1 = new List<string>
+			AppGlobals.s_lstStrings1 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(178398),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(178410),
@@ -80,7 +80,7 @@ namespace VODM835131
 			};
 			// Public, unlike the private s_lstStrings lists, so other classes can read or change
 			// this list for the whole process.
-			VODM964938.VODM864009 = new List<string>
+			AppGlobals.VODM864009 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(178794),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(178808),
@@ -115,7 +115,7 @@ namespace VODM835131
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179160)
 			};
 			// Public with five entries; any change is visible to every caller in the process.
-			VODM964938.VODM320196 = new List<string>
+			AppGlobals.VODM320196 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179170),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179182),
@@ -123,7 +123,7 @@ namespace VODM835131
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179206),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179218)
 			};
-			VODM964938.s_lstStrings2 = new List<string>
+			AppGlobals.s_lstStrings2 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179230),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179242),
@@ -133,7 +133,7 @@ namespace VODM835131
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179292)
 			};
 			// Public with twelve entries; any change is visible to every caller in the process.
-			VODM964938.VODM278059 = new List<string>
+			AppGlobals.VODM278059 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179304),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179316),
@@ -148,7 +148,7 @@ namespace VODM835131
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179424),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179436)
 			};
-			VODM964938.s_lstStrings3 = new List<string>
+			AppGlobals.s_lstStrings3 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179448),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179462),
@@ -165,36 +165,36 @@ namespace VODM835131
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179604),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179616)
 			};
-			VODM964938.s_lstStrings4 = new List<string>
+			AppGlobals.s_lstStrings4 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179630),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179642),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179654)
 			};
-			VODM964938.s_lstStrings5 = new List<string>
+			AppGlobals.s_lstStrings5 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179666),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179678),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179690),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179702)
 			};
-			VODM964938.s_lstStrings6 = new List<string>
+			AppGlobals.s_lstStrings6 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179716),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179728)
 			};
-			VODM964938.s_lstStrings7 = new List<string>
+			AppGlobals.s_lstStrings7 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179742),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179754),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179768),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179780)
 			};
-			VODM964938.s_lstStrings8 = new List<string>
+			AppGlobals.s_lstStrings8 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179794)
 			};
-			VODM964938.s_lstStrings9 = new List<string>
+			AppGlobals.s_lstStrings9 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179806),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179818),
@@ -202,71 +202,71 @@ namespace VODM835131
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179840),
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179852)
 			};
-			VODM964938.s_lstStrings10 = new List<string>
+			AppGlobals.s_lstStrings10 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179864)
 			};
-			VODM964938.s_lstStrings11 = new List<string>
+			AppGlobals.s_lstStrings11 = new List<string>
 			{
 				vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179876)
 			};
 			
-			VODM964938.VODM715872 = false;
-			VODM964938.VODM462447 = false;
-			VODM964938.VODM836710 = 180;
-			VODM964938.VODM833264 = false;
-			VODM964938.VODM787401 = false;
-			VODM964938.VODM067783 = false;
-			VODM964938.VODM472733 = false;
-			VODM964938.VODM012609 = false;
-			VODM964938.VODM679000 = false;
-			VODM964938.VODM362841 = false;
-			VODM964938.VODM475853 = true;
-			VODM964938.VODM461866 = false;
-			VODM964938.VODM647577 = true;
-			VODM964938.VODM893037 = false;
-			VODM964938.VODM443856 = false;
-			VODM964938.VODM904879 = 60;
-			VODM964938.VODM171870 = false;
-			VODM964938.VODM793098 = false;
-			VODM964938.VODM071287 = false;
+			AppGlobals.VODM715872 = false;
+			AppGlobals.VODM462447 = false;
+			AppGlobals.VODM836710 = 180;
+			AppGlobals.VODM833264 = false;
+			AppGlobals.VODM787401 = false;
+			AppGlobals.VODM067783 = false;
+			AppGlobals.VODM472733 = false;
+			AppGlobals.VODM012609 = false;
+			AppGlobals.VODM679000 = false;
+			AppGlobals.VODM362841 = false;
+			AppGlobals.VODM475853 = true;
+			AppGlobals.VODM461866 = false;
+			AppGlobals.VODM647577 = true;
+			AppGlobals.VODM893037 = false;
+			AppGlobals.VODM443856 = false;
+			AppGlobals.VODM904879 = 60;
+			AppGlobals.VODM171870 = false;
+			AppGlobals.VODM793098 = false;
+			AppGlobals.VODM071287 = false;
 			// Starts at -1, unlike the other numeric settings, which start at 0 or a positive
 			// value. Code that compares it with 0 treats the start value as negative.
-			VODM964938.VODM961489 = -1;
-			VODM964938.VODM596967 = false;
-			VODM964938.VODM751553 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179884);
-			VODM964938.VODM801409 = false;
-			VODM964938.VODM914970 = false;
-			VODM964938.VODM385586 = false;
-			VODM964938.VODM863297 = false;
-			VODM964938.VODM207099 = false;
-			VODM964938.VODM738320 = false;
-			VODM964938.VODM713406 = false;
-			VODM964938.VODM549833 = false;
-			VODM964938.VODM033746 = false;
-			VODM964938.VODM522203 = true;
-			VODM964938.VODM391149 = false;
-			VODM964938.VODM497747 = false;
-			VODM964938.VODM940802 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179954);
-			VODM964938.VODM381019 = true;
-			VODM964938.VODM816434 = true;
-			VODM964938.VODM028777 = true;
-			VODM964938.VODM776924 = false;
-			VODM964938.VODM481608 = false;
-			VODM964938.VODM327192 = false;
-			VODM964938.VODM485498 = false;
-			VODM964938.VODM412076 = true;
-			VODM964938.VODM735861 = true;
-			VODM964938.VODM573806 = true;
-			VODM964938.VODM842699 = true;
-			VODM964938.VODM766805 = true;
-			VODM964938.VODM814244 = true;
-			VODM964938.VODM312345 = false;
-			VODM964938.VODM366791 = 128;
+			AppGlobals.VODM961489 = -1;
+			AppGlobals.VODM596967 = false;
+			AppGlobals.VODM751553 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179884);
+			AppGlobals.VODM801409 = false;
+			AppGlobals.VODM914970 = false;
+			AppGlobals.VODM385586 = false;
+			AppGlobals.VODM863297 = false;
+			AppGlobals.VODM207099 = false;
+			AppGlobals.VODM738320 = false;
+			AppGlobals.VODM713406 = false;
+			AppGlobals.VODM549833 = false;
+			AppGlobals.VODM033746 = false;
+			AppGlobals.VODM522203 = true;
+			AppGlobals.VODM391149 = false;
+			AppGlobals.VODM497747 = false;
+			AppGlobals.VODM940802 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(179954);
+			AppGlobals.VODM381019 = true;
+			AppGlobals.VODM816434 = true;
+			AppGlobals.VODM028777 = true;
+			AppGlobals.VODM776924 = false;
+			AppGlobals.VODM481608 = false;
+			AppGlobals.VODM327192 = false;
+			AppGlobals.VODM485498 = false;
+			AppGlobals.VODM412076 = true;
+			AppGlobals.VODM735861 = true;
+			AppGlobals.VODM573806 = true;
+			AppGlobals.VODM842699 = true;
+			AppGlobals.VODM766805 = true;
+			AppGlobals.VODM814244 = true;
+			AppGlobals.VODM312345 = false;
+			AppGlobals.VODM366791 = 128;
 			// Each limit table has six slots, indexed from 0 to 5. Slot 0 and slot 5 are -1 in
 			// every table, and the lines that derive current values below read only slot 1. The
 			// table must have at least two entries and must be assigned before those lines run.
-			VODM964938.VODM581897 = new int[]
+			AppGlobals.VODM581897 = new int[]
 			{
 				-1,
 				30,
@@ -277,7 +277,7 @@ namespace VODM835131
 			};
 			// Same values as VODM372672 and VODM939662 (5, 100, 200, 1024), but they are separate
 			// arrays. Changing an element of one does not change the others.
-			VODM964938.VODM866204 = new int[]
+			AppGlobals.VODM866204 = new int[]
 			{
 				-1,
 				5,
@@ -286,7 +286,7 @@ namespace VODM835131
 				1024,
 				-1
 			};
-			VODM964938.VODM372672 = new int[]
+			AppGlobals.VODM372672 = new int[]
 			{
 				-1,
 				5,
@@ -295,7 +295,7 @@ namespace VODM835131
 				1024,
 				-1
 			};
-			VODM964938.VODM834914 = new int[]
+			AppGlobals.VODM834914 = new int[]
 			{
 				-1,
 				10,
@@ -308,7 +308,7 @@ namespace VODM835131
 			// gives 1342177280, which still fits in an int. An entry of 2048 or more would
 			// overflow to a negative number without an exception, because the code is unchecked by
 			// default.
-			VODM964938.VODM305931 = new int[]
+			AppGlobals.VODM305931 = new int[]
 			{
 				-1,
 				32,
@@ -319,7 +319,7 @@ namespace VODM835131
 			};
 			// Also scaled by 1024 * 1024 when its slot is used: 1280 gives 1342177280 and 16 gives
 			// 16777216.
-			VODM964938.VODM174698 = new int[]
+			AppGlobals.VODM174698 = new int[]
 			{
 				-1,
 				2,
@@ -329,7 +329,7 @@ namespace VODM835131
 				-1
 			};
 			// Scaled by 1024 when its slot is used, so 50 gives 51200.
-			VODM964938.VODM634963 = new int[]
+			AppGlobals.VODM634963 = new int[]
 			{
 				-1,
 				1,
@@ -340,7 +340,7 @@ namespace VODM835131
 			};
 			// Slots 3 and 4 hold the same value, 1024, so moving between those two slots does not
 			// change the limit.
-			VODM964938.VODM521539 = new int[]
+			AppGlobals.VODM521539 = new int[]
 			{
 				-1,
 				50,
@@ -349,7 +349,7 @@ namespace VODM835131
 				1024,
 				-1
 			};
-			VODM964938.VODM266881 = new int[]
+			AppGlobals.VODM266881 = new int[]
 			{
 				-1,
 				1,
@@ -359,7 +359,7 @@ namespace VODM835131
 				-1
 			};
 			// Scaled by 1024 * 1024 when its slot is used. Slots 3 and 4 both give 10485760.
-			VODM964938.VODM677186 = new int[]
+			AppGlobals.VODM677186 = new int[]
 			{
 				-1,
 				1,
@@ -368,7 +368,7 @@ namespace VODM835131
 				10,
 				-1
 			};
-			VODM964938.VODM465570 = new int[]
+			AppGlobals.VODM465570 = new int[]
 			{
 				-1,
 				2,
@@ -377,7 +377,7 @@ namespace VODM835131
 				100,
 				-1
 			};
-			VODM964938.VODM414508 = new int[]
+			AppGlobals.VODM414508 = new int[]
 			{
 				-1,
 				2,
@@ -386,7 +386,7 @@ namespace VODM835131
 				100,
 				-1
 			};
-			VODM964938.VODM536316 = new int[]
+			AppGlobals.VODM536316 = new int[]
 			{
 				-1,
 				2,
@@ -395,7 +395,7 @@ namespace VODM835131
 				100,
 				-1
 			};
-			VODM964938.VODM639114 = new int[]
+			AppGlobals.VODM639114 = new int[]
 			{
 				-1,
 				2,
@@ -404,7 +404,7 @@ namespace VODM835131
 				100,
 				-1
 			};
-			VODM964938.VODM169412 = new int[]
+			AppGlobals.VODM169412 = new int[]
 			{
 				-1,
 				1,
@@ -413,7 +413,7 @@ namespace VODM835131
 				10,
 				-1
 			};
-			VODM964938.VODM129168 = new int[]
+			AppGlobals.VODM129168 = new int[]
 			{
 				-1,
 				2,
@@ -422,7 +422,7 @@ namespace VODM835131
 				100,
 				-1
 			};
-			VODM964938.VODM442107 = new int[]
+			AppGlobals.VODM442107 = new int[]
 			{
 				-1,
 				2,
@@ -431,7 +431,7 @@ namespace VODM835131
 				100,
 				-1
 			};
-			VODM964938.VODM939662 = new int[]
+			AppGlobals.VODM939662 = new int[]
 			{
 				-1,
 				5,
@@ -440,7 +440,7 @@ namespace VODM835131
 				1024,
 				-1
 			};
-			VODM964938.VODM256428 = new int[]
+			AppGlobals.VODM256428 = new int[]
 			{
 				-1,
 				10,
@@ -450,7 +450,7 @@ namespace VODM835131
 				-1
 			};
 			// Every slot holds -1, including slot 1, so any value derived from this table is -1.
-			VODM964938.VODM395290 = new int[]
+			AppGlobals.VODM395290 = new int[]
 			{
 				-1,
 				-1,
@@ -460,7 +460,7 @@ namespace VODM835131
 				-1
 			};
 			// Every slot holds -1, like VODM395290.
-			VODM964938.VODM062837 = new int[]
+			AppGlobals.VODM062837 = new int[]
 			{
 				-1,
 				-1,
@@ -470,7 +470,7 @@ namespace VODM835131
 				-1
 			};
 			// Only slot 1 holds a real value, 2; every other slot is -1.
-			VODM964938.VODM088445 = new int[]
+			AppGlobals.VODM088445 = new int[]
 			{
 				-1,
 				2,
@@ -480,7 +480,7 @@ namespace VODM835131
 				-1
 			};
 			// Only slot 1 holds a real value, 2; every other slot is -1.
-			VODM964938.VODM394944 = new int[]
+			AppGlobals.VODM394944 = new int[]
 			{
 				-1,
 				2,
@@ -489,166 +489,166 @@ namespace VODM835131
 				-1,
 				-1
 			};
-			VODM964938.VODM161496 = false;
-			VODM964938.VODM465907 = false;
-			VODM964938.VODM037807 = false;
-			VODM964938.VODM170551 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180122);
-			VODM964938.VODM645674 = true;
-			VODM964938.VODM062665 = true;
-			VODM964938.VODM116810 = 150;
-			VODM964938.VODM426221 = 0;
-			VODM964938.VODM073787 = 0;
-			VODM964938.VODM198820 = false;
-			VODM964938.VODM622571 = false;
-			VODM964938.VODM693116 = 36;
-			VODM964938.VODM858974 = 2;
-			VODM964938.VODM761322 = 2;
-			VODM964938.VODM650098 = 50;
-			VODM964938.VODM285575 = 60;
-			VODM964938.VODM796516 = 7;
-			VODM964938.VODM834960 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180192);
-			VODM964938.VODM818711 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180210);
-			VODM964938.VODM839334 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180222);
-			VODM964938.VODM475220 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180242);
-			VODM964938.VODM737825 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180260);
-			VODM964938.VODM111738 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180296);
-			VODM964938.VODM959240 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180330);
-			VODM964938.VODM788675 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180362);
-			VODM964938.VODM137259 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180394);
-			VODM964938.VODM730162 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180426);
-			VODM964938.VODM196333 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180484);
-			VODM964938.VODM136992 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180532);
-			VODM964938.VODM160665 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180572);
+			AppGlobals.VODM161496 = false;
+			AppGlobals.VODM465907 = false;
+			AppGlobals.VODM037807 = false;
+			AppGlobals.VODM170551 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180122);
+			AppGlobals.VODM645674 = true;
+			AppGlobals.VODM062665 = true;
+			AppGlobals.VODM116810 = 150;
+			AppGlobals.VODM426221 = 0;
+			AppGlobals.VODM073787 = 0;
+			AppGlobals.VODM198820 = false;
+			AppGlobals.VODM622571 = false;
+			AppGlobals.VODM693116 = 36;
+			AppGlobals.VODM858974 = 2;
+			AppGlobals.VODM761322 = 2;
+			AppGlobals.VODM650098 = 50;
+			AppGlobals.VODM285575 = 60;
+			AppGlobals.VODM796516 = 7;
+			AppGlobals.VODM834960 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180192);
+			AppGlobals.VODM818711 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180210);
+			AppGlobals.VODM839334 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180222);
+			AppGlobals.VODM475220 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180242);
+			AppGlobals.VODM737825 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180260);
+			AppGlobals.VODM111738 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180296);
+			AppGlobals.VODM959240 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180330);
+			AppGlobals.VODM788675 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180362);
+			AppGlobals.VODM137259 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180394);
+			AppGlobals.VODM730162 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180426);
+			AppGlobals.VODM196333 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180484);
+			AppGlobals.VODM136992 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180532);
+			AppGlobals.VODM160665 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180572);
 			// VODM536108 must be assigned before the four concatenations below. Moving this line
 			// after them would make them use null, and string concatenation treats null as empty.
 			// The result would be just the second part, with no error raised.
-			VODM964938.VODM536108 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180596);
-			VODM964938.VODM020395 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180692);
-			VODM964938.VODM718225 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180762);
-			VODM964938.VODM052376 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180832);
-			VODM964938.VODM451640 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180906);
-			VODM964938.VODM865031 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180966);
-			VODM964938.VODM311386 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181026);
-			VODM964938.VODM527019 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181090);
+			AppGlobals.VODM536108 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180596);
+			AppGlobals.VODM020395 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180692);
+			AppGlobals.VODM718225 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180762);
+			AppGlobals.VODM052376 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180832);
+			AppGlobals.VODM451640 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180906);
+			AppGlobals.VODM865031 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(180966);
+			AppGlobals.VODM311386 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181026);
+			AppGlobals.VODM527019 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181090);
 			// Each of these joins VODM536108 with one suffix. They are copies made once, so a
 			// later change to VODM536108 does not update them.
-			VODM964938.VODM645539 = VODM964938.VODM536108 + VODM964938.VODM111738;
-			VODM964938.VODM741705 = VODM964938.VODM536108 + VODM964938.VODM959240;
-			VODM964938.VODM264937 = VODM964938.VODM536108 + VODM964938.VODM788675;
-			VODM964938.VODM078506 = VODM964938.VODM536108 + VODM964938.VODM137259;
-			VODM964938.VODM829979 = true;
-			VODM964938.VODM118608 = false;
-			VODM964938.VODM890704 = true;
-			VODM964938.VODM595046 = false;
-			VODM964938.VODM791895 = false;
-			VODM964938.VODM324441 = false;
-			VODM964938.VODM625715 = 0;
+			AppGlobals.VODM645539 = AppGlobals.VODM536108 + AppGlobals.VODM111738;
+			AppGlobals.VODM741705 = AppGlobals.VODM536108 + AppGlobals.VODM959240;
+			AppGlobals.VODM264937 = AppGlobals.VODM536108 + AppGlobals.VODM788675;
+			AppGlobals.VODM078506 = AppGlobals.VODM536108 + AppGlobals.VODM137259;
+			AppGlobals.VODM829979 = true;
+			AppGlobals.VODM118608 = false;
+			AppGlobals.VODM890704 = true;
+			AppGlobals.VODM595046 = false;
+			AppGlobals.VODM791895 = false;
+			AppGlobals.VODM324441 = false;
+			AppGlobals.VODM625715 = 0;
 			// Each counter starts at 0, and the date paired with it starts at DateTime.MinValue. A
 			// date still at MinValue has not been assigned since startup.
-			VODM964938.VODM164437 = DateTime.MinValue;
-			VODM964938.VODM898744 = 0;
-			VODM964938.VODM373086 = DateTime.MinValue;
-			VODM964938.VODM562585 = 0;
-			VODM964938.VODM432725 = DateTime.MinValue;
-			VODM964938.VODM433411 = false;
-			VODM964938.VODM533937 = false;
-			VODM964938.VODM103423 = true;
-			VODM964938.VODM328134 = true;
-			VODM964938.VODM288962 = false;
-			VODM964938.VODM343624 = false;
-			VODM964938.VODM002487 = 0;
-			VODM964938.VODM255210 = 0;
-			VODM964938.VODM874185 = true;
-			VODM964938.VODM571830 = false;
-			VODM964938.VODM130495 = false;
-			VODM964938.VODM264308 = false;
-			VODM964938.VODM889095 = false;
-			VODM964938.VODM534688 = false;
-			VODM964938.VODM794637 = false;
+			AppGlobals.VODM164437 = DateTime.MinValue;
+			AppGlobals.VODM898744 = 0;
+			AppGlobals.VODM373086 = DateTime.MinValue;
+			AppGlobals.VODM562585 = 0;
+			AppGlobals.VODM432725 = DateTime.MinValue;
+			AppGlobals.VODM433411 = false;
+			AppGlobals.VODM533937 = false;
+			AppGlobals.VODM103423 = true;
+			AppGlobals.VODM328134 = true;
+			AppGlobals.VODM288962 = false;
+			AppGlobals.VODM343624 = false;
+			AppGlobals.VODM002487 = 0;
+			AppGlobals.VODM255210 = 0;
+			AppGlobals.VODM874185 = true;
+			AppGlobals.VODM571830 = false;
+			AppGlobals.VODM130495 = false;
+			AppGlobals.VODM264308 = false;
+			AppGlobals.VODM889095 = false;
+			AppGlobals.VODM534688 = false;
+			AppGlobals.VODM794637 = false;
 			// This is a nullable bool that starts as null, a third state separate from true and
 			// false. Tests such as "== true" and "!= false" give different answers while it is
 			// null.
-			VODM964938.VODM724085 = default(bool?);
-			VODM964938.VODM478322 = false;
-			VODM964938.VODM909932 = false;
-			VODM964938.VODM472039 = false;
-			VODM964938.VODM961864 = true;
-			VODM964938.VODM089404 = false;
-			VODM964938.VODM296095 = false;
-			VODM964938.VODM111702 = false;
-			VODM964938.VODM832540 = false;
-			VODM964938.VODM134951 = false;
-			VODM964938.VODM224768 = false;
-			VODM964938.VODM866648 = false;
-			VODM964938.VODM832393 = false;
-			VODM964938.VODM155271 = false;
-			VODM964938.VODM272901 = false;
-			VODM964938.VODM351925 = false;
-			VODM964938.VODM429326 = false;
-			VODM964938.VODM024283 = true;
-			VODM964938.VODM339528 = false;
-			VODM964938.VODM064836 = 0;
-			VODM964938.VODM447755 = false;
-			VODM964938.VODM771701 = false;
-			VODM964938.s_bInternalFlag = false;
-			VODM964938.VODM398343 = false;
-			VODM964938.VODM186179 = false;
-			VODM964938.VODM445634 = false;
-			VODM964938.VODM940707 = false;
-			VODM964938.VODM380471 = 0;
-			VODM964938.VODM478744 = 0;
-			VODM964938.VODM109220 = 0;
-			VODM964938.VODM342999 = 100;
-			VODM964938.VODM650245 = 3;
-			VODM964938.VODM474536 = 64;
-			VODM964938.VODM181825 = 0;
-			VODM964938.VODM007183 = 3000;
-			VODM964938.VODM774436 = 1;
+			AppGlobals.VODM724085 = default(bool?);
+			AppGlobals.VODM478322 = false;
+			AppGlobals.VODM909932 = false;
+			AppGlobals.VODM472039 = false;
+			AppGlobals.VODM961864 = true;
+			AppGlobals.VODM089404 = false;
+			AppGlobals.VODM296095 = false;
+			AppGlobals.VODM111702 = false;
+			AppGlobals.VODM832540 = false;
+			AppGlobals.VODM134951 = false;
+			AppGlobals.VODM224768 = false;
+			AppGlobals.VODM866648 = false;
+			AppGlobals.VODM832393 = false;
+			AppGlobals.VODM155271 = false;
+			AppGlobals.VODM272901 = false;
+			AppGlobals.VODM351925 = false;
+			AppGlobals.VODM429326 = false;
+			AppGlobals.VODM024283 = true;
+			AppGlobals.VODM339528 = false;
+			AppGlobals.VODM064836 = 0;
+			AppGlobals.VODM447755 = false;
+			AppGlobals.VODM771701 = false;
+			AppGlobals.s_bInternalFlag = false;
+			AppGlobals.VODM398343 = false;
+			AppGlobals.VODM186179 = false;
+			AppGlobals.VODM445634 = false;
+			AppGlobals.VODM940707 = false;
+			AppGlobals.VODM380471 = 0;
+			AppGlobals.VODM478744 = 0;
+			AppGlobals.VODM109220 = 0;
+			AppGlobals.VODM342999 = 100;
+			AppGlobals.VODM650245 = 3;
+			AppGlobals.VODM474536 = 64;
+			AppGlobals.VODM181825 = 0;
+			AppGlobals.VODM007183 = 3000;
+			AppGlobals.VODM774436 = 1;
 			// 20971520 is 20 * 1024 * 1024, and the next field has the same value.
-			VODM964938.VODM067132 = 20971520;
-			VODM964938.VODM386222 = 20971520;
+			AppGlobals.VODM067132 = 20971520;
+			AppGlobals.VODM386222 = 20971520;
 			// 52428800 is 50 * 1024 * 1024.
-			VODM964938.VODM065800 = 52428800;
+			AppGlobals.VODM065800 = 52428800;
 			// 180000 is 3 * 60 * 1000.
-			VODM964938.VODM954648 = 180000;
-			VODM964938.VODM376531 = -1;
-			VODM964938.VODM718914 = 1;
-			VODM964938.VODM298929 = 0;
-			VODM964938.VODM778568 = 0;
-			VODM964938.VODM834980 = 0;
-			VODM964938.VODM452675 = 0;
-			VODM964938.VODM500955 = 0;
-			VODM964938.VODM268766 = 3;
-			VODM964938.VODM770354 = 0;
-			VODM964938.VODM384558 = string.Empty;
-			VODM964938.VODM452681 = 0;
-			VODM964938.VODM232991 = 0;
-			VODM964938.VODM266528 = 1024;
-			VODM964938.VODM314302 = 768;
-			VODM964938.VODM679394 = 0;
-			VODM964938.VODM353258 = 0;
-			VODM964938.VODM526802 = 0;
+			AppGlobals.VODM954648 = 180000;
+			AppGlobals.VODM376531 = -1;
+			AppGlobals.VODM718914 = 1;
+			AppGlobals.VODM298929 = 0;
+			AppGlobals.VODM778568 = 0;
+			AppGlobals.VODM834980 = 0;
+			AppGlobals.VODM452675 = 0;
+			AppGlobals.VODM500955 = 0;
+			AppGlobals.VODM268766 = 3;
+			AppGlobals.VODM770354 = 0;
+			AppGlobals.VODM384558 = string.Empty;
+			AppGlobals.VODM452681 = 0;
+			AppGlobals.VODM232991 = 0;
+			AppGlobals.VODM266528 = 1024;
+			AppGlobals.VODM314302 = 768;
+			AppGlobals.VODM679394 = 0;
+			AppGlobals.VODM353258 = 0;
+			AppGlobals.VODM526802 = 0;
 			// Current values are taken from slot 1 of each limit table, so the tables must be
 			// assigned first. If these lines run before the tables, indexing null throws, which
 			// fails type initialization.
-			VODM964938.VODM112868 = VODM964938.VODM581897[1];
-			VODM964938.VODM517052 = VODM964938.VODM372672[1];
-			VODM964938.VODM963543 = VODM964938.VODM866204[1];
-			VODM964938.VODM751036 = VODM964938.VODM834914[1];
+			AppGlobals.VODM112868 = AppGlobals.VODM581897[1];
+			AppGlobals.VODM517052 = AppGlobals.VODM372672[1];
+			AppGlobals.VODM963543 = AppGlobals.VODM866204[1];
+			AppGlobals.VODM751036 = AppGlobals.VODM834914[1];
 			// Slot 1 of VODM305931 is 32, so 32 * 1024 * 1024 = 33554432.
-			VODM964938.VODM457789 = VODM964938.VODM305931[1] * 1024 * 1024;
+			AppGlobals.VODM457789 = AppGlobals.VODM305931[1] * 1024 * 1024;
 			// Slot 1 of VODM174698 is 2, so 2 * 1024 * 1024 = 2097152.
-			VODM964938.VODM124401 = VODM964938.VODM174698[1] * 1024 * 1024;
+			AppGlobals.VODM124401 = AppGlobals.VODM174698[1] * 1024 * 1024;
 			// Slot 1 of VODM634963 is 1, so 1 * 1024 = 1024.
-			VODM964938.VODM697621 = VODM964938.VODM634963[1] * 1024;
+			AppGlobals.VODM697621 = AppGlobals.VODM634963[1] * 1024;
 			// This value is taken as is, with no scaling: slot 1 of VODM521539 is 50.
-			VODM964938.VODM963469 = VODM964938.VODM521539[1];
+			AppGlobals.VODM963469 = AppGlobals.VODM521539[1];
 			// Slot 1 of VODM266881 is 1, so 1 * 1024 = 1024.
-			VODM964938.VODM961080 = VODM964938.VODM266881[1] * 1024;
+			AppGlobals.VODM961080 = AppGlobals.VODM266881[1] * 1024;
 			// Slot 1 of VODM677186 is 1, so 1 * 1024 * 1024 = 1048576.
-			VODM964938.VODM413488 = VODM964938.VODM677186[1] * 1024 * 1024;
-			VODM964938.VODM495645 = Rectangle.Empty;
-			VODM964938.VODM104036 = new List<int>
+			AppGlobals.VODM413488 = AppGlobals.VODM677186[1] * 1024 * 1024;
+			AppGlobals.VODM495645 = Rectangle.Empty;
+			AppGlobals.VODM104036 = new List<int>
 			{
 				38,
 				52,
@@ -671,237 +671,237 @@ namespace VODM835131
 				70,
 				70
 			};
-			VODM964938.VODM558286 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181190);
-			VODM964938.VODM054941 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181218);
-			VODM964938.VODM657894 = string.Empty;
-			VODM964938.VODM061928 = string.Empty;
-			VODM964938.VODM958321 = string.Empty;
-			VODM964938.VODM091155 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181246);
-			VODM964938.VODM080659 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181514);
-			VODM964938.VODM976980 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181980);
+			AppGlobals.VODM558286 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181190);
+			AppGlobals.VODM054941 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181218);
+			AppGlobals.VODM657894 = string.Empty;
+			AppGlobals.VODM061928 = string.Empty;
+			AppGlobals.VODM958321 = string.Empty;
+			AppGlobals.VODM091155 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181246);
+			AppGlobals.VODM080659 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181514);
+			AppGlobals.VODM976980 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(181980);
 			// This line depends on VODM080659 and VODM976980 having been assigned on the two lines
 			// above. It builds its value once, so a later change to either part is not reflected
 			// here.
-			VODM964938.VODM941458 = VODM964938.VODM080659 + vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(182228) + VODM964938.VODM976980;
-			VODM964938.VODM997417 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(182244);
-			VODM964938.VODM727348 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(182376);
-			VODM964938.VODM789971 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(182518);
-			VODM964938.VODM938008 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(182662);
-			VODM964938.VODM758935 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183140);
+			AppGlobals.VODM941458 = AppGlobals.VODM080659 + vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(182228) + AppGlobals.VODM976980;
+			AppGlobals.VODM997417 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(182244);
+			AppGlobals.VODM727348 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(182376);
+			AppGlobals.VODM789971 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(182518);
+			AppGlobals.VODM938008 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(182662);
+			AppGlobals.VODM758935 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183140);
 			// These four format calls read VODM938008, VODM997417, VODM727348, VODM789971 and
 			// VODM758935. All of them must be assigned above first, and string.Format writes null
 			// arguments as empty text. Each result is a one-time copy.
-			VODM964938.VODM333509 = string.Format(vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183376), VODM964938.VODM938008, VODM964938.VODM997417, VODM964938.VODM758935);
-			VODM964938.VODM678545 = string.Format(vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183398), VODM964938.VODM938008, VODM964938.VODM727348, VODM964938.VODM758935);
-			VODM964938.VODM865618 = string.Format(vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183420), VODM964938.VODM938008, VODM964938.VODM789971, VODM964938.VODM758935);
-			VODM964938.VODM311903 = string.Format(vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183442), VODM964938.VODM938008, vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183464), VODM964938.VODM758935);
-			VODM964938.VODM914180 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183480);
-			VODM964938.VODM985200 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183970);
-			VODM964938.VODM879586 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184002);
+			AppGlobals.VODM333509 = string.Format(vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183376), AppGlobals.VODM938008, AppGlobals.VODM997417, AppGlobals.VODM758935);
+			AppGlobals.VODM678545 = string.Format(vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183398), AppGlobals.VODM938008, AppGlobals.VODM727348, AppGlobals.VODM758935);
+			AppGlobals.VODM865618 = string.Format(vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183420), AppGlobals.VODM938008, AppGlobals.VODM789971, AppGlobals.VODM758935);
+			AppGlobals.VODM311903 = string.Format(vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183442), AppGlobals.VODM938008, vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183464), AppGlobals.VODM758935);
+			AppGlobals.VODM914180 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183480);
+			AppGlobals.VODM985200 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(183970);
+			AppGlobals.VODM879586 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184002);
 			// This depends on VODM997417 and VODM976980 being assigned earlier in this
 			// constructor.
-			VODM964938.VODM699222 = string.Format(vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184034), vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184056), VODM964938.VODM997417, VODM964938.VODM976980);
+			AppGlobals.VODM699222 = string.Format(vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184034), vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184056), AppGlobals.VODM997417, AppGlobals.VODM976980);
 			// These start as empty arrays rather than null, so Length and foreach work before
 			// anything is assigned.
-			VODM964938.VODM251237 = new string[0];
-			VODM964938.VODM192554 = new string[0];
-			VODM964938.VODM361185 = new string[0];
-			VODM964938.VODM030092 = new string[0];
-			VODM964938.VODM053536 = string.Empty;
-			VODM964938.VODM663606 = string.Empty;
-			VODM964938.VODM923924 = string.Empty;
-			VODM964938.VODM263567 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184520);
-			VODM964938.VODM554057 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184588);
-			VODM964938.VODM203399 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184656);
-			VODM964938.VODM153624 = string.Empty;
-			VODM964938.VODM086022 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184724);
-			VODM964938.VODM564774 = string.Empty;
-			VODM964938.VODM625366 = string.Empty;
-			VODM964938.VODM257837 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184758);
-			VODM964938.VODM858484 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184880);
-			VODM964938.VODM889146 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184942);
-			VODM964938.VODM926000 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184980);
-			VODM964938.VODM597429 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(185024);
-			VODM964938.VODM693919 = new List<string>();
-			VODM964938.VODM214280 = string.Empty;
-			VODM964938.VODM580205 = new List<string>();
-			VODM964938.VODM152333 = new List<string>();
-			VODM964938.VODM763321 = string.Empty;
-			VODM964938.VODM289547 = string.Empty;
-			VODM964938.VODM372842 = DateTime.MinValue;
-			VODM964938.VODM681976 = string.Empty;
-			VODM964938.VODM385519 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(185080);
-			VODM964938.VODM727080 = string.Empty;
-			VODM964938.VODM069371 = string.Empty;
+			AppGlobals.VODM251237 = new string[0];
+			AppGlobals.VODM192554 = new string[0];
+			AppGlobals.VODM361185 = new string[0];
+			AppGlobals.VODM030092 = new string[0];
+			AppGlobals.VODM053536 = string.Empty;
+			AppGlobals.VODM663606 = string.Empty;
+			AppGlobals.VODM923924 = string.Empty;
+			AppGlobals.VODM263567 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184520);
+			AppGlobals.VODM554057 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184588);
+			AppGlobals.VODM203399 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184656);
+			AppGlobals.VODM153624 = string.Empty;
+			AppGlobals.VODM086022 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184724);
+			AppGlobals.VODM564774 = string.Empty;
+			AppGlobals.VODM625366 = string.Empty;
+			AppGlobals.VODM257837 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184758);
+			AppGlobals.VODM858484 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184880);
+			AppGlobals.VODM889146 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184942);
+			AppGlobals.VODM926000 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(184980);
+			AppGlobals.VODM597429 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(185024);
+			AppGlobals.VODM693919 = new List<string>();
+			AppGlobals.VODM214280 = string.Empty;
+			AppGlobals.VODM580205 = new List<string>();
+			AppGlobals.VODM152333 = new List<string>();
+			AppGlobals.VODM763321 = string.Empty;
+			AppGlobals.VODM289547 = string.Empty;
+			AppGlobals.VODM372842 = DateTime.MinValue;
+			AppGlobals.VODM681976 = string.Empty;
+			AppGlobals.VODM385519 = vIR2lkba96xoPeFUx1Q.E361WMbciB0qNmSojMu.eBhOgB6HJWn(185080);
+			AppGlobals.VODM727080 = string.Empty;
+			AppGlobals.VODM069371 = string.Empty;
 			// An empty byte array rather than null, so Length is 0 before any data is stored.
-			VODM964938.VODM667807 = new byte[0];
+			AppGlobals.VODM667807 = new byte[0];
 			// DateTime.Now is read once here, in local time, at type initialization. It records
 			// the time the class was first used, not the current time when it is read later.
-			VODM964938.VODM799121 = DateTime.Now;
-			VODM964938.VODM881038 = DateTime.MinValue;
+			AppGlobals.VODM799121 = DateTime.Now;
+			AppGlobals.VODM881038 = DateTime.MinValue;
 			// new string[17] and new string[8] fill every slot with null, not string.Empty.
 			// Callers must check for null before using an element.
-			VODM964938.VODM682987 = new string[17];
-			VODM964938.VODM625519 = new string[8];
-			VODM964938.VODM684394 = string.Empty;
-			VODM964938.VODM276303 = string.Empty;
-			VODM964938.VODM313540 = string.Empty;
-			VODM964938.VODM655666 = string.Empty;
-			VODM964938.VODM748578 = string.Empty;
-			VODM964938.VODM674186 = string.Empty;
-			VODM964938.VODM272848 = string.Empty;
-			VODM964938.VODM217317 = string.Empty;
-			VODM964938.VODM833847 = string.Empty;
-			VODM964938.VODM995222 = string.Empty;
-			VODM964938.VODM471849 = string.Empty;
-			VODM964938.VODM863671 = string.Empty;
-			VODM964938.VODM354930 = string.Empty;
-			VODM964938.VODM063951 = string.Empty;
-			VODM964938.VODM869999 = string.Empty;
-			VODM964938.VODM951379 = string.Empty;
-			VODM964938.VODM232129 = string.Empty;
-			VODM964938.VODM988890 = string.Empty;
-			VODM964938.VODM902130 = string.Empty;
-			VODM964938.VODM413902 = string.Empty;
-			VODM964938.VODM216212 = string.Empty;
-			VODM964938.VODM677147 = string.Empty;
-			VODM964938.VODM816720 = string.Empty;
-			VODM964938.VODM343762 = string.Empty;
-			VODM964938.VODM290240 = string.Empty;
-			VODM964938.VODM222881 = string.Empty;
-			VODM964938.VODM529657 = string.Empty;
-			VODM964938.VODM124463 = string.Empty;
-			VODM964938.VODM067172 = string.Empty;
-			VODM964938.VODM929962 = string.Empty;
-			VODM964938.VODM570581 = string.Empty;
-			VODM964938.VODM179046 = string.Empty;
-			VODM964938.VODM091283 = string.Empty;
-			VODM964938.VODM845766 = string.Empty;
-			VODM964938.VODM851082 = string.Empty;
-			VODM964938.VODM774373 = string.Empty;
-			VODM964938.VODM728686 = string.Empty;
-			VODM964938.VODM492825 = string.Empty;
-			VODM964938.VODM323891 = string.Empty;
-			VODM964938.VODM871686 = string.Empty;
-			VODM964938.VODM668691 = string.Empty;
-			VODM964938.VODM357936 = string.Empty;
-			VODM964938.VODM595282 = string.Empty;
-			VODM964938.VODM270183 = string.Empty;
-			VODM964938.VODM583650 = string.Empty;
-			VODM964938.VODM308662 = string.Empty;
-			VODM964938.VODM155751 = string.Empty;
-			VODM964938.VODM493711 = string.Empty;
-			VODM964938.VODM617473 = string.Empty;
-			VODM964938.VODM413535 = string.Empty;
-			VODM964938.VODM510059 = string.Empty;
-			VODM964938.VODM939072 = string.Empty;
-			VODM964938.VODM566003 = string.Empty;
-			VODM964938.VODM452266 = string.Empty;
-			VODM964938.VODM374171 = string.Empty;
+			AppGlobals.VODM682987 = new string[17];
+			AppGlobals.VODM625519 = new string[8];
+			AppGlobals.VODM684394 = string.Empty;
+			AppGlobals.VODM276303 = string.Empty;
+			AppGlobals.VODM313540 = string.Empty;
+			AppGlobals.VODM655666 = string.Empty;
+			AppGlobals.VODM748578 = string.Empty;
+			AppGlobals.VODM674186 = string.Empty;
+			AppGlobals.VODM272848 = string.Empty;
+			AppGlobals.VODM217317 = string.Empty;
+			AppGlobals.VODM833847 = string.Empty;
+			AppGlobals.VODM995222 = string.Empty;
+			AppGlobals.VODM471849 = string.Empty;
+			AppGlobals.VODM863671 = string.Empty;
+			AppGlobals.VODM354930 = string.Empty;
+			AppGlobals.VODM063951 = string.Empty;
+			AppGlobals.VODM869999 = string.Empty;
+			AppGlobals.VODM951379 = string.Empty;
+			AppGlobals.VODM232129 = string.Empty;
+			AppGlobals.VODM988890 = string.Empty;
+			AppGlobals.VODM902130 = string.Empty;
+			AppGlobals.VODM413902 = string.Empty;
+			AppGlobals.VODM216212 = string.Empty;
+			AppGlobals.VODM677147 = string.Empty;
+			AppGlobals.VODM816720 = string.Empty;
+			AppGlobals.VODM343762 = string.Empty;
+			AppGlobals.VODM290240 = string.Empty;
+			AppGlobals.VODM222881 = string.Empty;
+			AppGlobals.VODM529657 = string.Empty;
+			AppGlobals.VODM124463 = string.Empty;
+			AppGlobals.VODM067172 = string.Empty;
+			AppGlobals.VODM929962 = string.Empty;
+			AppGlobals.VODM570581 = string.Empty;
+			AppGlobals.VODM179046 = string.Empty;
+			AppGlobals.VODM091283 = string.Empty;
+			AppGlobals.VODM845766 = string.Empty;
+			AppGlobals.VODM851082 = string.Empty;
+			AppGlobals.VODM774373 = string.Empty;
+			AppGlobals.VODM728686 = string.Empty;
+			AppGlobals.VODM492825 = string.Empty;
+			AppGlobals.VODM323891 = string.Empty;
+			AppGlobals.VODM871686 = string.Empty;
+			AppGlobals.VODM668691 = string.Empty;
+			AppGlobals.VODM357936 = string.Empty;
+			AppGlobals.VODM595282 = string.Empty;
+			AppGlobals.VODM270183 = string.Empty;
+			AppGlobals.VODM583650 = string.Empty;
+			AppGlobals.VODM308662 = string.Empty;
+			AppGlobals.VODM155751 = string.Empty;
+			AppGlobals.VODM493711 = string.Empty;
+			AppGlobals.VODM617473 = string.Empty;
+			AppGlobals.VODM413535 = string.Empty;
+			AppGlobals.VODM510059 = string.Empty;
+			AppGlobals.VODM939072 = string.Empty;
+			AppGlobals.VODM566003 = string.Empty;
+			AppGlobals.VODM452266 = string.Empty;
+			AppGlobals.VODM374171 = string.Empty;
 			// Starts at DateTime.MaxValue, so a comparison such as "now < this value" is true
 			// until it is set.
-			VODM964938.VODM899636 = DateTime.MaxValue;
-			VODM964938.VODM642873 = DateTime.MinValue;
+			AppGlobals.VODM899636 = DateTime.MaxValue;
+			AppGlobals.VODM642873 = DateTime.MinValue;
 			// These are fixed calendar dates in the local kind. Like the DateTime.Now fields
 			// nearby, they are set once here and never updated.
-			VODM964938.VODM428175 = new DateTime(2000, 1, 1);
-			VODM964938.s_dtLimit1 = DateTime.MaxValue;
-			VODM964938.s_dtLimit2 = DateTime.MaxValue;
-			VODM964938.VODM296126 = DateTime.Now;
-			VODM964938.VODM108926 = DateTime.MinValue;
-			VODM964938.VODM607884 = DateTime.Now;
-			VODM964938.VODM853301 = DateTime.MinValue;
-			VODM964938.VODM303253 = DateTime.MinValue;
-			VODM964938.VODM293007 = DateTime.MinValue;
-			VODM964938.VODM555684 = DateTime.MinValue;
-			VODM964938.VODM536267 = DateTime.MinValue;
-			VODM964938.VODM165618 = DateTime.MinValue;
-			VODM964938.VODM310566 = DateTime.Now;
-			VODM964938.VODM272065 = new DateTime(1999, 1, 1, 0, 0, 0);
-			VODM964938.VODM541401 = new DateTime(2000, 1, 1, 0, 0, 0);
-			VODM964938.VODM194773 = new DateTime(2013, 1, 1, 0, 0, 0);
-			VODM964938.VODM464183 = new DateTime(2114, 1, 1, 0, 0, 0);
-			VODM964938.VODM589417 = null;
-			VODM964938.VODM274919 = null;
-			VODM964938.VODM497076 = null;
-			VODM964938.VODM065279 = null;
+			AppGlobals.VODM428175 = new DateTime(2000, 1, 1);
+			AppGlobals.s_dtLimit1 = DateTime.MaxValue;
+			AppGlobals.s_dtLimit2 = DateTime.MaxValue;
+			AppGlobals.VODM296126 = DateTime.Now;
+			AppGlobals.VODM108926 = DateTime.MinValue;
+			AppGlobals.VODM607884 = DateTime.Now;
+			AppGlobals.VODM853301 = DateTime.MinValue;
+			AppGlobals.VODM303253 = DateTime.MinValue;
+			AppGlobals.VODM293007 = DateTime.MinValue;
+			AppGlobals.VODM555684 = DateTime.MinValue;
+			AppGlobals.VODM536267 = DateTime.MinValue;
+			AppGlobals.VODM165618 = DateTime.MinValue;
+			AppGlobals.VODM310566 = DateTime.Now;
+			AppGlobals.VODM272065 = new DateTime(1999, 1, 1, 0, 0, 0);
+			AppGlobals.VODM541401 = new DateTime(2000, 1, 1, 0, 0, 0);
+			AppGlobals.VODM194773 = new DateTime(2013, 1, 1, 0, 0, 0);
+			AppGlobals.VODM464183 = new DateTime(2114, 1, 1, 0, 0, 0);
+			AppGlobals.VODM589417 = null;
+			AppGlobals.VODM274919 = null;
+			AppGlobals.VODM497076 = null;
+			AppGlobals.VODM065279 = null;
 			// These shared instances are created immediately, while the handles set to null nearby
 			// stay null until other code assigns them. Callers must check the null ones before
 			// use.
-			VODM964938.VODM686095 = new VODM077309();
-			VODM964938.VODM778807 = new VODM216137();
-			VODM964938.VODM771181 = null;
-			VODM964938.VODM035596 = null;
-			VODM964938.VODM666022 = null;
-			VODM964938.VODM442686 = null;
-			VODM964938.VODM145857 = null;
-			VODM964938.VODM321539 = null;
-			VODM964938.VODM299656 = null;
-			VODM964938.VODM123056 = null;
-			VODM964938.VODM031231 = null;
-			VODM964938.VODM777745 = null;
-			VODM964938.VODM691370 = null;
-			VODM964938.VODM809738 = null;
-			VODM964938.VODM223066 = null;
-			VODM964938.VODM378051 = null;
-			VODM964938.VODM971151 = null;
-			VODM964938.VODM669993 = null;
-			VODM964938.VODM809031 = null;
-			VODM964938.VODM655430 = null;
-			VODM964938.VODM462181 = null;
-			VODM964938.VODM536464 = null;
-			VODM964938.VODM376572 = null;
-			VODM964938.VODM889131 = null;
-			VODM964938.VODM695160 = null;
-			VODM964938.VODM000115 = null;
+			AppGlobals.VODM686095 = new VODM077309();
+			AppGlobals.VODM778807 = new VODM216137();
+			AppGlobals.VODM771181 = null;
+			AppGlobals.VODM035596 = null;
+			AppGlobals.VODM666022 = null;
+			AppGlobals.VODM442686 = null;
+			AppGlobals.VODM145857 = null;
+			AppGlobals.VODM321539 = null;
+			AppGlobals.VODM299656 = null;
+			AppGlobals.VODM123056 = null;
+			AppGlobals.VODM031231 = null;
+			AppGlobals.VODM777745 = null;
+			AppGlobals.VODM691370 = null;
+			AppGlobals.VODM809738 = null;
+			AppGlobals.VODM223066 = null;
+			AppGlobals.VODM378051 = null;
+			AppGlobals.VODM971151 = null;
+			AppGlobals.VODM669993 = null;
+			AppGlobals.VODM809031 = null;
+			AppGlobals.VODM655430 = null;
+			AppGlobals.VODM462181 = null;
+			AppGlobals.VODM536464 = null;
+			AppGlobals.VODM376572 = null;
+			AppGlobals.VODM889131 = null;
+			AppGlobals.VODM695160 = null;
+			AppGlobals.VODM000115 = null;
 			// The collections start empty rather than null, so Add and Count work at once. They
 			// are shared by the whole process.
-			VODM964938.VODM661707 = new List<VODM694232>();
-			VODM964938.VODM430337 = new List<object>();
-			VODM964938.VODM414583 = new int[0];
-			VODM964938.s_lstNames = new List<string>();
-			VODM964938.VODM743478 = new List<VODM172228>();
-			VODM964938.VODM886989 = new List<string>();
-			VODM964938.VODM986396 = new List<string>();
-			VODM964938.VODM569143 = new List<VODM527561>();
-			VODM964938.VODM223403 = null;
-			VODM964938.VODM529813 = null;
-			VODM964938.VODM787324 = null;
-			VODM964938.VODM519840 = new VODM274901();
-			VODM964938.VODM146369 = new VODM742079();
-			VODM964938.VODM211748 = null;
+			AppGlobals.VODM661707 = new List<VODM694232>();
+			AppGlobals.VODM430337 = new List<object>();
+			AppGlobals.VODM414583 = new int[0];
+			AppGlobals.s_lstNames = new List<string>();
+			AppGlobals.VODM743478 = new List<VODM172228>();
+			AppGlobals.VODM886989 = new List<string>();
+			AppGlobals.VODM986396 = new List<string>();
+			AppGlobals.VODM569143 = new List<VODM527561>();
+			AppGlobals.VODM223403 = null;
+			AppGlobals.VODM529813 = null;
+			AppGlobals.VODM787324 = null;
+			AppGlobals.VODM519840 = new VODM274901();
+			AppGlobals.VODM146369 = new VODM742079();
+			AppGlobals.VODM211748 = null;
 			// VODM442903 and VODM165199 are two separate instances of the same type, not two
 			// references to one object.
-			VODM964938.VODM442903 = new VODM260531();
-			VODM964938.VODM165199 = new VODM260531();
-			VODM964938.VODM707445 = null;
-			VODM964938.VODM288159 = null;
-			VODM964938.VODM981713 = null;
-			VODM964938.VODM786980 = null;
-			VODM964938.VODM057204 = null;
-			VODM964938.VODM697244 = new VODM835131.VODM712504.VODM775230();
-			VODM964938.VODM151997 = new VODM166738();
-			VODM964938.VODM280596 = null;
-			VODM964938.VODM332698 = new SiteIconCache();
-			VODM964938.VODM329400 = new VODM590249();
-			VODM964938.VODM584859 = new ClientPcInfo();
-			VODM964938.VODM272474 = new VODM330203();
-			VODM964938.VODM666357 = new VODM330203();
-			VODM964938.VODM323956 = new VODM455702();
-			VODM964938.VODM740142 = new VODM657049();
+			AppGlobals.VODM442903 = new VODM260531();
+			AppGlobals.VODM165199 = new VODM260531();
+			AppGlobals.VODM707445 = null;
+			AppGlobals.VODM288159 = null;
+			AppGlobals.VODM981713 = null;
+			AppGlobals.VODM786980 = null;
+			AppGlobals.VODM057204 = null;
+			AppGlobals.VODM697244 = new VODM835131.VODM712504.VODM775230();
+			AppGlobals.VODM151997 = new VODM166738();
+			AppGlobals.VODM280596 = null;
+			AppGlobals.s_siteIconCache = new SiteIconCache();
+			AppGlobals.VODM329400 = new VODM590249();
+			AppGlobals.VODM584859 = new ClientPcInfo();
+			AppGlobals.VODM272474 = new VODM330203();
+			AppGlobals.VODM666357 = new VODM330203();
+			AppGlobals.VODM323956 = new VODM455702();
+			AppGlobals.VODM740142 = new VODM657049();
 			// One shared Random instance is kept on purpose. Creating several Random objects
 			// within the same clock tick gives them the same seed, and they then produce the same
 			// numbers. Random is not thread-safe, so concurrent calls must be kept apart by the
 			// caller.
-			VODM964938.s_random = new Random();
+			AppGlobals.s_random = new Random();
 			// A dedicated object used only as a lock target. It is private and readonly, so
 			// outside code cannot lock on it.
-			VODM964938.s_lockObject = new object();
-			VODM964938.VODM687781 = new List<int>();
+			AppGlobals.s_lockObject = new object();
+			AppGlobals.VODM687781 = new List<int>();
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public VODM964938()
+		public AppGlobals()
 		{
 		}
 
@@ -913,30 +913,30 @@ namespace VODM835131
 
 		public const int VODM650881 = 5;
 
-		public const string VODM302450 = "3.48.60707";
+		public const string VersionString = "3.48.60707";
 
-		public const string VODM634784 = "Copyright 2006-2016 Selranor, All Rights Reserved.";
+		public const string CopyrightText = "Copyright 2006-2016 Selranor, All Rights Reserved.";
 
-		public const string VODM058576 = ".map";
+		public const string MapFileExtension = ".map";
 
-		public const string VODM367361 = "VoleStackTracer.exe";
+		public const string StackTracerExeName = "VoleStackTracer.exe";
 
-		public const string VODM234036 = "vap.txt";
+		public const string VapFileName = "vap.txt";
 
-		public const string VODM700007 = "VoleStudio";
+		public const string ProductName = "VoleStudio";
 
-		public const string VODM846059 = "V:\\Elvetro\\TRACE";
+		public const string TraceFolder = "V:\\Elvetro\\TRACE";
 
 		/// <summary>
 		/// 1048576 is 1024 * 1024.
 		/// </summary>
-		public const int VODM295386 = 1048576;
+		public const int BytesPerMegabyte = 1048576;
 
 		private static bool s_bStateFlag;
 
-		private static VODM964938.VODM764895 s_productMode;
+		private static AppGlobals.ProductMode s_productMode;
 
-		private static VODM964938.VODM691064 s_workMode;
+		private static AppGlobals.WorkMode s_workMode;
 
 		private static bool s_bOptionFlag;
 
@@ -1780,7 +1780,7 @@ namespace VODM835131
 
 		public static VODM880887 VODM280596;
 
-		public static SiteIconCache VODM332698;
+		public static SiteIconCache s_siteIconCache;
 
 		public static VODM590249 VODM329400;
 
@@ -1843,7 +1843,7 @@ namespace VODM835131
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static int VODM743887(string strVer1, string strVer2)
+		public static int CompareVersions(string strVer1, string strVer2)
 		{
 			return 0;
 		}
@@ -2005,13 +2005,13 @@ namespace VODM835131
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static string VODM453745(int nSeconds, bool bHaveHour = true)
+		public static string SecondsToTimeText(int nSeconds, bool bHaveHour = true)
 		{
 			return null;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static void VODM808374(ErrorProvider VODM776614, Control ctrl, string strMsg)
+		public static void SetControlError(ErrorProvider errorProvider, Control ctrl, string strMsg)
 		{
 		}
 
@@ -2054,7 +2054,7 @@ namespace VODM835131
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static int VODM603686(int min, int max)
+		public static int GetRandomNumber(int min, int max)
 		{
 			return 0;
 		}
@@ -2109,7 +2109,7 @@ namespace VODM835131
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static string VODM211729(string path, System.Text.Encoding coding = null)
+		public static string ReadTextFile(string path, System.Text.Encoding coding = null)
 		{
 			return null;
 		}
@@ -2185,13 +2185,13 @@ namespace VODM835131
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static string VODM954851(string strFirstName, string strLastName)
+		public static string JoinFullName(string strFirstName, string strLastName)
 		{
 			return null;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static List<string> VODM468181(string strFullName)
+		public static List<string> SplitFullName(string strFullName)
 		{
 			return null;
 		}
@@ -2279,7 +2279,7 @@ namespace VODM835131
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static int VODM893900(string strValue, int nDefValue = 0)
+		public static int StringToInt(string strValue, int nDefValue = 0)
 		{
 			return 0;
 		}
@@ -2570,13 +2570,13 @@ namespace VODM835131
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static byte[] VODM657263(Image image)
+		public static byte[] ImageToBytes(Image image)
 		{
 			return null;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static Image VODM440636(byte[] imageData)
+		public static Image BytesToImage(byte[] imageData)
 		{
 			return null;
 		}
@@ -2647,7 +2647,7 @@ namespace VODM835131
 		/// <summary>
 		/// VODM961614, numeric value 0, is the start value of s_workMode.
 		/// </summary>
-		public enum VODM691064
+		public enum WorkMode
 		{
 			VODM961614,
 			VODM203301,
@@ -2658,7 +2658,7 @@ namespace VODM835131
 		/// <summary>
 		/// VODM636124, numeric value 0, is the start value of s_productMode.
 		/// </summary>
-		public enum VODM764895
+		public enum ProductMode
 		{
 			VODM636124,
 			VODM270885,

@@ -4,13 +4,13 @@ using System.Text;
 
 using System.Management;
 
-namespace VODM835131.VODM589959
+namespace VODM835131.Helpers
 {
     /// <summary>
     /// String, hex and byte conversion helpers. The mailbox record (MailboxItem) uses the slot
     /// converters: numbers as 8 hex digits, the mailbox as the hex of its UTF-8 bytes.
     /// </summary>
-    public class VODM808176
+    public class HexStringConverter
     {
         public static string VODM266496(DateTime dt1, DateTime dt2)
         {
@@ -21,7 +21,7 @@ namespace VODM835131.VODM589959
         {
             return "";
         }
-        public static string VODM185961(string source)
+        public static string IntToHex8(string source)
         {
             // 数字转为8位十六进制
             return Convert.ToInt32(source).ToString("X8");
@@ -49,7 +49,7 @@ namespace VODM835131.VODM589959
         /// </summary>
         /// <param name="value"></param>
         /// <returns></returns>
-        public static string VODM568833(byte[] value)
+        public static string BytesToHex(byte[] value)
         {
             StringBuilder sb = new StringBuilder(value.Length * 2);
             foreach (byte b in value)
@@ -62,7 +62,7 @@ namespace VODM835131.VODM589959
         /// </summary>
         /// <param name="value"></param>
         /// <returns></returns>
-        public static byte[] VODM272450(string value)
+        public static byte[] HexToBytes(string value)
         {
             byte[] bytes = new byte[value.Length / 2];
             for (int i = 0; i < bytes.Length; i++)
@@ -70,13 +70,13 @@ namespace VODM835131.VODM589959
             return bytes;
         }
 
-        public static byte[] VODM561253(object structObj)
+        public static byte[] StructToBytes(object structObj)
         {
 
             return null;
         }
 
-        public static object VODM137572(byte[] bytes, Type structType)
+        public static object BytesToStruct(byte[] bytes, Type structType)
         {
 
             return null;
@@ -91,7 +91,7 @@ namespace VODM835131.VODM589959
         /// The mailbox record parser passes each fixed-width slot through this method and feeds the
         /// result to Convert.ToInt32: the slot's hex digits back to a decimal number.
         /// </summary>
-        public static string VODM803858(string strSource)
+        public static string HexToDecimalString(string strSource)
         {
             return Convert.ToInt32(strSource, 16).ToString();
         }
@@ -132,24 +132,24 @@ namespace VODM835131.VODM589959
         #endregion
 
         /// <summary>
-        /// Used on the 280-character mailbox slot when reading; VODM572752 followed by VODM264866
+        /// Used on the 280-character mailbox slot when reading; StringToUtf8Hex followed by FitToLength
         /// is its counterpart when writing.
         /// </summary>
-        public static string VODM032541(string value)
+        public static string Utf8HexToString(string value)
         {
-            return Encoding.UTF8.GetString(VODM272450(value));
+            return Encoding.UTF8.GetString(HexToBytes(value));
         }
 
-        public static string VODM572752(string value)
+        public static string StringToUtf8Hex(string value)
         {
-            return VODM568833(Encoding.UTF8.GetBytes(value));
+            return BytesToHex(Encoding.UTF8.GetBytes(value));
         }
 
         #region string string 变换方法
         /// <summary>
         /// Called with the slot width, 280, when a mailbox is serialized.
         /// </summary>
-        public static string VODM264866(string strValue, int nLen)
+        public static string FitToLength(string strValue, int nLen)
         {
             // 截断或用'0'补足到nLen，十六进制的"00"读回时是NUL
             if (strValue.Length >= nLen)
@@ -165,25 +165,25 @@ namespace VODM835131.VODM589959
     }
 
 
-    public class VODM998961
+    public class DateTimeText
     {
         // 精确到拾分之一秒，20个字符
         const string s_strTenthSecond = "yyyy-MM-ddHH:mm:ss.f";
 
         /// <summary>
-        /// Reads a date written by VODM039439; the mailbox records use format VODM685754 in both
+        /// Reads a date written by FormatDateTime; the mailbox records use format TenthSecond in both
         /// directions, the only format callers pass; others are read in the invariant culture.
         /// </summary>
-        public static DateTime VODM796386(string strTime, VODM190631 eFormat)
+        public static DateTime ParseDateTime(string strTime, DateTextFormat eFormat)
         {
-            if (eFormat == VODM190631.VODM685754)
+            if (eFormat == DateTextFormat.TenthSecond)
                 return DateTime.ParseExact(strTime, s_strTenthSecond, CultureInfo.InvariantCulture);
             return DateTime.Parse(strTime, CultureInfo.InvariantCulture);
         }
 
-        public static string VODM039439(DateTime dtTime, VODM190631 eFormat)
+        public static string FormatDateTime(DateTime dtTime, DateTextFormat eFormat)
         {
-            if (eFormat == VODM190631.VODM685754)
+            if (eFormat == DateTextFormat.TenthSecond)
                 return dtTime.ToString(s_strTenthSecond, CultureInfo.InvariantCulture);
             return dtTime.ToString(CultureInfo.InvariantCulture);
         }
@@ -192,22 +192,22 @@ namespace VODM835131.VODM589959
         /// Date format options. The enum values are passed between the read and write helpers, so
         /// existing numbers must not change.
         /// </summary>
-        public enum VODM190631
+        public enum DateTextFormat
         {
             // 非正常格式 另介绍
-            VODM366040 = 0,
+            Irregular = 0,
 
             // 显示为中文年月日格式 日期型 
-            VODM229598 = 1,
+            ChineseDate = 1,
 
             // 精确到拾分之一秒
-            VODM685754 = 2,
+            TenthSecond = 2,
 
             //显示为六位日期形式
-            VODM374122 = 3,
+            SixDigitDate = 3,
 
             //可靠文件名
-            VODM266796 = 4,
+            SafeFileName = 4,
 
             /// <summary>
             /// Values 5 and 6 have no description given.

@@ -1,19 +1,19 @@
 using System.Collections.Generic;
 
-namespace VODM835131.VODM589959
+namespace VODM835131.Helpers
 {
     /// <summary>
     /// Holds the list of renewal users and the entry points for converting them to and from text.
     /// </summary>
-    public class VODM792523
+    public class RenewUserList
     {
-        List<VODM819168> lstRenewUsers = new List<VODM819168>();
+        List<RenewUser> lstRenewUsers = new List<RenewUser>();
 
         /// <summary>
         /// The setter replaces the list reference itself, so the caller's list becomes the stored
         /// one.
         /// </summary>
-        public List<VODM819168> VODM317451
+        public List<RenewUser> RenewUsers
         {
             set { lstRenewUsers = value; }
             get { return lstRenewUsers; }
@@ -22,7 +22,7 @@ namespace VODM835131.VODM589959
         /// <summary>
         /// 申请续费人对象
         /// </summary>
-        public VODM792523()
+        public RenewUserList()
         {
         }
 
@@ -43,12 +43,12 @@ namespace VODM835131.VODM589959
         {
         }
 
-        private string BuildRenewUserString(int nIndex, List<VODM767680> lstRenewUserItem)
+        private string BuildRenewUserString(int nIndex, List<RenewUserItem> lstRenewUserItem)
         {
             return "";
         }
 
-        private string BuildRenewUsersString(List<int> lstMemberIndex, List<VODM767680> lstRenewUserItem)
+        private string BuildRenewUsersString(List<int> lstMemberIndex, List<RenewUserItem> lstRenewUserItem)
         {
             return "";
         }
@@ -56,12 +56,12 @@ namespace VODM835131.VODM589959
         /// <summary>
         /// Always returns null, so callers must be ready to handle a null result.
         /// </summary>
-        public VODM819168 VODM927632(string strRcd)
+        public RenewUser VODM927632(string strRcd)
         {
             return null;
         }
 
-        public VODM819168 VODM677858()
+        public RenewUser VODM677858()
         {
             return null;
         }

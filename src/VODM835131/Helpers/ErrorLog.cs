@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
 
-namespace VODM835131.VODM589959
+namespace VODM835131.Helpers
 {
     /// <summary>
     /// 错误记录
     /// </summary>
-    public class VODM752061
+    public class ErrorLog
     {
         /// <summary>
         /// The time and text of the last record are kept statically and shared by every caller in
@@ -24,7 +24,7 @@ namespace VODM835131.VODM589959
         /// <summary>
         /// Every reporting entry point below currently returns true without writing anything.
         /// </summary>
-        static bool RecordToLog(string strSource, string strMsg, VODM752061.VODM615596 emt, bool bForceExit)
+        static bool RecordToLog(string strSource, string strMsg, ErrorLog.RecordKind emt, bool bForceExit)
         {
             return true;
         }
@@ -49,7 +49,7 @@ namespace VODM835131.VODM589959
         /// <param name="strSource"></param>
         /// <param name="strMsg"></param>
         /// <param name="nExceptionStep"></param>
-        static public bool VODM738274(string strSource, string strMsg, int nExceptionStep, bool bForceExit = false)
+        static public bool RecordClientException(string strSource, string strMsg, int nExceptionStep, bool bForceExit = false)
         {
             return true;
         }
@@ -68,7 +68,7 @@ namespace VODM835131.VODM589959
         /// <param name="nExceptionStep"></param>
         /// <param name="bForceExit"></param>
         /// <returns></returns>
-        static public bool VODM729479(string strSource, string strMsg, int nExceptionStep,
+        static public bool RecordScheduledTaskError(string strSource, string strMsg, int nExceptionStep,
             bool bForceExit = false)
         {
             return true;
@@ -93,7 +93,7 @@ namespace VODM835131.VODM589959
         /// <param name="strExceptionOrWarning"></param>
         /// <param name="emt"></param>
         /// <returns></returns>
-        static public void VODM675362(string strSource, string strExceptionOrWarning, VODM752061.VODM615596 emt)
+        static public void StripSecrets(string strSource, string strExceptionOrWarning, ErrorLog.RecordKind emt)
         {
 
 
@@ -111,9 +111,9 @@ namespace VODM835131.VODM589959
         }
 
         /// <summary>
-        /// Severity or kind passed to RecordToLog and VODM675362; the stored values are 0 to 2.
+        /// Severity or kind passed to RecordToLog and StripSecrets; the stored values are 0 to 2.
         /// </summary>
-        public enum VODM615596
+        public enum RecordKind
         {
             VODM767672 = 0,
             VODM414383 = 1,

@@ -1,0 +1,6 @@
+namespace VODM835131.Helpers
+{
+    public class RenewUserItem
+    {
+    }
+}
